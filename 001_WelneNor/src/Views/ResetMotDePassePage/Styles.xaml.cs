@@ -1,0 +1,16 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace WelneNor.Views.ResetMotDePassePage
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class Styles : ResourceDictionary
+    {
+        public Styles()
+        {
+            // Loads the compiled XAML resources; styles referencing StaticResource colours resolve
+            // here.
+            InitializeComponent();
+        }
+    }
+}

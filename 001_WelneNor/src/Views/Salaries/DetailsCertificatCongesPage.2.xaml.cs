@@ -1,0 +1,22 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using System.Web.Services.Protocols;
+using Plugin.Settings;
+using Plugin.Settings.Abstractions;
+using WelneNor.ViewModels.Salaries;
+
+namespace WelneNor.Views.Salaries
+{
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class DetailsCertificatCongesPage : ContentPage
+	{
+		/// <summary>
+		/// The PDF viewer declared in the XAML exists only after InitializeComponent, so load
+		/// documents into it after this call.
+		/// </summary>
+		public DetailsCertificatCongesPage()
+		{
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Web.Services.Protocols;
+using WelneNor.Models.Salaries;
+using WelneNor.Services;
+using WelneNor.ViewModels.Salaries;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace WelneNor.Views.Salaries
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class SituationPage : ContentPage
+    {
+        public SituationCongesViewModel ViewModel;
+
+        public SituationPage()
+        {
+            InitializeComponent();
+
+            App.RootPage.IsPresented = false;
+
+            ViewModel = new SituationCongesViewModel();
+            BindingContext = ViewModel;
+            // Not awaited, so the constructor returns before data arrives and IsLoading drives the
+            // loading display.
+            InitData();
+        }
+
+        public async Task InitData()
+        {
+            ViewModel.IsLoading = true;
+            try
+            {
+                var salarieCampagneManager = DependencyService.Get<ISalarieManager>();
+                var result = await Task.Run(() => salarieCampagneManager.GetListeDesCampagnes());
+                var rows = result.Tables["ListeDossier"].Rows;
+
+                if (result != null)
+                {
+                    var congesList = new List<SituationConges>();
+
+                    foreach (var campagne in rows)
+                    {
+                        var conges = new SituationConges()
+                        {
+                            C210_Id = Convert.ToInt32(((System.Data.DataRow)(campagne))["C210_Id"]),
+                            X503_IdAdh = Convert.ToInt32(((System.Data.DataRow)(campagne))["X503_IdAdh"]),
+                            Dossier = ((System.Data.DataRow)(campagne))["Dossier"].ToString(),
+                            DernierAdh = ((System.Data.DataRow)(campagne))["DernierAdh"].ToString(),
+                            Situation = ((System.Data.DataRow)(campagne))["Situation"].ToString(),
+                        };
+
+                        congesList.Add(conges);
+                    }
+
+                    // Campaigns are ordered by C210_Id descending, so the highest id is kept as
+                    // the most recent one; with no rows FirstOrDefault yields null.
+                    ViewModel.SituationConges = congesList.OrderByDescending(o => o.C210_Id).ToList().FirstOrDefault();
+                }
+
+                // Runs even when no campaign was kept, so a null SituationConges here throws
+                // NullReferenceException, which the SoapException handler does not catch.
+                ViewModel.SituationCongesDetails = await Task.Run(() => salarieCampagneManager.GetDetailsConges((int)ViewModel.SituationConges.C210_Id, (int)ViewModel.SituationConges.X503_IdAdh));
+            }
+            catch (SoapException e)
+            {
+                // Only a SOAP fault whose Actor is "SessionExpired" sends the user back; other
+                // SOAP faults are swallowed and the page shows whatever was loaded.
+                if (e.Actor == "SessionExpired")
+                {
+                    App.OnSessionExpired();
+                }
+            }
+            // Runs after the try, so the list is filled, or left empty through the
+            // null-conditional, even after a session-expired fault.
+            listeLignesConges.ItemsSource = ViewModel.SituationCongesDetails?.LignesConges;
+            ViewModel.IsLoading = false;
+        }
+    }
+}
