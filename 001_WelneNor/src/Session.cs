@@ -18,7 +18,7 @@ namespace WelneNor
 
         public static TypeApplication TypeApplication { get; set; }
 
-        public static Caisse Caisse { get; set; }
+        public static Models.Caisse Caisse { get; set; }
 
         /// <summary>
         /// Null until a login stores it; nothing here clears it when the session expires.

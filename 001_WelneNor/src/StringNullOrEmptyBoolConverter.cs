@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 using Xamarin.Forms;
 
-namespace WelneNor
+namespace WelneNor.Converters
 {
     /// <summary>
     /// The converter's name suggests the opposite, but it returns true when the string has content.

@@ -4,15 +4,8 @@ using WelneNor.Services;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Android.App;
-using Android.Content;
-using Android.OS;
-using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using WelneNor.Droid.Application_Mobile;
 using System.Data;
-using WelneNor.Models.Commun;
 
 namespace WelneNor.Droid
 {
@@ -28,7 +21,7 @@ namespace WelneNor.Droid
         /// Returns (signed in, number of company profiles). On failure the count stays 0, and
         /// Session is left untouched.
         /// </summary>
-        public (bool, int) AuthenticateUser(string login, string password)
+        public (bool IsOk, int Id) AuthenticateUser(string login, string password)
         {
             ApplicationMobileCaisse appliMobile = new ApplicationMobileCaisse(Session.Caisse);
 

@@ -8,10 +8,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using Xamarin.Essentials;
 using WelneNor.ViewModels.Salaries;
 using System.Globalization;
-using Environment = Android.OS.Environment;
 
 
 namespace WelneNor.Droid

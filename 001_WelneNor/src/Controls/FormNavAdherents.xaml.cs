@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 using WelneNor.ViewModels.Communs;
 using WelneNor.Services;
 using WelneNor.Views.Communs;
-using WelneNor.Views.Invites;
 using WelneNor.Views.Adherents;
 using WelneNor.Helpers;
 

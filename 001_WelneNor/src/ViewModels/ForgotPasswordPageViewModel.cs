@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using WelneNor;
-using WelneNor.Models.Communs;
 using WelneNor.ViewModels;
 using WelneNor.Views;
 using Xamarin.Forms;

@@ -1,6 +1,4 @@
 using WelneNor.Models;
-using WelneNor.Services.Communs;
-using WelneNor.Services.Ressources;
 using WelneNor.ViewModels;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,5 @@
 using WelneNor.Models.Adherents;
+using WelneNor.Models.Salaries;
 
 namespace WelneNor.ViewModels.Adherents
 {

@@ -1,4 +1,3 @@
-using WelneNor.Models.Communs;
 using WelneNor.ViewModels.Communs;
 
 namespace WelneNor.ViewModels.Adherents

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using WelneNor.Infos;
 
 namespace WelneNor.ViewModels.Adherents
 {

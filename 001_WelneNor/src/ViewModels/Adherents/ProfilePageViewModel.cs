@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using static WelneNor.Session.AdherentSession;
 
 namespace WelneNor.ViewModels.Adherents
 {

@@ -1,6 +1,5 @@
 using WelneNor.Services;
 using WelneNor.ViewModels.Communs;
-using WelneNor.ViewModels.Extensions;
 using System;
 using System.Collections.Generic;
 using Xamarin.Forms;

@@ -1,7 +1,6 @@
 using WelneNor.Models.Adherents;
 using WelneNor.Services;
 using System.Runtime.CompilerServices;
-using WelneNor.Models.Communs;
 using WelneNor.ViewModels;
 
 namespace WelneNor.ViewModels.Communs

@@ -1,10 +1,8 @@
 using WelneNor.Models;
 using WelneNor.Services;
 using System.Runtime.CompilerServices;
-using WelneNor.Models.Communs;
 using WelneNor.ViewModels;
 using System.IO;
-using WelneNor.DependencyServices;
 
 namespace WelneNor.ViewModels.Communs
 {

@@ -1,4 +1,3 @@
-using WelneNor.Models.Settings;
 using WelneNor.Services;
 using WelneNor.Views;
 using System.Collections.Generic;

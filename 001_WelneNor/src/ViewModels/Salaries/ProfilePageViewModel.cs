@@ -2,7 +2,6 @@ using WelneNor.Models.Salaries;
 using System.Runtime.CompilerServices;
 using WelneNor.ViewModels;
 using WelneNor.ViewModels.Communs;
-using WelneNor.Models.Communs;
 using Xamarin.Forms;
 
 namespace WelneNor.ViewModels.Salaries

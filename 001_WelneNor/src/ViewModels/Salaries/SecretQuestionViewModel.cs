@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using WelneNor.Models.Salaries;
 using System.Runtime.CompilerServices;
 using WelneNor.ViewModels;
-using WelneNor.Models.Communs;
 using Xamarin.Forms;
 using WelneNor.Views;
 using WelneNor.Helpers;
 using WelneNor.Views.Communs;
-using WelneNor.DependencyServices;
 
 namespace WelneNor.ViewModels.Salaries
 {

@@ -8,8 +8,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using WelneNor.Models.Adherents;
 using WelneNor.Services;
-using WelneNor.Session;
-using WelneNor.Toolbox;
 using WelneNor.Views.Communs;
 
 namespace WelneNor.Views.Adherents
@@ -133,7 +131,7 @@ namespace WelneNor.Views.Adherents
             {
                 IAdherentManager adherentManager = DependencyService.Get<IAdherentManager>();
 
-                Adherent adherent = AdherentSession.Adherent;
+                Adherent adherent = Session.AdherentSession.Adherent;
                 // The (int) cast throws if idCampagne is null, which the nullable parameter
                 // allows.
                 DataSet dsListeBleus = adherentManager.GetDnaRapprochement((int)idCampagne, isProvisoire);

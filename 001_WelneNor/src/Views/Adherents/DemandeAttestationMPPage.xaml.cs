@@ -1,7 +1,6 @@
 using System;
 using WelneNor.Controls;
 using WelneNor.Services;
-using WelneNor.Services.Outils;
 using WelneNor.ViewModels.Adherents;
 using WelneNor.ViewModels.Communs;
 using Xamarin.Forms;

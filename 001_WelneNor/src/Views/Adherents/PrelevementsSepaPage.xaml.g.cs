@@ -7,9 +7,8 @@ namespace WelneNor.Views.Adherents {
     using Xamarin.Forms.Xaml;
     
     
-    [global::Xamarin.Forms.Xaml.XamlFilePathAttribute("Views\\Adherents\\PrelevementsSepaPage.xaml")]
     [global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
-    public class PrelevementsSepaPage : global::Xamarin.Forms.ContentPage {
+    public partial class PrelevementsSepaPage : global::Xamarin.Forms.ContentPage {
         
         public WelneNor.ViewModels.Adherents.PrelevementsSepaViewModel ViewModel;
         
@@ -106,11 +105,6 @@ namespace WelneNor.Views.Adherents {
         private void SfButton_Clicked(object sender, EventArgs e)
         {
             App.NavigationPage.Navigation.PushAsync(new Views.Adherents.SaisieSepaPage());
-        }
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")]
-        private void InitializeComponent() {
-            global::Xamarin.Forms.Xaml.Extensions.LoadFromXaml(this, typeof(PrelevementsSepaPage));
         }
     }
 }

@@ -8,7 +8,6 @@ using WelneNor.Services;
 using Syncfusion.SfDataGrid.XForms;
 using System.Threading.Tasks;
 using WelneNor.Helpers;
-using Syncfusion.SfListView.XForms;
 using Xamarin.Forms.Xaml;
 
 namespace WelneNor.Views.Adherents

@@ -10,8 +10,6 @@ namespace WelneNor.Views.Adherents
 {
     public partial class SaisieDeclarationPage
     {
-        public SaisieDeclarationViewModel ViewModel;
-
         private async Task EnvoiDeclaration()
         {
             try

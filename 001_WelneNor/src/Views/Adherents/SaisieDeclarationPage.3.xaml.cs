@@ -3,7 +3,6 @@ using WelneNor.Converters;
 using WelneNor.CustomRenderers;
 using WelneNor.Services;
 using WelneNor.ViewModels.Adherents;
-using WelneNor.Views.Agents;
 using Syncfusion.SfDataGrid.XForms;
 using Syncfusion.XForms.Buttons;
 using Syncfusion.XForms.TextInputLayout;
@@ -15,7 +14,6 @@ using Xamarin.Forms.Xaml;
 
 namespace WelneNor.Views.Adherents
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SaisieDeclarationPage : ContentPage
     {
         public SaisieDeclarationPage()
@@ -312,142 +310,6 @@ namespace WelneNor.Views.Adherents
                 Colonne("Base", "Base"),
                 Colonne("Taux", "Taux %"),
                 Colonne("Montant", "Montant"));
-        }
-
-        public void CancelButton_Clicked(object sender, EventArgs e)
-        {
-            // Navigation only happens when this page sits inside an AdherentPage hosted by a
-            // TabSfTabView that has a NavigationController; otherwise the click does nothing.
-            var page = Parent as AdherentPage;
-
-            if (page != null)
-            {
-                var tab = page.Parent as TabSfTabView;
-
-                if (tab != null)
-                {
-                    var nav = tab.NavigationController;
-
-                    if (nav != null)
-                    {
-                        nav.PushAsync(new DeclarationListPage(false,"Toutes déclarations",true));
-                    }
-                }
-            }
-        }
-
-        public void ValiderButton_Clicked(object sender, EventArgs e)
-        {
-            var page = Parent as AdherentPage;
-
-            if (page != null)
-            {
-                var tab = page.Parent as TabSfTabView;
-
-                if (tab != null)
-                {
-                    var nav = tab.NavigationController;
-
-                    if (nav != null)
-                    {
-                        nav.PushAsync(new DeclarationListPage());
-                    }
-                }
-            }
-        }
-
-        public void DeclarationsButton_Clicked(object sender, EventArgs e)
-        {
-            // This handler expects an AgentPage parent, unlike the other handlers, so under an
-            // AdherentPage it does nothing.
-            var page = Parent as AgentPage;
-
-            if (page != null)
-            {
-                var tabView = page.Parent as TabSfTabView;
-
-                if (tabView != null)
-                {
-                    var item = tabView.NavigationController;
-
-                    if (item != null)
-                    {
-                        item.PushAsync(new DeclarationAgentListPage());
-                    }
-                }
-            }
-        }
-
-        public void ImpressionPdfPDFButton_Clicked(object sender, EventArgs e)
-        {
-            // The PDF bytes are opened whether or not the command could run, so BytePdf may still
-            // hold earlier content or be empty at that point.
-            if ((BindingContext as SaisieDeclarationViewModel).BytePDFCommand.CanExecute(null))
-            {
-                (BindingContext as SaisieDeclarationViewModel).BytePDFCommand.Execute(null);
-            }
-            Services.WebClient.ImpressionPDFOuvrir((BindingContext as SaisieDeclarationViewModel).BytePdf);
-        }
-
-        /// <summary>
-        /// imprimer le pdf des convention Sepa
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        public void ImpressionMandatPdfButton_Clicked(object sender, EventArgs e)
-        {
-            // Shown only when AfficherConventionSepa is true; it runs the PDF command when allowed
-            // and then opens whatever BytePdf holds.
-            if ((BindingContext as SaisieDeclarationViewModel).BytePDFCommand.CanExecute(null))
-            {
-                (BindingContext as SaisieDeclarationViewModel).BytePDFCommand.Execute(null);
-            }
-            Services.WebClient.ImpressionPDFOuvrir((BindingContext as SaisieDeclarationViewModel).BytePdf);
-        }
-
-        public void AfficherTelereglementButton_Clicked(object sender, EventArgs e)
-        {
-            var page = Parent as AdherentPage;
-
-            if (page != null)
-            {
-                var tab = page.Parent as TabSfTabView;
-
-                if (tab != null)
-                {
-                    var nav = tab.NavigationController;
-
-                    if (nav != null)
-                    {
-                        var telereglementPage = new TelereglementPage();
-                        // The payment page gets a view model built from this page's view model, so
-                        // it works on the same declaration; the cast yields null if the binding
-                        // context is of another type.
-                        telereglementPage.BindingContext = new ViewModels.Adherents.TelereglementViewModel(BindingContext as ViewModels.Adherents.SaisieDeclarationViewModel);
-                        nav.PushAsync(telereglementPage);
-                    }
-                }
-            }
-        }
-
-        public void AfficherSepaButton_Clicked(object sender, EventArgs e)
-        {
-            var page = Parent as AdherentPage;
-
-            if (page != null)
-            {
-                var tab = page.Parent as TabSfTabView;
-
-                if (tab != null)
-                {
-                    var nav = tab.NavigationController;
-
-                    if (nav != null)
-                    {
-                        (this.BindingContext as SaisieDeclarationViewModel).ImpressionPDFConvention();
-                    }
-                }
-            }
         }
     }
 }

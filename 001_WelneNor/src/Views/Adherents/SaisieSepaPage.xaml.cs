@@ -4,9 +4,6 @@ using System;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
 using Xamarin.Forms.Xaml;
-using WelneNor.Session;
-using WelneNor.Belrotix;
-using WelneNor.Utils;
 using Xamarin.Forms;
 using Syncfusion.XForms.TextInputLayout;
 using System.Web;
@@ -93,7 +90,7 @@ namespace WelneNor.Views.Adherents
             // the submission.
             if (viewModel.TypeEcran == EcranEncaissementType.PrelevementSEPA)
             {
-                DataSet ds = await Task.Run(() => { return adhManager.GetAdherentMandatSEPA(AdherentSession.Adherent.X503_Id, true); });
+                DataSet ds = await Task.Run(() => { return adhManager.GetAdherentMandatSEPA(Session.AdherentSession.Adherent.X503_Id, true); });
                 foreach (DataRow row in ds.Tables["Mandats"].Select())
                 {
                     CompteViewModel compte = new CompteViewModel();
@@ -110,7 +107,7 @@ namespace WelneNor.Views.Adherents
             {
                 // Outside SEPA mode, a row with a bank code is shown as RIB; otherwise a row with
                 // an IBAN is shown as IBAN; a row with neither is skipped. Both keep X560_Id.
-                foreach (DataRow row in adhManager.GetAdherentRib(AdherentSession.Adherent.X503_Id, true).Tables["RIB"].Select())
+                foreach (DataRow row in adhManager.GetAdherentRib(Session.AdherentSession.Adherent.X503_Id, true).Tables["RIB"].Select())
                 {
                     CompteViewModel compte = new CompteViewModel();
                     if (row["X560_CodBanque"] != DBNull.Value && row["X560_CodBanque"].ToString().Trim().Length > 0)
@@ -204,7 +201,7 @@ namespace WelneNor.Views.Adherents
                 // this call.
                 if (await Task.Run(() =>
                 {
-                    return adhManager.EnregistrePrelevementSEPA(AdherentSession.Adherent.X503_Id, String.Empty,
+                    return adhManager.EnregistrePrelevementSEPA(Session.AdherentSession.Adherent.X503_Id, String.Empty,
                                                                 dsTmp, ViewModel.DateEffet);
                 }))
                 {

@@ -2,7 +2,6 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using WelneNor.Models;
-using WelneNor.Views.HttpErrors;
 
 namespace WelneNor.Views.Communs
 {

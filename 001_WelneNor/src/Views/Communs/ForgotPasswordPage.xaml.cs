@@ -1,6 +1,7 @@
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using WelneNor.ViewModels;
 using WelneNor.ViewModels.Salaries;
 
 namespace WelneNor.Views.Communs

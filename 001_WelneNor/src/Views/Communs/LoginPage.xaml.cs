@@ -72,7 +72,7 @@ namespace WelneNor.Views.Communs
 
                         Session.SalarieSession = new SalarieSession()
                         {
-                            Caisse = new Caisse()
+                            Caisse = new Models.Adherents.Caisse()
                             {
                                 NumCaisse = Convert.ToInt32(dr["NumCaisse"]),
                                 AfficheChargePatronale = Convert.ToBoolean(dr["AfficheChargePatronale"]),

@@ -1,15 +1,9 @@
-using WelneNor.Services.Implementations;
-using WelneNor.Views.Congesbtp;
-using WelneNor.Views.Congesbtp.WidgetsAdherents;
-using WelneNor.Views.Congesbtp.WidgetsSalaries;
 using Syncfusion.SfPdfViewer.XForms;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Web;
-using WelneNor.Repositories.Implementations;
 using System.Runtime.CompilerServices;
 using WelneNor.ViewModels.Communs;
-using WelneNor.ViewModels.Congesbtp.Formulaires;
 
 namespace WelneNor.Views.Communs
 {

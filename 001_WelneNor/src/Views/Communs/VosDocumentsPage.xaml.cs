@@ -10,10 +10,8 @@ using WelneNor.Services;
 using WelneNor.ViewModels.Communs;
 using Syncfusion.SfDataGrid.XForms;
 using Syncfusion.XForms.Buttons;
-using WelneNor.Events.Communs;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Syncfusion.SfDataGrid.XForms.Renderers;
 using Plugin.FilePicker;
 
 namespace WelneNor.Views.Communs

@@ -1,7 +1,6 @@
 using WelneNor.Controls;
 using WelneNor.Services;
 using WelneNor.ViewModels.Salaries;
-using DataModel;
 using System;
 using System.Linq;
 using System.Threading.Tasks;

@@ -7,7 +7,6 @@ using WelneNor.ViewModels.Salaries;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Web.Services.Protocols;
-using WelneNor.Models.ResponseModels;
 using System.Data;
 
 namespace WelneNor.Views.Salaries

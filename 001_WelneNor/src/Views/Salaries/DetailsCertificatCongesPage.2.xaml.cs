@@ -7,7 +7,6 @@ using WelneNor.ViewModels.Salaries;
 
 namespace WelneNor.Views.Salaries
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class DetailsCertificatCongesPage : ContentPage
 	{
 		/// <summary>

@@ -7,25 +7,12 @@ using WelneNor.Controls;
 using WelneNor.Converters;
 using WelneNor.Services;
 using WelneNor.Models;
-using WelneNor.Views.Perso;
 using Xamarin.Forms.Internals;
 
 namespace WelneNor.Views.Salaries
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SituationPage : ContentPage
     {
-        public SituationPage()
-        {
-            InitializeComponent();
-
-            // This sets the back title that pages pushed from here show, not the back title shown
-            // on this page.
-            NavigationPage.SetBackButtonTitle(this, "Salaries");
-            NavigationPage.SetHasNavigationBar(this, true);
-            NavigationPage.SetHasBackButton(this, true);
-        }
-
         private void InitializeComponent()
         {
             var stylesDictionary = new ResourceDictionary();
@@ -131,9 +118,7 @@ namespace WelneNor.Views.Salaries
                 Children = { frameCampagne, frameDroits }
             };
 
-            var ligneTemplate = new LigneCongesTemplate { root = this };
-            var itemTemplate = new DataTemplate(ligneTemplate.LoadDataTemplate);
-            ligneTemplate.parentValues = new object[] { itemTemplate, listeLignesConges, grille, racine, this };
+            var itemTemplate = new DataTemplate(LoadDataTemplate);
             listeLignesConges.ItemTemplate = itemTemplate;
             grille.Children.Add(listeLignesConges, 0, 0);
 

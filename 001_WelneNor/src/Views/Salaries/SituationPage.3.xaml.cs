@@ -1,6 +1,3 @@
-using WelneNor.Classes.Communs;
-using WelneNor.Classes.Salaries;
-using WelneNor.Class.Helpers;
 using WelneNor.ViewModels.Salaries;
 using Syncfusion.SfPdfViewer.XForms;
 
@@ -9,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace WelneNor.Views.Salaries
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class SituationPage : ContentPage
 	{
         /// <summary>
@@ -18,11 +14,6 @@ namespace WelneNor.Views.Salaries
         private const string DayFormat = " {0:F2} j";
         private const string DecimalConverterKey = "decimalToBooleanConverter";
         private const string StringConverterKey = "StringNullOrEmptyBoolConverter";
-
-        public SituationPage ()
-		{
-			InitializeComponent();
-        }
 
         /// <summary>
         /// Builds one card per item: title, separator, designation, then a two-column grid of day

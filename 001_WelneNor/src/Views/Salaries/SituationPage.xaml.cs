@@ -20,6 +20,12 @@ namespace WelneNor.Views.Salaries
         {
             InitializeComponent();
 
+            // This sets the back title that pages pushed from here show, not the back title shown
+            // on this page.
+            NavigationPage.SetBackButtonTitle(this, "Salaries");
+            NavigationPage.SetHasNavigationBar(this, true);
+            NavigationPage.SetHasBackButton(this, true);
+
             App.RootPage.IsPresented = false;
 
             ViewModel = new SituationCongesViewModel();

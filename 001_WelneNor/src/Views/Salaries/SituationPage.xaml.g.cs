@@ -5,7 +5,6 @@ namespace WelneNor.Views.Salaries {
     /// SituationPage
     /// </summary>
     [global::Xamarin.Forms.Xaml.XamlFilePathAttribute("Views\\Salaries\\SituationPage.xaml")]
-    [global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
     public partial class SituationPage : global::Xamarin.Forms.ContentPage {
         
         #if (!XAMLC_DEBUG)

@@ -1,0 +1,20 @@
+// Stand-in for the Syncfusion.Xamarin.Core package's SfBorder (assembly Syncfusion.Core.XForms); no registry serves it.
+using Xamarin.Forms;
+
+namespace Syncfusion.XForms.Border
+{
+    /// <summary>A frame around its Content (a real child, so bindings reach it).</summary>
+    public class SfBorder : ContentView
+    {
+        public static readonly BindableProperty BorderColorProperty =
+            BindableProperty.Create(nameof(BorderColor), typeof(Color), typeof(SfBorder), Color.Default);
+        public static readonly BindableProperty BorderWidthProperty =
+            BindableProperty.Create(nameof(BorderWidth), typeof(double), typeof(SfBorder), 1d);
+        public static readonly BindableProperty CornerRadiusProperty =
+            BindableProperty.Create(nameof(CornerRadius), typeof(Thickness), typeof(SfBorder), default(Thickness));
+
+        public Color BorderColor { get => (Color)GetValue(BorderColorProperty); set => SetValue(BorderColorProperty, value); }
+        public double BorderWidth { get => (double)GetValue(BorderWidthProperty); set => SetValue(BorderWidthProperty, value); }
+        public Thickness CornerRadius { get => (Thickness)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
+    }
+}

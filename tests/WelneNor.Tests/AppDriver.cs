@@ -1,0 +1,50 @@
+using System.Linq;
+using FormsHost;
+using Xamarin.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace WelneNor.Tests
+{
+    /// <summary>
+    /// Starts the app as a user would and drives it through the text screen's commands.
+    /// </summary>
+    public abstract class AppDriver
+    {
+        protected string Screen { get; private set; }
+
+        /// <summary>Starts the app through its own start, MainActivity, on the host stand-in.</summary>
+        protected string Start()
+        {
+            new Droid.MainActivity().OnCreate();
+            return Do("");
+        }
+
+        protected Page Page => Platform.CurrentPage;
+
+        protected string Do(string command)
+        {
+            Screen = FormsHost.Screen.Execute(command);
+            return Screen;
+        }
+
+        protected void Answer(string button)
+        {
+            Platform.Loop.RunUntil(() => Platform.Dialogs.Any());
+            Do("answer " + button);
+        }
+
+        protected Dialog Alert()
+        {
+            Platform.Loop.RunUntil(() => Platform.Dialogs.Any());
+            return Platform.Dialogs.FirstOrDefault();
+        }
+
+        protected T WaitFor<T>() where T : Page
+        {
+            Platform.Loop.RunUntil(() => Page is T);
+            return Assert.IsType<T>(Page);
+        }
+    }
+}
