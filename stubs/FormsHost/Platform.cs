@@ -21,6 +21,11 @@ namespace FormsHost
     {
         readonly BlockingCollection<(Action action, bool background)> _queue = new BlockingCollection<(Action, bool)>();
         readonly int _threadId = Thread.CurrentThread.ManagedThreadId;
+        readonly int _poolBaseline = BusyPoolThreads();   // pool threads already busy (e.g. a test runner's)
+        int _asyncVoids;                                    // async void methods (event handlers) still running
+
+        public override void OperationStarted() => Interlocked.Increment(ref _asyncVoids);
+        public override void OperationCompleted() => Interlocked.Decrement(ref _asyncVoids);
 
         public bool IsMainThread => Thread.CurrentThread.ManagedThreadId == _threadId;
         public void Post(Action a) => _queue.Add((a, false));
@@ -58,8 +63,9 @@ namespace FormsHost
             }
         }
 
-        /// <summary>Runs everything queued, then keeps pumping until nothing arrives for settleMs and no thread-pool
-        /// thread is busy (SOAP calls on worker threads post their continuations back here), or timeoutMs passes.</summary>
+        /// <summary>Runs everything queued, then keeps pumping until nothing arrives for settleMs while no thread-pool
+        /// thread is busy (SOAP calls on worker threads post their continuations back here), or timeoutMs passes.
+        /// An async void handler still awaiting something else (no dialog pending) is waited for up to 2 s more.</summary>
         public void Drain(int settleMs = -1, int timeoutMs = 30000)
         {
             if (settleMs < 0) settleMs = Platform.SettleMs;
@@ -68,8 +74,10 @@ namespace FormsHost
             while (total.ElapsedMilliseconds < timeoutMs)
             {
                 var ran = RunOne(5);
-                if (ran == false || BusyPoolThreads() > 0) { idle.Restart(); continue; }
-                if (ran == null && idle.ElapsedMilliseconds >= settleMs) return;
+                if (ran == false || BusyPoolThreads() > _poolBaseline) { idle.Restart(); continue; }
+                if (ran != null) continue;
+                var waitAsync = _asyncVoids > 0 && Platform.Dialogs.Count == 0 ? 2000 : 0;
+                if (idle.ElapsedMilliseconds >= settleMs + waitAsync) return;
             }
         }
 
@@ -212,6 +220,7 @@ namespace FormsHost
             app.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(Application.MainPage)) Sync(); };
             app.ModalPushed += (s, e) => Sync();
             app.ModalPopped += (s, e) => Sync();
+            SetMenu(false);            // a phone starts with the hamburger menu closed (pages kept in static fields may say otherwise)
             app.SendStart();
             Settle();
         }
