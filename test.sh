@@ -2,7 +2,7 @@
 # Builds everything, starts the stand-in of the fund's web service, runs the tests under Mono,
 # stops the server and prints "N passed, N failed".
 cd "$(dirname "$0")"
-export TZ=UTC MONO_IOMAP=all WELNENOR_HOME="$(mktemp -d)"
+export TZ=UTC MONO_IOMAP=all WELNENOR_HOME="$(mktemp -d)" PORT="${PORT:-52881}"
 dotnet build WelneNor.sln -nologo -v q -clp:ErrorsOnly || exit 1
 stubs/ApplicationMobile/start.sh || exit 1
 packages="$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')"

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using FormsHost;
 using Xamarin.Forms;
@@ -17,6 +18,8 @@ namespace WelneNor.Tests
         /// <summary>Starts the app through its own start, MainActivity, on the host stand-in.</summary>
         protected string Start()
         {
+            // The stand-in server of this run listens on $PORT (default 52881, the app's setting).
+            Constants.webServiceBaseUrl = "localhost:" + (Environment.GetEnvironmentVariable("PORT") ?? "52881") + "/";
             new Droid.MainActivity().OnCreate();
             return Do("");
         }
