@@ -1,5 +1,6 @@
 // Stand-in for the Android host and the Xamarin.Forms platform renderers: platform services, main-thread loop, page events, dialogs.
 using System;
+using System.Globalization;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -190,6 +191,9 @@ namespace FormsHost
             // the previous run's pages leave the screen (pages kept in static fields must appear again)
             for (int i = Shown.Count - 1; i >= 0; i--)
                 try { Shown[i].SendDisappearing(); } catch (Exception) { }
+            // The phones of the fund's users run in French.
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("fr-FR");
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = CultureInfo.DefaultThreadCurrentCulture;
             Loop = new MainLoop();
             SynchronizationContext.SetSynchronizationContext(Loop);
             Device.PlatformServices = new PlatformServices(runtimePlatform);
