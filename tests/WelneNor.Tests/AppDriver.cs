@@ -26,6 +26,17 @@ namespace WelneNor.Tests
 
         protected Page Page => Platform.CurrentPage;
 
+        /// <summary>From the start: the fund, the space, then the login form.</summary>
+        protected string Login(string fund, string space, string login, string password)
+        {
+            Start();
+            Do("tap " + fund);
+            Do("tap " + space);
+            Do("type Identifiant " + login);
+            Do("type Mot de passe " + password);
+            return Do("tap Se connecter");
+        }
+
         protected string Do(string command)
         {
             Screen = FormsHost.Screen.Execute(command);
