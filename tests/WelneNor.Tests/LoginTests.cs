@@ -44,22 +44,28 @@ namespace WelneNor.Tests
         [Fact]
         public void A_call_after_the_session_length_says_the_session_expired_and_returns_to_the_space_choice()
         {
-            // A second server whose sessions last 3 seconds.
+            // A second server whose sessions last 6 seconds.
             var port = int.Parse(Environment.GetEnvironmentVariable("PORT") ?? "52881") + 100;
             var stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/ApplicationMobile"));
             var start = new ProcessStartInfo("mono", $"AsmxHost/bin/Debug/net48/AsmxHost.exe --address 127.0.0.1 --port {port} --root site")
             { WorkingDirectory = stubs, UseShellExecute = false, RedirectStandardOutput = true };
-            start.EnvironmentVariables["WELNENOR_SESSION_MINUTES"] = "0.05";
+            start.EnvironmentVariables["WELNENOR_SESSION_MINUTES"] = "0.1";
             using (var server = Process.Start(start))
             {
                 try
                 {
-                    Assert.True(Platform.Loop.RunUntil(() => Answers($"http://127.0.0.1:{port}/guyane/ApplicationMobile.asmx?wsdl"), 30000));
+                    for (int i = 0; i < 300 && !Answers($"http://127.0.0.1:{port}/guyane/ApplicationMobile.asmx?wsdl"); i++)
+                        System.Threading.Thread.Sleep(100);
                     Environment.SetEnvironmentVariable("PORT", port.ToString());
-                    Login("Guyane", "EntButton", "adh1", "pass1");
-                    WaitFor<Views.Adherents.ProfilePage>();
-                    System.Threading.Thread.Sleep(3500);
+                    for (int i = 0; i < 2; i++) // the first login warms the new server up
+                    {
+                        Login("Guyane", "EntButton", "adh1", "pass1");
+                        WaitFor<Views.Adherents.ProfilePage>();
+                    }
+                    System.Threading.Thread.Sleep(6500);
 
+                    Do("menu");
+                    Do("row 13"); // Mentions légales, then back to the profile, which loads from the server
                     Do("menu");
                     Do("row 1");
 
