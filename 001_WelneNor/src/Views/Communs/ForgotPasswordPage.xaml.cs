@@ -20,7 +20,7 @@ namespace WelneNor.Views.Communs
             // On défini la page avec le Viewmodel
             this.BindingContext = this.ViewModel;
             // InitializeComponent runs after this assignment, and the XAML sets its own
-            // BindingContext, so page bindings such as SendCommand resolve against the
+            // BindingContext, so page bindings resolve against the
             // XAML-created instance.
             InitializeComponent();
         }

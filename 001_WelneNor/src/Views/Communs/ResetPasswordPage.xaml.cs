@@ -58,7 +58,7 @@ namespace WelneNor.Views.Communs
                     App.NavigationPage.DisplayAlert("Erreur", "Votre nouveau mot de passe doit être différent du précédent", "OK");
                     return;
                 }
-                if (DependencyService.Get<ISalarieManager>().ChangePassword(Session.SalarieSession.Salarie.X503_Id, this.ViewModel.NewPassword))
+                if (DependencyService.Get<ISalarieManager>().ChangePassword(Session.TypeApplication == Models.TypeApplication.Adherent ? Session.AdherentSession.Adherent.X503_Id : Session.SalarieSession.Salarie.X503_Id, this.ViewModel.NewPassword))
                 {
                     App.NavigationPage.DisplayAlert("Succès", "Votre mot de passe a été mis à jour avec succès !", "OK");
                     App.NavigationPage.Navigation.PopAsync();
