@@ -141,29 +141,27 @@ namespace WelneNor.Tests
             WaitFor<FirstConnexionPage>();
             Platform.Loop.RunUntil(() => Do("").Contains("premier animal"));
 
-            Do("type Nouveau mot de passe abcd1234");
-            Assert.Equal("Les deux mots de passe doivent être identiques", AlertOf("Enregistrer"));
-            Do("type Confirmez nouveau mot de passe abcd1234");
-            Do("type Adresse e-mail marie@mail.example");
-            Do("type Confirmez adresse e-mail marie@mail.example");
-            Do("type Lieu de naissance baie mahault");
-            Do("pick Question secrète Nom de votre premier animal ?");
-            var steps = new (string command, string error)[]
+            var steps = new (string commands, string error)[]
             {
-                ("type Adresse e-mail marie@mail", "L'adresse saisie n'est pas valide"),
+                ("", "Le mot de passe doit contenir au moins 8 caractères."),
+                ("type Nouveau mot de passe abcdefgh", "Les deux mots de passe doivent être identiques"),
+                ("type Confirmez nouveau mot de passe abcdefgh", "Le mot de passe doit contenir au moins un caractère numérique."),
+                ("type Nouveau mot de passe 12345678;type Confirmez nouveau mot de passe 12345678", "Le mot de passe doit contenir au moins une lettre."),
+                ("type Nouveau mot de passe abcd1234;type Confirmez nouveau mot de passe abcd1234", "Veuillez renseigner un e-mail valide"),
+                ("type Adresse e-mail marie@mail;type Confirmez adresse e-mail marie@mail.example", "L'adresse saisie n'est pas valide"),
                 ("type Adresse e-mail Marie@mail.example", "Les deux adresses saisies ne sont pas identiques"),
-                ("type Adresse e-mail PATRICK.RAMASSAMY@mail.example", "Les deux adresses saisies ne sont pas identiques"),
-                ("type Confirmez adresse e-mail PATRICK.RAMASSAMY@mail.example", "Cette adresse est déjà utilisée par un autre salarié.Veuillez saisir une autre adresse e-mail ou contacter la Caisse."),
-                ("type Adresse e-mail marie@mail.example", "Les deux adresses saisies ne sont pas identiques"),
-                ("type Confirmez adresse e-mail marie@mail.example", "La saisie de la date de naissance est incorrecte. Si le problème persiste, veuillez contacter votre Caisse."),
-                ("date Date de naissance 03/11/1985", "Veuillez renseigner une réponse à la question secrète"),
+                ("type Adresse e-mail PATRICK.RAMASSAMY@mail.example;type Confirmez adresse e-mail PATRICK.RAMASSAMY@mail.example",
+                    "Cette adresse est déjà utilisée par un autre salarié.Veuillez saisir une autre adresse e-mail ou contacter la Caisse."),
+                ("type Adresse e-mail marie@mail.example;type Confirmez adresse e-mail marie@mail.example",
+                    "La saisie de la date de naissance est incorrecte. Si le problème persiste, veuillez contacter votre Caisse."),
+                ("date Date de naissance 03/11/1985", "Le lieu de naissance n'est pas saisi."),
                 ("type Lieu de naissance Pointe-à-Pitre", "La saisie du lieu de naissance est incorrecte. Si le problème persiste, veuillez contacter votre Caisse."),
-                ("type Lieu de naissance  ", "Le lieu de naissance n'est pas saisi."),
-                ("type Lieu de naissance baie mahault", "Veuillez renseigner une réponse à la question secrète"),
+                ("type Lieu de naissance baie mahault", "Veuillez renseigner une question secrète"),
+                ("pick Question secrète Nom de votre premier animal ?", "Veuillez renseigner une réponse à la question secrète"),
             };
-            foreach (var (command, error) in steps)
+            foreach (var (commands, error) in steps)
             {
-                Do(command);
+                foreach (var command in commands.Split(';')) Do(command);
                 Assert.Equal(error, AlertOf("Enregistrer"));
             }
             Do("type Réponse Filou");
