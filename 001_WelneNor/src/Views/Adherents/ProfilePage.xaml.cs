@@ -102,8 +102,6 @@ namespace WelneNor.Views.Adherents
                 // Both calls run synchronously on the UI thread. The alert reports failure if
                 // either one returns false.
                 var res2 = DependencyService.Get<ICommunManager>().SetTypeNotif(Session.AdherentSession.Adherent.X503_Id, ViewModel.SelectedTypeNotif.Valeur);
-                // The siege postal-code argument is CpVilleSiege, the "CP Ville" pair, not
-                // CodePostalSiege.
                 var res = DependencyService.Get<IAdherentManager>().EnvoiModifProfil_Adherent("Adhérents", ViewModel.AdherentProfile.NumeroEntreprise,
                 ViewModel.AdherentProfile.ConventionCollective,
                 ViewModel.AdherentProfile.FormeJuridique,
@@ -118,7 +116,7 @@ namespace WelneNor.Views.Adherents
                 ViewModel.AdherentProfile.CodePostalGeographique,
                 ViewModel.AdherentProfile.VilleGeographique,
                 ViewModel.AdherentProfile.AdresseSiege,
-                ViewModel.AdherentProfile.CpVilleSiege,
+                ViewModel.AdherentProfile.CodePostalSiege,
                 ViewModel.AdherentProfile.VilleSiege,
                 ViewModel.AdherentProfile.Telephone,
                 ViewModel.AdherentProfile.Fax,
