@@ -131,7 +131,7 @@ namespace WelneNor.Tests
             Assert.Contains("grid grid: 6 rows", Screen);   // the 2015 entry is older than 3 years
             Assert.Contains("1. Période =  | Type d'écriture = VIR - Virement | Date = 2/5/2026 | Montant = 50,00 € | Solde = 895,00 €", Screen);
             Assert.Contains("Type d'écriture = MAJ - Majoration (Retard) | Date = 15/3/2026 | Montant = 45,00 € | Solde = 1145,00 €", Screen);
-            Assert.Contains("Type d'écriture = CHEQ - Chèque N° 0012345 | Date = 5/3/2025 | Montant = 1250,00 € | Solde = 120,00 €", Screen);
+            Assert.Contains("Type d'écriture = CHEQ - Chèque N° 0012345 | Date = 25/1/2026 | Montant = 1250,00 € | Solde = 120,00 €", Screen);
             Assert.Contains("3. Période = 202608 | Libellé = Août 2026\n  4. Période =  | Libellé = 2 autres périodes", Screen);
             Assert.Contains("1. 20/12/2026 | 300,00 € | Prélèvement SEPA", Screen);
 
