@@ -92,7 +92,7 @@ namespace WelneNor.Tests
             Assert.Equal("La sauvegarde de votre profil a été effectuée", Alert().Message);
             Answer("OK");
             Assert.Contains("Adresse du siège :\n5 rue Neuve\n97310 Cayenne", Screen);
-            var mail = Directory.GetFiles(Path.Combine(System.Environment.GetEnvironmentVariable("WELNENOR_HOME"), "server-outbox", "guyane")).Select(File.ReadAllText).Last();
+            var mail = Directory.GetFiles(Path.Combine(System.Environment.GetEnvironmentVariable("WELNENOR_HOME"), "server-outbox", "guyane")).Select(File.ReadAllText).Single(m => m.Contains("5 rue Neuve"));
             Assert.Contains("Adhérents : demande de modification du profil 036100 / ", mail);
             Assert.Contains("Siège : 5 rue Neuve 97310 Cayenne\nTéléphone : 0594 11 22 33", mail);
 
