@@ -1,0 +1,242 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using FormsHost;
+using WelneNor.Services;
+using WelneNor.Views.Adherents;
+using Xamarin.Forms;
+using Xunit;
+
+namespace WelneNor.Tests
+{
+    /// <summary>Jobs 20-23: the firm's declarations, their PDF, the entry wizard and the payment step after it.
+    /// The server keeps its changes for the whole run, so each test that saves uses its own fund or firm.</summary>
+    public class DeclarationTests : AppDriver
+    {
+        static readonly string Home = Environment.GetEnvironmentVariable("WELNENOR_HOME");
+
+        /// <summary>Logs in to the Entreprise space (choosing the firm if the user has several) and opens menu "Déclarations".</summary>
+        void Declarations(string fund, string login, string password, string firm = null)
+        {
+            Start();
+            Do("tap " + fund);
+            Do("tap EntButton");
+            Do("type Identifiant " + login);
+            Do("type Mot de passe " + password);
+            Do("tap Se connecter");
+            if (firm != null)
+            {
+                WaitFor<ChoixEntitePage>();
+                Do("pick picker " + firm);
+                Do("tap Connexion");
+            }
+            Platform.Loop.RunUntil(() => Page is ProfilePage);
+            Do("menu");
+            Do("row list 3");
+            WaitFor<DeclarationPage>();
+            Do("");
+        }
+
+        /// <summary>Opens the first period to enter and types the figures of step 1.</summary>
+        SaisieDeclarationPage Saisie(string bruts, string ouvriers, bool neant = false)
+        {
+            Do("tap Saisie");
+            var page = WaitFor<SaisieDeclarationPage>();
+            Platform.Loop.RunUntil(() => page.ViewModel.PeriodeLibelle != null);
+            if (neant) Do("switch Déclarations à néant");
+            else { Do("type Bruts " + bruts); Do("type Nombre d'ouvriers " + ouvriers); }
+            Do("tap Valider");
+            return page;
+        }
+
+        string[] Outbox(string fund) =>
+            Directory.Exists(Path.Combine(Home, "server-outbox", fund))
+                ? Directory.GetFiles(Path.Combine(Home, "server-outbox", fund)).Select(File.ReadAllText).ToArray() : new string[0];
+
+        static string Pdf(string name)
+        {
+            var bytes = File.ReadAllBytes(Path.Combine(Home, "Download", name));
+            return Encoding.GetEncoding(1252).GetString(bytes);
+        }
+
+        [Fact]
+        public void Job20_the_menu_shows_the_periods_to_enter_and_the_entered_ones_of_the_latest_year()
+        {
+            Declarations("Guadeloupe", "adh1", "pass1");
+
+            var tabs = Screen.Split(new[] { "-- Déclarations saisies --" }, StringSplitOptions.None);
+            Assert.Contains("1. Période = 3e trimestre 2026 | Echéance = 15/10/2026", tabs[0]);
+            Assert.Contains("2. Période = 4e trimestre 2026", tabs[0]);
+            Assert.DoesNotContain("2e trimestre", tabs[0]);   // step 010 but state 100: entered
+            Assert.Contains("1. Période = 2026T2 | Etat de la déclaration = Déclaration à néant | Date de la saisie = 08/07/2026", tabs[1]);
+            Assert.Contains("2. Période = 2026T1 | Etat de la déclaration = Saisie | Date de la saisie = 10/04/2026", tabs[1]);
+            Assert.DoesNotContain("2025T4", tabs[1]);   // an earlier year
+            Assert.Empty(Platform.Errors);
+        }
+
+        [Fact]
+        public void Job21_PDF_saves_the_entered_declaration_made_from_its_data()
+        {
+            Declarations("Guadeloupe", "adh1", "pass1");
+
+            Do("tap PDF (2)");
+
+            Platform.Loop.RunUntil(() => File.Exists(Path.Combine(Home, "Download", "declaration_2026t1.pdf")));
+            var pdf = Pdf("declaration_2026t1.pdf");
+            Assert.StartsWith("%PDF", pdf);
+            Assert.Contains("1er trimestre 2026", pdf);
+            Assert.Contains("Montant : 7892.50", pdf);
+            Assert.Empty(Platform.Errors);
+        }
+
+        [Fact]
+        public void Job22_the_wizard_calculates_with_the_fund_rates_saves_and_mails()
+        {
+            Declarations("Martinique", "adh1", "pass1");
+            var page = Saisie("12000", "3");
+            string periode = page.ViewModel.PeriodeLibelle;
+            Assert.Contains("[Etape précédente]", Screen);
+
+            Do("tap Valider");
+            Assert.Equal("La saisie des bases spéciales est obligatoire", Alert().Message);
+            Answer("OK");
+            Assert.Equal(3, page.ViewModel.Step);
+            Assert.Contains("Base spéciale manquante : 2001 - Part. compl. ouvriers", Screen);
+            Assert.Contains("Base spéciale manquante : 4000 - Intempéries", Screen);
+            Do("tap Valider la saisie");
+            Assert.Contains("Type = 1000 - Congés payés | Salaires = 12000 | Effectif = 3 | Base = 12000 | Taux % = 20,30 | Montant = 2436,00", Screen);
+
+            Do("tap Valider la saisie");
+            Assert.Equal("Votre déclaration a été validée.", Alert().Message);
+            Answer("OK");
+            Assert.Equal(5, page.ViewModel.Step);
+            var mails = Outbox("martinique").Where(m => m.Contains("Madinina")).ToArray();
+            Assert.Contains(mails, m => m.StartsWith("To: contact@madinina") && m.Contains("Base spéciale manquante : 2003") && m.Contains(periode));
+            Assert.Contains(mails, m => m.StartsWith("To: contact@ccp-btp-martinique") && m.Contains("Base spéciale manquante : 2003") && m.Contains(periode));
+            Assert.Contains(mails, m => m.StartsWith("To: contact@ccp-btp-martinique") && m.Contains("Déclaration effectuée") && m.Contains(page.ViewModel.Periode));
+
+            Do("tap Retour à la liste des déclarations");
+            WaitFor<DeclarationPage>();
+            Do("");
+            var tabs = Screen.Split(new[] { "-- Déclarations saisies --" }, StringSplitOptions.None);
+            Assert.DoesNotContain(periode, tabs[0]);
+            Assert.Contains("Etat de la déclaration = Saisie | Date de la saisie = " + DateTime.Today.ToString("dd/MM/yyyy"), tabs[1]);
+            Assert.Empty(Platform.Errors);
+        }
+
+        [Fact]
+        public void Job22_step1_checks_and_a_blocking_error_keep_the_user_on_the_entry()
+        {
+            Declarations("Guadeloupe", "adh1", "pass1");
+            var page = Saisie("-1", "2");
+            Assert.Equal("Votre salaire brut ne peut être inférieur à 0.", Alert().Message);
+            Answer("OK");
+            Do("type Bruts 5000");
+            Do("type Nombre d'ouvriers -2");
+            Do("tap Valider");
+            Assert.Equal("Le nombre de salariés est inférieur à 0.", Alert().Message);
+            Answer("OK");
+            Assert.Equal(1, page.ViewModel.Step);
+
+            // Wages without employees: Axinod_Rejet, "Valider la saisie" is not offered.
+            Do("type Nombre d'ouvriers 0");
+            Do("type Nombre d'apprentis 0");
+            Do("tap Valider");
+            Do("tap Valider");
+            Answer("OK");
+            Assert.Contains("Des salaires sont déclarés sans salarié.", Screen);
+            Assert.DoesNotContain("[Valider la saisie]", Screen);
+            Do("tap Corriger la saisie");
+            Assert.Equal(1, page.ViewModel.Step);
+
+            // Apprentices add their special base.
+            Do("type Nombre d'apprentis 1");
+            Do("tap Valider");
+            Assert.Equal(4, page.ViewModel.BasesSpeciales.Count);
+            Do("tap Valider");
+            Answer("OK");
+            Assert.Contains("Base spéciale manquante : 3010 - Apprentis", Screen);
+            Assert.Contains("[Valider la saisie]", Screen);
+            Assert.Empty(Platform.Errors);
+        }
+
+        [Fact]
+        public void Job22_a_period_already_entered_gives_the_already_done_alert()
+        {
+            Declarations("Guyane", "adh1", "pass1");
+            var page = Saisie(null, null, neant: true);
+            Platform.Loop.RunUntil(() => page.ViewModel.Step == 4);
+            Assert.Contains("Type Emission = Déclaration à néant | Montant = 0", Screen);
+            // Saved meanwhile (another device).
+            Assert.Equal(1, DependencyService.Get<IAdherentManager>().EnregistreDeclaration(Session.AdherentSession.Adherent.X503_Id, page.ViewModel.DsDeclarationSaisie));
+
+            Do("tap Valider la saisie");
+
+            Assert.Equal("Déclaration déjà effectuée", Alert().Title);
+            Answer("OK");
+            WaitFor<DeclarationPage>();
+            Assert.Empty(Platform.Errors);
+        }
+
+        [Fact]
+        public void Job23_SEPA_without_payment_offers_the_mandate_form()
+        {
+            Declarations("Guyane", "adh1", "pass1");
+            var page = Saisie(null, null, neant: true);
+            Platform.Loop.RunUntil(() => page.ViewModel.Step == 4);
+            Do("tap Valider la saisie");
+            Answer("OK");
+            Assert.Equal(5, page.ViewModel.Step);
+            Assert.DoesNotContain(Outbox("guyane"), m => m.Contains("Écarts"));   // néant: no error, no gap mail
+            Assert.StartsWith("Prélèvement sur votre compte bancaire", page.ViewModel.MessageReglement);
+            Assert.DoesNotContain("[Payer]", Screen);
+            Assert.DoesNotContain("[Télérégler]", Screen);
+
+            Do("tap Télécharger");
+
+            string name = "convention_mandat_" + Session.AdherentSession.Adherent.Matricule.ToLower() + ".pdf";
+            Platform.Loop.RunUntil(() => File.Exists(Path.Combine(Home, "Download", name)));
+            Assert.Contains("Maroni", Pdf(name));
+            Assert.Empty(Platform.Errors);
+        }
+
+        [Fact]
+        public void Job23_payment_is_offered_by_mandate_or_RIB_as_the_fund_has_SEPA()
+        {
+            // SEPA on, ModeRegl 060 and a mandate in use: "Payer" opens the SEPA debit entry.
+            Declarations("Martinique", "adh2", "pass2", "037114");
+            Session.AdherentSession.Caisse.ActiverPrelevementSEPA = true;
+            var page = Saisie(null, null, neant: true);
+            Platform.Loop.RunUntil(() => page.ViewModel.Step == 4);
+            Do("tap Valider la saisie");
+            Answer("OK");
+            Assert.StartsWith("Merci de nous adresser votre règlement par chèque", page.ViewModel.MessageReglement);
+            Assert.DoesNotContain("[Télécharger]", Screen);
+            Do("tap Payer");
+            WaitFor<SaisieSepaPage>();
+
+            // The other firm's only mandate is unused for 36 months: it lapses, the form is offered instead.
+            Declarations("Martinique", "adh2", "pass2", "037107");
+            Session.AdherentSession.Caisse.ActiverPrelevementSEPA = true;
+            page = Saisie(null, null, neant: true);
+            Platform.Loop.RunUntil(() => page.ViewModel.Step == 4);
+            Do("tap Valider la saisie");
+            Answer("OK");
+            Assert.Contains("[Télécharger]", Screen);
+            Assert.DoesNotContain("[Payer]", Screen);
+
+            // SEPA off, ModeRegl 040 and a direct-debit RIB: "Télérégler" opens the online transfer.
+            Declarations("Martinique", "adh1", "pass1");
+            Session.AdherentSession.Caisse.ActiverPrelevementSEPA = false;
+            page = Saisie(null, null, neant: true);
+            Platform.Loop.RunUntil(() => page.ViewModel.Step == 4);
+            Do("tap Valider la saisie");
+            Answer("OK");
+            Assert.DoesNotContain("[Télécharger]", Screen);
+            Do("tap Télérégler");
+            WaitFor<SaisieSepaPage>();
+            Assert.Empty(Platform.Errors);
+        }
+    }
+}
