@@ -96,6 +96,7 @@ namespace WelneNor.Tests
             Declarations("Martinique", "adh1", "pass1");
             var page = Saisie("12000", "3");
             string periode = page.ViewModel.PeriodeLibelle;
+            Assert.EndsWith("trimestre 2026", periode);
             Assert.Contains("[Etape précédente]", Screen);
 
             Do("tap Valider");
