@@ -1,0 +1,143 @@
+// Stand-in for the fund's SOAP web service ApplicationMobile.asmx: the firm's SEPA direct debits (mandates, debits by
+// step, balance, recording a debit, the mail to the fund) and its moratoria (postponing instalments, the notification).
+// Stored tables: ParamPrelevement (day of month of the fund's debits), Mandats, PrelevementsSEPA, Moratoires.
+using System;
+using System.Data;
+using System.Linq;
+using System.Web.Services;
+
+namespace WelneNor.Server
+{
+    public partial class ApplicationMobile
+    {
+        /// <summary>The fund's next debit date after today (its day of the month, this month or the next).</summary>
+        [WebMethod]
+        public DateTime GetDateTeleReglement(string token)
+        {
+            CheckToken(token);
+            int day = (int)Rows("ParamPrelevement")[0]["JourPrelevement"];
+            var d = new DateTime(DateTime.Today.Year, DateTime.Today.Month, day);
+            return d > DateTime.Today ? d : d.AddMonths(1);
+        }
+
+        /// <summary>Table Mandats (X560_NumIban, X560_BIC, A600_Id) of the firm: its SEPA mandates (every caller asks for debit ones).</summary>
+        [WebMethod]
+        public DataSet Get_AdherentMandatSEPA(int x503_Id, bool isPrelevementSepa, string token)
+        {
+            CheckToken(token);
+            var ds = NewReply();
+            Copy(ds, "Mandats", "X503_Id = " + x503_Id, "A600_Id", except: new[] { "X503_Id" });
+            return ds;
+        }
+
+        /// <summary>Table PrelevementsSEPA of the firm's debits whose step is in etape, an SQL IN list applied as given ("'040', '090'").</summary>
+        [WebMethod]
+        public DataSet Get_Adherent_PrelevementsSEPA(int x503_Id, string etape, string token)
+        {
+            CheckToken(token);
+            var ds = NewReply();
+            Copy(ds, "PrelevementsSEPA", "X503_Id = " + x503_Id + " AND A420_Etape IN (" + etape + ")", "A450_DateEffet DESC", except: new[] { "X503_Id" });
+            return ds;
+        }
+
+        /// <summary>The firm's balance due (its debt).</summary>
+        [WebMethod]
+        public decimal Get_Solde(int x503_Id, string token)
+        {
+            CheckToken(token);
+            var a = Row("Adherent", "X503_Id = " + x503_Id);
+            return a == null || a["Dette"] == DBNull.Value ? 0m : (decimal)a["Dette"];
+        }
+
+        /// <summary>Table Reglements (A450_DateEffet, Sum_A460_Montant): the firm's debits not yet sent to the bank (step 010).</summary>
+        [WebMethod]
+        public DataSet GetReglementsEnInstance(int x503_Id, string token)
+        {
+            CheckToken(token);
+            var ds = NewReply();
+            var t = NewTable(ds, "Reglements", "A450_DateEffet", typeof(DateTime), "Sum_A460_Montant", typeof(decimal));
+            foreach (var r in Rows("PrelevementsSEPA", "X503_Id = " + x503_Id + " AND A420_Etape = '010'", "A450_DateEffet"))
+                t.Rows.Add(r["A450_DateEffet"], r["A460_Montant"]);
+            return ds;
+        }
+
+        /// <summary>
+        /// Records one debit at step 010 per row of table Prelevement_SEPA (A600_Id, Montant) with an amount above zero, on the
+        /// firm's mandate A600_Id, due on datePaiement. False (nothing recorded) when a mandate is not the firm's or nothing is due.
+        /// </summary>
+        [WebMethod]
+        public bool Enregistre_PrelevementSEPA(int x503_Id, string periode, DataSet ds, DateTime datePaiement, string token)
+        {
+            CheckToken(token);
+            var lines = ds?.Tables["Prelevement_SEPA"]?.Rows.Cast<DataRow>().Where(r => Convert.ToDecimal(r["Montant"]) > 0).ToList();
+            if (lines == null || lines.Count == 0) return false;
+            var mandates = lines.Select(r => Row("Mandats", "X503_Id = " + x503_Id + " AND A600_Id = " + Convert.ToInt32(r["A600_Id"]))).ToList();
+            if (mandates.Contains(null)) return false;
+            for (int i = 0; i < lines.Count; i++)
+                Insert("PrelevementsSEPA", "X503_Id", x503_Id, "A460_IdA450", NextId("PrelevementsSEPA", "A460_IdA450"),
+                       "A450_DateEffet", datePaiement.Date, "X560_NumIban", mandates[i]["X560_NumIban"], "X560_BIC", mandates[i]["X560_BIC"],
+                       "A460_Montant", Convert.ToDecimal(lines[i]["Montant"]), "A420_Etape", "010");
+            return true;
+        }
+
+        /// <summary>Mails the fund that the firm has entered a debit of montant due on date.</summary>
+        [WebMethod]
+        public bool EnvoiMailCaisse_PrelevementSEPAEffectue(string raisonSociale, int x503_Id, string matricule, string cleMatricule,
+                                                            string date, string montant, string token)
+        {
+            CheckToken(token);
+            SendMail((string)Rows("ParamMail")[0]["MailContact"], "Prélèvement SEPA - " + raisonSociale + " " + matricule + "/" + cleMatricule,
+                     "L'adhérent " + raisonSociale + " (matricule " + matricule + "/" + cleMatricule + ") a saisi un prélèvement SEPA de "
+                     + montant + " € au " + date + ".");
+            return true;
+        }
+
+        /// <summary>Table Moratoires (A510_Id, A510_Echeance, A510_EcheanceAnc, A510_ExecuteLe, A510_Montant, A510_NumChq) of the firm.</summary>
+        [WebMethod]
+        public DataSet GetMoratoires(int x503_Id, string token)
+        {
+            CheckToken(token);
+            var ds = NewReply();
+            Copy(ds, "Moratoires", "X503_Id = " + x503_Id, "A510_Echeance", except: new[] { "X503_Id" });
+            return ds;
+        }
+
+        /// <summary>
+        /// Moves the due date of each listed instalment by nombreDeJours, keeping the old one in A510_EcheanceAnc.
+        /// False (nothing changed) when one is not the firm's, already executed or already moved.
+        /// </summary>
+        [WebMethod]
+        public bool RepousserDatesMoratoires(int x503_Id, int[] listId, int nombreDeJours, string token)
+        {
+            CheckToken(token);
+            if (listId == null || listId.Length == 0) return false;
+            string filter = "X503_Id = " + x503_Id + " AND A510_ExecuteLe IS NULL AND A510_EcheanceAnc IS NULL AND A510_Id IN ("
+                            + string.Join(", ", listId) + ")";
+            return Write(d =>
+            {
+                var rows = d.Tables["Moratoires"].Select(filter);
+                if (rows.Length != listId.Distinct().Count()) return false;
+                foreach (var r in rows)
+                {
+                    r["A510_EcheanceAnc"] = r["A510_Echeance"];
+                    r["A510_Echeance"] = ((DateTime)r["A510_Echeance"]).AddDays(nombreDeJours);
+                }
+                return true;
+            });
+        }
+
+        /// <summary>Mails the fund the new and old due dates of the firm's instalments idsMoratoires.</summary>
+        [WebMethod]
+        public bool EnvoiNotificationChangementMoratoires_Adherent(string raisonSociale, int x503_Id, string matricule, string cleMatricule,
+                                                                  int[] idsMoratoires, string token)
+        {
+            CheckToken(token);
+            var rows = Rows("Moratoires", "X503_Id = " + x503_Id + " AND A510_Id IN (" + string.Join(", ", (idsMoratoires ?? new int[0]).DefaultIfEmpty(0)) + ")");
+            SendMail((string)Rows("ParamMail")[0]["MailContact"], "Changement de moratoires - " + raisonSociale + " " + matricule + "/" + cleMatricule,
+                     string.Join("\n", rows.Select(r => "Échéance n° " + r["A510_Id"] + " de " + r["A510_Montant"] + " € : "
+                         + ((DateTime)r["A510_Echeance"]).ToString("dd/MM/yyyy") + " (au lieu du "
+                         + (r["A510_EcheanceAnc"] is DateTime anc ? anc.ToString("dd/MM/yyyy") : "-") + ")")));
+            return true;
+        }
+    }
+}

@@ -1,0 +1,144 @@
+using System;
+using System.IO;
+using System.Linq;
+using FormsHost;
+using Xamarin.Forms;
+using WelneNor.Views.Adherents;
+using Xunit;
+
+namespace WelneNor.Tests
+{
+    /// <summary>Jobs 25–27: the firm's SEPA direct debits and moratoria. Each fund's data is changed by one test only.</summary>
+    public class SepaMoratoiresTests : AppDriver
+    {
+        void Login(string fund, string login, string password)
+        {
+            Start();
+            Do("tap " + fund);
+            Do("tap EntButton");
+            Do("type Identifiant " + login);
+            Do("type Mot de passe " + password);
+            Do("tap Se connecter");
+            if (login == "adh2") { WaitFor<ChoixEntitePage>(); Do("tap Connexion"); }   // its first firm has the mandates
+            WaitFor<ProfilePage>();
+        }
+
+        string Loaded<T>(Func<T, bool> loaded) where T : Page
+        {
+            Platform.Loop.RunUntil(() => Page is T p && loaded(p));
+            Assert.IsType<T>(Page);
+            return Do("");
+        }
+
+        string Sepa() { Do("menu"); Do("row list 5"); return Loaded<PrelevementsSepaPage>(p => !p.ViewModel.IsLoading); }
+        string Saisie() { Do("tap Saisie prélèvement SEPA"); return Loaded<SaisieSepaPage>(p => !p.ViewModel.IsLoading); }
+        string Moratoires() { Do("menu"); Do("row list 6"); return Loaded<MoratoiresPage>(p => !p.ViewModel.IsLoading); }
+
+        static string[] Mails(string fund, string subject) =>
+            Directory.GetFiles(Path.Combine(Environment.GetEnvironmentVariable("WELNENOR_HOME"), "server-outbox", fund))
+                .Select(File.ReadAllText).Where(m => m.Contains(subject)).ToArray();
+
+        [Fact]
+        public void Job25_lists_the_debits_in_progress_and_the_history()
+        {
+            Login("Guadeloupe", "adh2", "pass2");
+            var screen = Sepa();
+            var tabs = screen.Split(new[] { "-- Historique --" }, StringSplitOptions.None);
+            Assert.Contains("10/12/2026", tabs[0]);                      // step 010
+            Assert.Contains("150,00 €", tabs[0]);
+            Assert.Contains("grid (2): 2 rows", tabs[1]);                // steps 040 and 090, not 030
+            Assert.Contains("400,00", tabs[1]);
+            Assert.Contains("RIB : ", tabs[1]);
+            Assert.DoesNotContain("99,00", screen);
+            Assert.Contains("[Saisie prélèvement SEPA]", screen);
+            Assert.Empty(Platform.Errors);
+        }
+
+        [Fact]
+        public void Job25_no_mandate_no_debit_entry()
+        {
+            Login("Guadeloupe", "adh1", "pass1");
+            var screen = Sepa();
+            Assert.Contains("grid: 0 rows", screen);
+            Assert.DoesNotContain("Saisie prélèvement SEPA", screen);
+        }
+
+        [Fact]
+        public void Job26_entering_a_debit_records_it_in_progress_and_lowers_the_amount_due()
+        {
+            Login("Martinique", "adh2", "pass2");
+            Sepa();
+            var screen = Saisie();
+            var date = ((SaisieSepaPage)Page).ViewModel.DateEffet;
+            Assert.True(date > DateTime.Today && date.Day == 15, "next debit date of the fund");
+            Assert.Contains("1101,40 €", screen);                        // balance 1251.40 less 150.00 pending
+            Do("type Montant (1) 600");
+            Do("type Montant (2) 100");
+            Do("tap Valider le prélèvement SEPA");
+            Assert.Equal("Succès", Alert().Title);
+            Answer("OK");
+
+            screen = Loaded<PrelevementsSepaPage>(p => !p.ViewModel.IsLoading).Split(new[] { "-- Historique --" }, StringSplitOptions.None)[0];
+            Assert.Contains("grid: 3 rows", screen);
+            Assert.Contains(date.ToString("dd/MM/yyyy") + " | Informations sur le compte bancaire = IBAN : FR76 1020 7100 0200 0000 0002 345 CEPAFRPP972 | Montant prélevé = 100,00 €", screen);
+            Assert.Contains("600,00 €", screen);
+            Assert.Contains("401,40 €", Saisie());
+            Assert.Equal(2, Mails("martinique", "Prélèvement SEPA - Pelée Couverture SAS").Length);
+            Assert.Empty(Platform.Errors);
+        }
+
+        [Fact]
+        public void Job26_total_must_be_above_zero_and_within_the_amount_due()
+        {
+            Login("Guyane", "adh2", "pass2");
+            Sepa();
+            Assert.Contains("1101,40 €", Saisie());
+            Do("tap Valider le prélèvement SEPA");
+            Assert.Contains("ne doit ni être à zéro", Alert().Message);
+            Answer("OK");
+            Do("type Montant (1) 1000");
+            Do("type Montant (2) 102");                                   // each within, the total over
+            Do("tap Valider le prélèvement SEPA");
+            Assert.Equal("Erreur", Alert().Title);
+            Answer("OK");
+            Do("tap Annuler");
+            Assert.Contains("grid: 1 row", Loaded<PrelevementsSepaPage>(p => true));
+            Assert.Empty(Platform.Errors);
+        }
+
+        [Fact]
+        public void Job27_postponing_moves_the_chosen_due_dates_once()
+        {
+            Login("Martinique", "adh1", "pass1");
+            var screen = Moratoires();
+            Assert.Contains("grid: 3 rows", screen);                     // the executed one is left out
+            Do("switch Sélection (2)");
+            Do("type entry 10");
+            Do("tap Repousser la date d'échéance");
+            Assert.Equal("Les échéances ont été repoussées", Alert().Message);
+            Answer("OK");
+            screen = Do("");
+            Assert.Contains("2. {Sélection (2)}: off | Montant = 260,00 | Numéro de chèque =  | Echéance = 15/02/2027", screen);
+            Assert.Contains("Echéance = 05/01/2027", screen);
+            Assert.Contains("(au lieu du 05/02/2027)", Mails("martinique", "Changement de moratoires - Madinina Construction SARL").Single());
+
+            Do("switch Sélection (2)");                                   // moved once: now locked
+            Do("tap Repousser la date d'échéance");
+            Assert.Equal("Veuillez sélectionner au moins une ligne", Alert().Message);
+            Assert.Empty(Platform.Errors);
+        }
+
+        [Fact]
+        public void Job27_needs_a_selected_line_not_yet_moved()
+        {
+            Login("Guyane", "adh1", "pass1");
+            Moratoires();
+            Do("tap Repousser la date d'échéance");
+            Assert.Equal("Veuillez sélectionner au moins une ligne", Alert().Message);
+            Answer("OK");
+            Do("switch Sélection (3)");                                   // already moved once
+            Do("tap Repousser la date d'échéance");
+            Assert.Equal("Veuillez sélectionner au moins une ligne", Alert().Message);
+        }
+    }
+}
