@@ -140,5 +140,19 @@ namespace WelneNor.Tests
             Do("tap Repousser la date d'échéance");
             Assert.Equal("Veuillez sélectionner au moins une ligne", Alert().Message);
         }
+
+        [Fact]
+        public void Job26_expired_session_on_validation_goes_back_to_the_space_choice()
+        {
+            Login("Guyane", "adh2", "pass2");
+            Sepa();
+            Saisie();
+            Do("type Montant (1) 10");
+            Session.Token = "expired";
+            Do("tap Valider le prélèvement SEPA");
+            Assert.Equal("Session expirée", Alert().Title);
+            WaitFor<WelneNor.Views.Communs.AdherentSalarieChoicePage>();
+            Assert.Empty(Platform.Errors);
+        }
     }
 }
