@@ -45,10 +45,12 @@ namespace WelneNor.Views
           new MenuItemViewModel { Icon = "\uf274", Libelle = "Certificat de congés", Command = new Command(GoCertificat) },
           new MenuItemViewModel { Icon = "\uf574", Libelle = "Documents à télécharger", Command = new Command (GoDocumentsTelecharger) },
           new MenuItemViewModel { Icon = "\uf574", Libelle = "Documents envoyés", Command = new Command(GoVosDocuments) },
+          new MenuItemViewModel { Icon = "\uf574", Libelle = "Échange de fichiers", Command = new Command(GoEchangeDeFichiers) },
           new MenuItemViewModel { Icon = "\uf571", Libelle = "Cumul fiscal", Command = new Command(GoCumulFiscal) },
           new MenuItemViewModel { Icon = "\uf0e0", Libelle = "Contact", Command = new Command(GoContact) },
           new MenuItemViewModel { Icon = "\uf059", Libelle = "FAQ", Command = new Command(GoFAQ) },
           new MenuItemViewModel { Icon = "\uf05a", Libelle = "Mentions légales & CGU", Command = new Command(GoMentionsLegales) },
+          new MenuItemViewModel { Icon = "\uf05a", Libelle = "CGU", Command = new Command(GoCGU) },
           new MenuItemViewModel { Icon = "\uf2f5", Libelle = "Déconnexion", Command = new Command(GoLogout) },
         };
       }
@@ -70,8 +72,10 @@ namespace WelneNor.Views
           new MenuItemViewModel { Icon = "\uf150", Libelle = "Indemnités de congés versées", Command = new Command(GoIndemnitesConges) },
           new MenuItemViewModel { Icon = "\uf574", Libelle = "Documents à télécharger", Command = new Command (GoDocumentsTelecharger) },
           new MenuItemViewModel { Icon = "\uf574", Libelle = "Documents envoyés", Command = new Command(GoVosDocuments) },                   
+          new MenuItemViewModel { Icon = "\uf574", Libelle = "Échange de fichiers", Command = new Command(GoEchangeDeFichiers) },
           new MenuItemViewModel { Icon = "\uf0e0", Libelle = "Contact", Command = new Command(GoContact) },
           new MenuItemViewModel { Icon = "\uf05a", Libelle = "Mentions légales & CGU", Command = new Command(GoMentionsLegales) },
+          new MenuItemViewModel { Icon = "\uf05a", Libelle = "CGU", Command = new Command(GoCGU) },
           new MenuItemViewModel { Icon = "\uf2f5", Libelle = "Déconnexion", Command = new Command(GoLogout) }
         };
       }

@@ -393,8 +393,8 @@ namespace WelneNor.Views.Communs
 
 	    private void SfDataGrid_SelectionChanged(object sender, GridSelectionChangedEventArgs e)
 	    {
-		// SelectionMode is None in the XAML, so this runs only if SelectedFile is set through the
-		// binding; the document id passed is always 0 and the source always "Externe".
+		// A tapped row downloads its file; the document id passed is always 0 and the source
+		// always "Externe".
 		if (ViewModel.SelectedFile != null)
 		{
 			TelechargerFichier(ViewModel.SelectedFile.NomComplet, 0, "Externe", FichierPour.Caisse);
