@@ -148,5 +148,32 @@ namespace WelneNor.Tests
             Assert.Contains(mails, m => m.Contains("salarié 3501") && m.Contains("Bonjour SalButton"));
             Assert.Empty(Platform.Errors);
         }
+
+        [Fact]
+        public void A_salarie_upload_goes_to_its_own_folder_and_no_one_reads_another_persons_files()
+        {
+            Login("Guadeloupe", "EntButton", "adh1", "pass1");   // leaves its firm session behind
+            Login("Guadeloupe", "SalButton", "sal1", "pass1");
+            Menu("Documents envoyés");
+            Assert.True(Platform.Loop.RunUntil(() => Do("").Contains("Arrêt maladie")));
+            string png = Path.Combine(Home, "photo.png");
+            File.WriteAllBytes(png, new byte[] { 137, 80, 78, 71 });
+            Do("tap Sélectionner fichier");
+            Answer(png);
+            Do("tap Envoyer");
+            Assert.Equal("Succès", Alert().Title);
+            Answer("OK");
+            Assert.True(Platform.Loop.RunUntil(() => Do("").Contains("photo")));
+            Assert.Contains(Directory.GetFiles(Path.Combine(Home, "server-outbox", "guadeloupe")).Select(File.ReadAllText),
+                            m => m.Contains("(Salarié)"));
+
+            // the firm adh1 (X503_Id 2001) of the same fund: neither its list nor its files, by id or by name
+            var commun = Xamarin.Forms.DependencyService.Get<Services.ICommunManager>();
+            Assert.Equal(0, commun.GetListeDesFichier(2001, "CheminCaisseVersAdh", 0, 0).Tables["Liste"].Rows.Count);
+            Assert.Null(commun.GetFile("x", "CheminCaisseVersAdh", 201, "EXTRANET"));
+            Assert.Null(commun.GetFile("Kbis.pdf", "AccesDocPerso", 0, "Externe"));
+
+            Assert.Empty(Platform.Errors);
+        }
     }
 }

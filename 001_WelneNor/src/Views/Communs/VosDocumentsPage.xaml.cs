@@ -272,9 +272,9 @@ namespace WelneNor.Views.Communs
 	    ViewModel.IsLoading = true;
 
         int personneId = 0;
-	    // The adherent session takes precedence here, whereas the refDynFichier choice below
-	    // follows Session.TypeApplication.
-	    if (Session.AdherentSession != null)
+	    // The space decides, as for refDynFichier below: an adherent session left from an earlier
+	    // login is not cleared.
+	    if (Session.TypeApplication == TypeApplication.Adherent)
 	    {
 	        personneId = Session.AdherentSession.Adherent.X503_Id;
 	    }
@@ -340,7 +340,7 @@ namespace WelneNor.Views.Communs
 			string nomPersonne;
 			string typeExtranet;
 
-			if (Session.AdherentSession != null)
+			if (Session.TypeApplication == TypeApplication.Adherent)
 			{
 				nomExpediteur = $"{Session.AdherentSession.Utilisateur.X530_Nom} {Session.AdherentSession.Utilisateur.X530_Prenom}";
 				numeroPersonne = Session.AdherentSession.Adherent.Matricule;
