@@ -13,7 +13,7 @@ namespace WelneNor.Tests
     {
         static string Home => Environment.GetEnvironmentVariable("WELNENOR_HOME");
 
-        /// <summary>Starts, picks the fund and space, logs in (a salarié lands on the profile; adh2 picks its first firm).</summary>
+        /// <summary>Starts, picks the fund and space and logs in (adh1 and sal1 land on their profile page).</summary>
         void Login(string fund, string space, string login, string password)
         {
             Start();
