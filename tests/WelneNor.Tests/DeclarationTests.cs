@@ -206,7 +206,7 @@ namespace WelneNor.Tests
         public void Job23_payment_is_offered_by_mandate_or_RIB_as_the_fund_has_SEPA()
         {
             // SEPA on, ModeRegl 060 and a mandate in use: "Payer" opens the SEPA debit entry.
-            Declarations("Martinique", "adh2", "pass2", "037114");
+            Declarations("Martinique", "adh2", "pass2", "037107");
             Session.AdherentSession.Caisse.ActiverPrelevementSEPA = true;
             var page = Saisie(null, null, neant: true);
             Platform.Loop.RunUntil(() => page.ViewModel.Step == 4);
@@ -218,7 +218,7 @@ namespace WelneNor.Tests
             WaitFor<SaisieSepaPage>();
 
             // The other firm's only mandate is unused for 36 months: it lapses, the form is offered instead.
-            Declarations("Martinique", "adh2", "pass2", "037107");
+            Declarations("Martinique", "adh2", "pass2", "037114");
             Session.AdherentSession.Caisse.ActiverPrelevementSEPA = true;
             page = Saisie(null, null, neant: true);
             Platform.Loop.RunUntil(() => page.ViewModel.Step == 4);

@@ -20,15 +20,6 @@ namespace WelneNor.Server
             return d > DateTime.Today ? d : d.AddMonths(1);
         }
 
-        /// <summary>Table Mandats (X560_NumIban, X560_BIC, A600_Id) of the firm: its SEPA mandates (every caller asks for debit ones).</summary>
-        [WebMethod]
-        public DataSet Get_AdherentMandatSEPA(int x503_Id, bool isPrelevementSepa, string token)
-        {
-            CheckToken(token);
-            var ds = NewReply();
-            Copy(ds, "Mandats", "X503_Id = " + x503_Id, "A600_Id", except: new[] { "X503_Id" });
-            return ds;
-        }
 
         /// <summary>Table PrelevementsSEPA of the firm's debits whose step is in etape, an SQL IN list applied as given ("'040', '090'").</summary>
         [WebMethod]
