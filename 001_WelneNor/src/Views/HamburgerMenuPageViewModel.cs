@@ -68,6 +68,8 @@ namespace WelneNor.Views
           new MenuItemViewModel { Icon = "\uf15b", Libelle = "Attestation marchés publics", Command = new Command(GoAttestationMP) },
           new MenuItemViewModel { Icon = "\uf783", Libelle = "Situation de congés", Command = new Command(GoSituationConges) },
           new MenuItemViewModel { Icon = "\uf150", Libelle = "Indemnités de congés versées", Command = new Command(GoIndemnitesConges) },
+          new MenuItemViewModel { Icon = "\uf073", Libelle = "Saisie de congés", Command = new Command(GoConges) },
+          new MenuItemViewModel { Icon = "\uf15b", Libelle = "D.N.A", Command = new Command(GoDNA) },
           new MenuItemViewModel { Icon = "\uf574", Libelle = "Documents à télécharger", Command = new Command (GoDocumentsTelecharger) },
           new MenuItemViewModel { Icon = "\uf574", Libelle = "Documents envoyés", Command = new Command(GoVosDocuments) },                   
           new MenuItemViewModel { Icon = "\uf0e0", Libelle = "Contact", Command = new Command(GoContact) },

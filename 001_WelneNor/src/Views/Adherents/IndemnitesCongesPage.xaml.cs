@@ -89,8 +89,10 @@ namespace WelneNor.Views.Adherents
                 }
                 else
                 {
-                    // Any other key goes through the date checks and per-category fetch below.
+                    // Any other key goes through the date checks and the fetch of the chosen category below.
+                    model.SelectedFiltre = model.UsableFiltres.First(f => f.Key == selectedFiltre);
                     GetIndemnitesDeCongesVersees(ref model);
+                    ViewModel.DataSet = model.DataSet;
                 }
 
                 // A PDF is produced only when the "Donnees" table exists and has at least one row;
