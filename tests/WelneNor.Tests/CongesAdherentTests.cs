@@ -1,0 +1,137 @@
+using System;
+using System.IO;
+using System.Linq;
+using FormsHost;
+using WelneNor.Views.Adherents;
+using Xunit;
+
+namespace WelneNor.Tests
+{
+    /// <summary>Firm leave jobs 28-34: public-contract certificate, leave situation and indemnities PDFs, leave entry, IBANs, DNA.</summary>
+    public class CongesAdherentTests : AppDriver
+    {
+        static string Home => Environment.GetEnvironmentVariable("WELNENOR_HOME");
+
+        /// <summary>Logs adh1 in to the fund and opens the menu entry at that row.</summary>
+        void Open(string fund, int entry)
+        {
+            Start();
+            Do("tap " + fund);
+            Do("tap EntButton");
+            Do("type Identifiant adh1");
+            Do("type Mot de passe pass1");
+            Do("tap Se connecter");
+            Platform.Loop.RunUntil(() => Page.GetType().Name != "LoginPage");
+            Do("menu");
+            Do("row list " + entry);
+            Platform.Loop.RunUntil(() => false, 1500);
+            Do("");
+        }
+
+        string Saved(string name)
+        {
+            var path = Path.Combine(Home, "Download", name);
+            Platform.Loop.RunUntil(() => File.Exists(path));
+            var text = File.ReadAllText(path);
+            File.Delete(path);
+            return text;
+        }
+
+        [Fact]
+        public void Job28_29_request_then_waiting_and_the_other_answers()
+        {
+            Open("Martinique", 7);
+            Do("tap Demande d'attestation de marchés publics");
+            Assert.Equal("Info", Alert().Title);
+            Do("answer OK");
+            Open("Martinique", 7);
+            Assert.Contains("Votre attestation sera disponible dans 15 jours.", Screen);
+            Assert.DoesNotContain("[Demande d'attestation", Screen);
+
+            Open("Guadeloupe", 7);
+            Assert.Contains("a déja été éditée", Screen);
+            Open("Guyane", 7);
+            Assert.Contains("Vous ne remplissez pas les conditions", Screen);
+            Do("tap Contacter la caisse");
+            WaitFor<WelneNor.Views.Salaries.ContactPage>();
+        }
+
+        [Fact]
+        public void Job30_situation_pdf_of_the_campaign_employees()
+        {
+            Open("Martinique", 8);
+            Do("pick Pour la campagne 2025");
+            Platform.Loop.RunUntil(() => false, 1000);
+            Assert.Contains("LAURENCIN Thierry", Do(""));
+            Do("tap PDF");
+            var pdf = Saved("Situation_Des_Conges.pdf");
+            Assert.Contains("SituationCongesFract.rpt", pdf);
+            Assert.Contains("LAURENCIN", pdf);
+        }
+
+        [Fact]
+        public void Job31_indemnites_pdf_of_the_chosen_category_and_date_checks()
+        {
+            Open("Martinique", 9);
+            Do("pick Tri Ouvriers");
+            Do("date Depuis le 01/01/2026");
+            Do("tap PDF");
+            var pdf = Saved("Indemnites_De_Conges_Versees.pdf");
+            Assert.Contains("LAURENCIN", pdf);
+            Assert.DoesNotContain("AGRICOLE", pdf);
+
+            Do("date Depuis le " + DateTime.Today.AddDays(2).ToString("dd/MM/yyyy"));
+            Do("tap PDF");
+            Assert.Contains("ne doit pas être supérieur à la date du jour", Alert().Message);
+            Do("answer OK");
+            Do("date Depuis le 01/01/2026");
+            Do("date Jusqu'au 01/12/2025");
+            Do("tap PDF");
+            Assert.Contains("ne doit pas être supérieur à 'Date Au'", Alert().Message);
+        }
+
+        [Fact]
+        public void Job32_33_leave_entry_split_validation_and_ibans()
+        {
+            Open("Martinique", 10);
+            Do("tap NbIbans");
+            WaitFor<IbansPage>();
+            Platform.Loop.RunUntil(() => false, 1000);
+            Assert.Contains("FR76 1972 90037 0031 45837 0021 10", Do(""));
+            Do("back");
+            WaitFor<SaisieCongesPage>();
+
+            Do("switch IsChecked (1)");
+            Do("date Date de départ 01/02/2027");
+            Do("type Nombre de jours 30");
+            Do("tap Valider");
+            Assert.Contains("supérieur au nombre de jours payables", Alert().Message);
+            Do("answer OK");
+
+            Do("type Nombre de jours 22");
+            Do("tap Valider");
+            WaitFor<SaisieCongesValidationPage>();
+            Assert.Contains("Principal = 15 | Cinquième semaine = 5 | Ancienneté = 2", Do(""));
+            Do("tap Valider");
+            Assert.Equal("Succes", Alert().Title);
+            Do("answer OK");
+            Do("answer OK");
+            WaitFor<SaisieCongesPage>();
+            Platform.Loop.RunUntil(() => false, 1500);
+            Assert.Contains("Droits payables restants = 2 |", Do(""));
+            Assert.Contains("Dont 27 saisis", Screen);
+        }
+
+        [Fact]
+        public void Job34_dna_recap_with_numeric_adjustment_notifies_firm_and_fund()
+        {
+            Open("Martinique", 11);
+            Do("tap PDF (2)");
+            Assert.Contains("Votre ajustement numérique a été transmis", Alert().Message);
+            Do("answer OK");
+            var mails = Directory.GetFiles(Path.Combine(Home, "server-outbox", "martinique")).Select(File.ReadAllText).ToList();
+            Assert.Contains(mails, m => m.Contains("Ajustement numérique D.N.A. 2025"));
+            Assert.Contains(mails, m => m.Contains("Ajustement numérique de votre D.N.A."));
+        }
+    }
+}
