@@ -13,15 +13,22 @@ namespace WelneNor.Tests
         static string Home => Environment.GetEnvironmentVariable("WELNENOR_HOME");
 
         /// <summary>Logs adh1 in to the fund and opens the menu entry at that row.</summary>
-        void Open(string fund, int entry)
+        void Open(string fund, int entry, string login = "adh1", string profil = null)
         {
             Start();
             Do("tap " + fund);
             Do("tap EntButton");
-            Do("type Identifiant adh1");
-            Do("type Mot de passe pass1");
+            Do("type Identifiant " + login);
+            Do("type Mot de passe pass" + login[3]);
             Do("tap Se connecter");
             Platform.Loop.RunUntil(() => Page.GetType().Name != "LoginPage");
+            if (profil != null)
+            {
+                Platform.Loop.RunUntil(() => Screen.Contains(profil) || Do("").Contains(profil));
+                Do("pick picker " + profil);
+                Do("tap Connexion");
+                Platform.Loop.RunUntil(() => Page.GetType().Name != "ChoixEntitePage");
+            }
             Do("menu");
             Do("row list " + entry);
             Platform.Loop.RunUntil(() => false, 1500);
@@ -48,6 +55,12 @@ namespace WelneNor.Tests
             Assert.Contains("Votre attestation sera disponible dans 15 jours.", Screen);
             Assert.DoesNotContain("[Demande d'attestation", Screen);
 
+            Open("Guadeloupe", 7, "adh2", "035107");
+            Assert.Contains("\nVous pouvez vous rapprocher des services de la Caisse.", Screen);
+            Open("Guadeloupe", 7, "adh2", "035114");
+            Assert.Contains("Votre attestation sera disponible dans 12 jours.", Screen);
+            Open("Martinique", 7, "adh2", "037114");
+            Assert.Contains("des déclarations de salaires n'ont pas été receptionnées", Screen);
             Open("Guadeloupe", 7);
             Assert.Contains("a déja été éditée", Screen);
             Open("Guyane", 7);
@@ -66,7 +79,7 @@ namespace WelneNor.Tests
             Do("tap PDF");
             var pdf = Saved("Situation_Des_Conges.pdf");
             Assert.Contains("SituationCongesFract.rpt", pdf);
-            Assert.Contains("LAURENCIN", pdf);
+            Assert.Contains("Nom: AGRICOLE ; Prenom: Ghislaine ; NoSecu: 17104972121502 ; Categorie: E ; Droits: 27 ; Pris: 10 ; Restant: 17", pdf);
         }
 
         [Fact]
@@ -120,6 +133,7 @@ namespace WelneNor.Tests
             Platform.Loop.RunUntil(() => false, 1500);
             Assert.Contains("Droits payables restants = 2 |", Do(""));
             Assert.Contains("Dont 27 saisis", Screen);
+            Assert.Empty(Platform.Errors);
         }
 
         [Fact]
