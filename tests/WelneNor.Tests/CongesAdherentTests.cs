@@ -137,6 +137,30 @@ namespace WelneNor.Tests
         }
 
         [Fact]
+        public void Job32_the_departure_date_picked_is_checked_by_the_fund()
+        {
+            Open("Guyane", 10);
+            Do("switch IsChecked (1)");
+            Do("type Nombre de jours 20");
+            Do("date Date de départ 25/04/2027");
+            Do("tap Valider");
+            WaitFor<SaisieCongesValidationPage>();
+            Do("tap Valider");
+            Do("answer OK");
+            Do("answer OK");
+            WaitFor<SaisieCongesPage>();
+            Platform.Loop.RunUntil(() => false, 1500);
+            Assert.Contains("Droits payables restants = 24 |", Do(""));
+
+            Do("switch IsChecked (1)");
+            Do("type Nombre de jours 2");
+            Do("date Date de départ 01/03/2026");
+            Do("tap Valider");
+            WaitFor<SaisieCongesValidationPage>();
+            Assert.Contains("Nombre de jours = 0 | Principal = 0 |", Do(""));
+        }
+
+        [Fact]
         public void Job34_dna_recap_with_numeric_adjustment_notifies_firm_and_fund()
         {
             Open("Martinique", 11);

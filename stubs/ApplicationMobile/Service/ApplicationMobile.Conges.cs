@@ -163,6 +163,9 @@ namespace WelneNor.Server
             var s = Row("SalarieConges", "X503_IdAdh = " + x503_Id + " AND X503_Id = " + x503IdSal + " AND Campagne = " + Q(campagne));
             if (s == null) { err.Rows.Add("Salarié sans droits sur la campagne " + campagne + "."); return ds; }
             if (nombreJours <= 0) { err.Rows.Add("Le nombre de jours doit être positif."); return ds; }
+            // Leave of campaign N is taken from 1 May N+1 to 30 April N+2; NbreJoursEntreDates = days left in that period.
+            var fin = new DateTime(int.Parse(campagne) + 2, 4, 30);
+            if (dateDepart.Date < fin.AddYears(-1).AddDays(1) || dateDepart.Date > fin) { err.Rows.Add("La date de départ est hors de la période de congés de la campagne " + campagne + "."); return ds; }
             decimal pris = Pris(x503IdSal, campagne), reste = nombreJours;
             var split = new object[6];
             for (int i = 0; i < Parts.Length; i++)
@@ -173,16 +176,17 @@ namespace WelneNor.Server
                 split[i] = d; reste -= d;
             }
             if (reste > 0) { err.Rows.Add("Le nombre de jours dépasse les droits restants."); return ds; }
-            split[5] = DBNull.Value;
+            split[5] = (int)(fin - dateDepart.Date).TotalDays + 1;
             v.Rows.Add(split);
             return ds;
         }
 
-        /// <summary>Stores the departure (waiting for validation): the employee's remaining days go down.</summary>
+        /// <summary>Stores the departure (waiting for validation) when it fits the period: the employee's remaining days go down.</summary>
         [WebMethod]
         public bool EnregistreCongesIndividuel_Batiment(int x503_Id, int x503IdSal, string campagne, DateTime dateDepart, int nombreJours, string type, string token)
         {
-            if (CongesIndividuel_RetourVentilation_Batiment(x503_Id, x503IdSal, campagne, dateDepart, nombreJours, type, token).Tables["Erreur"].Rows.Count > 0) return false;
+            var v = CongesIndividuel_RetourVentilation_Batiment(x503_Id, x503IdSal, campagne, dateDepart, nombreJours, type, token);
+            if (v.Tables["Erreur"].Rows.Count > 0 || (int)v.Tables["Ventilation"].Rows[0]["NbreJoursEntreDates"] < nombreJours) return false;
             Insert("DepartsConges", "X503_IdAdh", x503_Id, "X503_Id", x503IdSal, "Campagne", campagne, "DateDepart", dateDepart, "NbJours", nombreJours, "Extranet", true);
             return true;
         }
