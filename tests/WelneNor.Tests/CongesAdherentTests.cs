@@ -170,6 +170,11 @@ namespace WelneNor.Tests
             var mails = Directory.GetFiles(Path.Combine(Home, "server-outbox", "martinique")).Select(File.ReadAllText).ToList();
             Assert.Contains(mails, m => m.Contains("Ajustement numérique D.N.A. 2025"));
             Assert.Contains(mails, m => m.Contains("Ajustement numérique de votre D.N.A."));
+
+            Open("Guyane", 11);
+            Do("tap PDF (3)");
+            Assert.Equal("Le récapitulatif de la D.N.A. est édité et est disponible dans votre espace \"Documents\\Echanges de fichiers\".", Alert().Message);
+            Assert.False(Directory.Exists(Path.Combine(Home, "server-outbox", "guyane")));
         }
     }
 }
