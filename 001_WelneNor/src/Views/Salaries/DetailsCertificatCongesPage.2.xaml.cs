@@ -10,7 +10,7 @@ namespace WelneNor.Views.Salaries
 	public partial class DetailsCertificatCongesPage : ContentPage
 	{
 		/// <summary>
-		/// The PDF viewer declared in the XAML exists only after InitializeComponent, so load
+		/// The views declared in the XAML exist only after InitializeComponent, so load
 		/// documents into it after this call.
 		/// </summary>
 		public DetailsCertificatCongesPage()
