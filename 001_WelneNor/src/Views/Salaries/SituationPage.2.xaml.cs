@@ -29,7 +29,7 @@ namespace WelneNor.Views.Salaries
 
             Title = "Situation de congés";
 
-            var titleStyle = (Style)resources["TitleStyle"];
+            var titleStyle = (Style)FindResource("TitleStyle");
 
             var racine = new AbsoluteLayout();
 
