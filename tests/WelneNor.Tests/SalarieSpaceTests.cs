@@ -196,5 +196,32 @@ namespace WelneNor.Tests
 
             Assert.Empty(Platform.Errors);
         }
+        [Fact]
+        public void Job42_43_without_certificates_or_blue_file_nothing_is_listed_or_saved()
+        {
+            Login("Martinique", "sal2", "pass2");
+            WaitFor<FirstConnexionPage>();
+            Menu<CertificatCongesPage>(4, "grid grid: 0 rows");
+            var download = Directory.CreateDirectory(Path.Combine(Environment.GetEnvironmentVariable("WELNENOR_HOME"), "Download")).FullName;
+            int files = Directory.GetFiles(download).Length;
+            Do("tap Télécharger dernier Certificat");
+            Platform.Loop.RunUntil(() => Platform.Dialogs.Count > 0, 1000);
+            Assert.Empty(Platform.Dialogs);
+            Assert.Equal(files, Directory.GetFiles(download).Length);
+            Assert.Empty(Platform.Errors);
+        }
+
+        [Fact]
+        public void An_expired_session_on_a_salarie_page_leads_back_to_the_space_choice()
+        {
+            Login();
+            WaitFor<ProfilePage>();
+            Session.Token = "expired";
+            Do("menu");
+            Do("row list 8");   // Cumul fiscal
+            Assert.Equal("Session expirée", Alert().Title);
+            Answer("OK");
+            WaitFor<WelneNor.Views.Communs.AdherentSalarieChoicePage>();
+        }
     }
 }
