@@ -128,7 +128,7 @@ namespace WelneNor.Tests
             WaitFor<Views.Salaries.ProfilePage>();
 
             Do("menu");
-            Do("row list 11");
+            Do("row list 16");
 
             WaitFor<ChoixCaissePage>();
             Assert.Contains("Pour commencer, veuillez choisir votre département.", Do(""));

@@ -65,7 +65,7 @@ namespace WelneNor.Tests
                     System.Threading.Thread.Sleep(6500);
 
                     Do("menu");
-                    Do("row 13"); // Mentions légales, then back to the profile, which loads from the server
+                    Do("row 16"); // Mentions légales, then back to the profile, which loads from the server
                     Do("menu");
                     Do("row 1");
 

@@ -141,12 +141,12 @@ namespace WelneNor.Tests
         public void Job45_46_tax_totals_of_the_last_years_and_the_faq()
         {
             Login();
-            Menu<CumulFiscalPage>(8, "grid grid: 2 rows");   // 2026 (current) and 2023 left out
+            Menu<CumulFiscalPage>(9, "grid grid: 2 rows");   // 2026 (current) and 2023 left out
             Assert.Contains("1. Année = 2025 | Montant = 2530,40 €", Screen);
             Do("tap PDF");
             Assert.Contains("Cumul fiscal 2025", Saved("Cumul_Fiscal.pdf"));
 
-            Menu<FAQPage>(12, "Question 23 - Qu'est-ce que le congé pour charge de famille ?");
+            Menu<FAQPage>(13, "Question 23 - Qu'est-ce que le congé pour charge de famille ?");
             Assert.Contains("Question 01 - Comment ouvrir mes droits?", Screen);
         }
 
@@ -154,20 +154,20 @@ namespace WelneNor.Tests
         public void Job47_49_documents_grouped_in_order_saved_on_tap_and_the_career_page()
         {
             Login();
-            Menu<DocumentsPage>(7, "3 rows");
+            Menu<DocumentsPage>(8, "3 rows");
             Assert.Contains("1. [Calendrier des paiements]\n  2. [Guide des congés]\n  3. [Demande de paiement]", Screen.Replace("\r", ""));
             Assert.DoesNotContain("Guide adhérent", Screen);   // another library
             Do("tap Guide des congés");
             Assert.Contains("Vos congés", Saved("Guide des congés.pdf"));
 
-            Menu<CareerPage>(10, "Reconstitution de carrière");
+            Menu<CareerPage>(11, "Reconstitution de carrière");
         }
 
         [Fact]
         public void Job48_payment_certificate_by_dates_or_year_with_the_date_checks()
         {
             Login();
-            Menu<AttestationPaiementsPage>(9, "{Date du}");
+            Menu<AttestationPaiementsPage>(10, "{Date du}");
             Do("tap PDF");
             var pdf = Saved("Attestation_De_Paiements.pdf");
             Assert.Contains("1250.40", pdf);
@@ -218,7 +218,7 @@ namespace WelneNor.Tests
             WaitFor<ProfilePage>();
             Session.Token = "expired";
             Do("menu");
-            Do("row list 8");   // Cumul fiscal
+            Do("row list 9");   // Cumul fiscal
             Assert.Equal("Session expirée", Alert().Title);
             Answer("OK");
             WaitFor<WelneNor.Views.Communs.AdherentSalarieChoicePage>();

@@ -1,6 +1,6 @@
 // Stand-in for the fund's web service, Salarié space: profile changes, payments and their statements, leave campaigns,
 // leave certificates, tax totals, document library, payment certificates and the salarié's files ("fund → salarié").
-// Stored tables: SalPaiement, SalDecompte, SalFichier, SalCampagne, SalConso, SalCertificat, Referentiel,
+// Stored tables: SalPaiement, SalDecompte, SalCampagne, SalConso, SalCertificat, Referentiel,
 // SalCumulFiscal, SalPasrau, Structure_N2, Structure_N3. PDFs are written from the rows (Reports.cs).
 using System;
 using System.Data;
@@ -60,30 +60,6 @@ namespace WelneNor.Server
             }
             info.AcceptChanges();
             return ds;
-        }
-
-        /// <summary>Table Liste: the files of a person in a folder (refDynChemin), newest first.</summary>
-        [WebMethod]
-        public DataSet GetListeDesFichier(int id, string refDynChemin, int fichierPour, int selectedDocument, string token)
-        {
-            CheckToken(token);
-            var ds = NewReply();
-            var t = NewTable(ds, "Liste", "NomFichier", typeof(string), "DateCreation", typeof(DateTime), "DateTraitement", typeof(DateTime),
-                "Taille", typeof(decimal), "Type", typeof(string), "DateEnvoiNotif", typeof(DateTime), "IdDoc", typeof(int), "Extension", typeof(string));
-            foreach (var f in Rows("SalFichier", "X503_Id = " + id + " AND Chemin = " + Q(refDynChemin), "DateCreation DESC"))
-                t.Rows.Add(f["NomFichier"], f["DateCreation"], DBNull.Value, f["Taille"], f["Type"], f["DateCreation"], f["IdDoc"], ".pdf");
-            t.AcceptChanges();
-            return ds;
-        }
-
-        /// <summary>A file of the session's person, found by idDocN4 first, else by name; null when there is none.</summary>
-        [WebMethod]
-        public byte[] Get_File(string nomFichier, string refDynChemin, int idDocN4, string provenance, string token)
-        {
-            var s = CheckToken(token);
-            var f = Row("SalFichier", "X503_Id = " + s.Id + " AND IdDoc = " + idDocN4)
-                    ?? Row("SalFichier", "X503_Id = " + s.Id + " AND (NomFichier = " + Q(nomFichier) + " OR NomFichier + '.pdf' = " + Q(nomFichier) + ")");
-            return f == null ? null : Pdf((string)f["NomFichier"], new[] { "Déposé le " + ((DateTime)f["DateCreation"]).ToString("dd/MM/yyyy") });
         }
 
         /// <summary>Table ListeDossier: the salarié's leave campaigns.</summary>
