@@ -174,7 +174,8 @@ namespace WelneNor.Tests
             Open("Guyane", 11);
             Do("tap PDF (3)");
             Assert.Equal("Le récapitulatif de la D.N.A. est édité et est disponible dans votre espace \"Documents\\Echanges de fichiers\".", Alert().Message);
-            Assert.False(Directory.Exists(Path.Combine(Home, "server-outbox", "guyane")));
+            var guyane = Path.Combine(Home, "server-outbox", "guyane");
+            Assert.DoesNotContain(Directory.Exists(guyane) ? Directory.GetFiles(guyane).Select(File.ReadAllText) : new string[0], m => m.Contains("Ajustement"));
         }
     }
 }

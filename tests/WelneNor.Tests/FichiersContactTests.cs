@@ -78,8 +78,8 @@ namespace WelneNor.Tests
             Assert.DoesNotContain("Bulletin mars", Screen);
 
             Do("row 1");
-            Assert.True(Platform.Loop.RunUntil(() => File.Exists(Path.Combine(Home, "Download", "Décompte 2026-05.pdf"))));
-            Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(Home, "Download", "Décompte 2026-05.pdf")));
+            Assert.True(Platform.Loop.RunUntil(() => File.Exists(Path.Combine(Home, "Download", "Décompte du 15-07-2026.pdf"))));
+            Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(Home, "Download", "Décompte du 15-07-2026.pdf")));
             Assert.Empty(Platform.Errors);
         }
 
