@@ -167,6 +167,8 @@ namespace WelneNor.Tests
             Do("tap PDF (2)");
             Assert.Contains("Votre ajustement numérique a été transmis", Alert().Message);
             Do("answer OK");
+            WaitFor<Views.Communs.EchangeDeFichiersPage>();
+            Assert.True(Platform.Loop.RunUntil(() => Do("").Contains("Récapitulatif D.N.A. 2025")));
             var mails = Directory.GetFiles(Path.Combine(Home, "server-outbox", "martinique")).Select(File.ReadAllText).ToList();
             Assert.Contains(mails, m => m.Contains("Ajustement numérique D.N.A. 2025"));
             Assert.Contains(mails, m => m.Contains("Ajustement numérique de votre D.N.A."));

@@ -228,18 +228,18 @@ namespace WelneNor.Server
             return ds;
         }
 
-        /// <summary>1 when the recap PDF is written (table DnaRecap of the firm), 0 when the set lacks the firm or the campaign.</summary>
+        /// <summary>1 when the recap PDF is written into the firm's "fund → firm" files, 0 when the set lacks the firm or the campaign.</summary>
         [WebMethod]
         public int Get_DNA_Recapitulatif(int x503_Id, DataSet ds, string token)
         {
             CheckToken(token);
             var saisie = ds.Tables["Saisie"];
             if (ds.Tables["Adherent"]?.Rows.Count != 1 || saisie == null || saisie.Rows.Count == 0) return 0;
-            Write(d =>
-            {
-                if (d.Tables["DnaRecap"] == null) NewTable(d, "DnaRecap", "X503_Id", typeof(int), "Campagne", typeof(string), "Pdf", typeof(byte[]));
-                return d.Tables["DnaRecap"].Rows.Add(x503_Id, saisie.Rows[0]["Campagne"], Pdf("Récapitulatif D.N.A. " + saisie.Rows[0]["Campagne"], ds));
-            });
+            var name = "Récapitulatif D.N.A. " + saisie.Rows[0]["Campagne"];
+            var pdf = Pdf(name, ds);
+            Insert("Fichier", "IdDoc", NextId("Fichier", "IdDoc"), "X503_Id", x503_Id, "RefDyn", "CheminCaisseVersAdh",
+                   "NomFichier", name + ".pdf", "DateCreation", DateTime.Now, "Taille", (decimal)pdf.Length, "Type", "EXTRANET",
+                   "DateEnvoiNotif", DateTime.Now, "Extension", "pdf", "Contenu", Convert.ToBase64String(pdf));
             return 1;
         }
 
