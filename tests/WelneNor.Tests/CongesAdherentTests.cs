@@ -63,6 +63,8 @@ namespace WelneNor.Tests
             Assert.Contains("des déclarations de salaires n'ont pas été receptionnées", Screen);
             Open("Guadeloupe", 7);
             Assert.Contains("a déja été éditée", Screen);
+            Do("tap Attestation de marchés publics");
+            Assert.True(Platform.Loop.RunUntil(() => File.Exists(Path.Combine(Home, "Download", "Attestation de Marchés Publics 2026.pdf"))));
             Open("Guyane", 7);
             Assert.Contains("Vous ne remplissez pas les conditions", Screen);
             Do("tap Contacter la caisse");
