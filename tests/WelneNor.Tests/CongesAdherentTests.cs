@@ -126,7 +126,11 @@ namespace WelneNor.Tests
             Do("type Nombre de jours 22");
             Do("tap Valider");
             WaitFor<SaisieCongesValidationPage>();
-            Assert.Contains("Principal = 15 | Cinquième semaine = 5 | Ancienneté = 2", Do(""));
+            Do("back");
+            WaitFor<SaisieCongesPage>();
+            Do("tap Valider");
+            WaitFor<SaisieCongesValidationPage>();
+            Assert.Contains("grid grid: 1 row\n  1. NuméroSS = 17004972121501 | Nom = LAURENCIN | Prenom = Thierry | Nombre de jours = 22 | Principal = 15 | Cinquième semaine = 5 | Ancienneté = 2", Do("").Replace("\r", ""));
             Do("tap Valider");
             Assert.Equal("Succes", Alert().Title);
             Do("answer OK");
@@ -160,6 +164,8 @@ namespace WelneNor.Tests
             Do("tap Valider");
             WaitFor<SaisieCongesValidationPage>();
             Assert.Contains("Nombre de jours = 0 | Principal = 0 |", Do(""));
+            Do("tap Valider");
+            Assert.Equal("L'enregistrement de vos congés n'a pas pu être effectué.", Alert().Message);
         }
 
         [Fact]

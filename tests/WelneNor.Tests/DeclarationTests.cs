@@ -98,6 +98,7 @@ namespace WelneNor.Tests
             string periode = page.ViewModel.PeriodeLibelle;
             Assert.EndsWith("trimestre 2026", periode);
             Assert.Contains("[Etape précédente]", Screen);
+            Assert.Contains("1. Cotisation = 2001 - Part. compl. ouvriers | Base = 0 | Effectif = 0", Screen);
 
             Do("tap Valider");
             Assert.Equal("La saisie des bases spéciales est obligatoire", Alert().Message);
@@ -184,12 +185,18 @@ namespace WelneNor.Tests
         public void Job23_SEPA_without_payment_offers_the_mandate_form()
         {
             Declarations("Guyane", "adh1", "pass1");
-            var page = Saisie(null, null, neant: true);
+            var page = Saisie("5000", "0");
+            Do("tap Valider");
+            Answer("OK");
+            Assert.Contains("Des salaires sont déclarés sans salarié.", Screen);
+            Do("tap Corriger la saisie");
+            Do("switch Déclarations à néant");
+            Do("tap Valider");
             Platform.Loop.RunUntil(() => page.ViewModel.Step == 4);
             Do("tap Valider la saisie");
             Answer("OK");
             Assert.Equal(5, page.ViewModel.Step);
-            Assert.DoesNotContain(Outbox("guyane"), m => m.Contains("Écarts"));   // néant: no error, no gap mail
+            Assert.DoesNotContain(Outbox("guyane"), m => m.Contains("Écarts"));   // the corrected néant has no error: the first errors are not mailed
             Assert.StartsWith("Prélèvement sur votre compte bancaire", page.ViewModel.MessageReglement);
             Assert.DoesNotContain("[Payer]", Screen);
             Assert.DoesNotContain("[Télérégler]", Screen);

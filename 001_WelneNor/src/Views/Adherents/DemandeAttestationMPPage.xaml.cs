@@ -45,14 +45,14 @@ namespace WelneNor.Views.Adherents
         {
             try
             {
-                ViewModel.Article = "L’article L2141 2 du code de la Commande Publique,\r\n" +
+                ViewModel.Article = ("L’article L2141 2 du code de la Commande Publique,\r\n" +
                                     "Et\r\n" +
                                     "L’article 2 de l’Arrêté du 22 mars 2019 fixant la liste des impôts, taxes, contributions ou cotisations sociales donnant lieu à la délivrance de certificats pour l'attribution des contrats de la commande publique  abroge les dispositions du code des marchés publics,\r\n" +
                                     "- Définissent les règles régissant la participation d’une entreprise à un marché public.\r\n" +
                                     "- Posent le principe de la délivrance d’un certificat attestant le versement régulier des cotisations légales aux caisses qui assurent le service des congés payés. La vérification des données de l’entreprise ne doit plus être effectuée annuellement mais au plus proche de la date de délivrance de l’attestation.\r\n" +
                                     "<br>En conséquence, les attestations de marché public sont délivrées automatiquement, chaque mois, aux adhérents à jour de leur cotisation.\r\n" +
                                     "<br>La vérification de la situation de l’adhérent est accessible aux services de contrôle et Maîtres d’ouvrage chargés de vérifier l’authenticité et la validité de cette dernière sur le site www.verification-attestations.example.\r\n" +
-                                    "<br>Si vous n’êtes pas à jour, veuillez-vous rapprocher de la Caisse dans les meilleurs délais.".Replace("<br>", Environment.NewLine);
+                                    "<br>Si vous n’êtes pas à jour, veuillez-vous rapprocher de la Caisse dans les meilleurs délais.").Replace("<br>", Environment.NewLine);
 
                 IAdherentManager adherentsManager = DependencyService.Get<IAdherentManager>(DependencyFetchTarget.GlobalInstance);
                 ViewModel.RetourValid = await Task.Run(() => { return adherentsManager.VerifDemandeDuplicataMP(); });
@@ -145,7 +145,7 @@ namespace WelneNor.Views.Adherents
                 personneId = Session.AdherentSession.Adherent.X503_Id;
             }
 
-            const string refDynFichier = "CheminCaisseVersSal";
+            const string refDynFichier = "CheminCaisseVersAdh";
             var service = DependencyService.Get<ISalarieManager>(DependencyFetchTarget.GlobalInstance);
             // Blocking service calls run on a worker thread so the UI thread stays responsive.
             var ds = await Task.Run(() => service.GetListeDesFichier(personneId, refDynFichier, 00, 00));
@@ -244,7 +244,7 @@ namespace WelneNor.Views.Adherents
                 }
 
                 var commun = DependencyService.Get<ICommunManager>(DependencyFetchTarget.GlobalInstance);
-                var bytesReceiveFile = await Task.Run(() => commun.GetFile(nomFichier, "CheminCaisseVersSal", idDocN4, provenance));
+                var bytesReceiveFile = await Task.Run(() => commun.GetFile(nomFichier, "CheminCaisseVersAdh", idDocN4, provenance));
 
                 var salarieManager = DependencyService.Get<ISalarieManager>(DependencyFetchTarget.GlobalInstance);
                 await salarieManager.SaveFiles(nomFichier, bytesReceiveFile);

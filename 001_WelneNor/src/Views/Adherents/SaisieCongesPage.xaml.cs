@@ -218,6 +218,8 @@ namespace WelneNor.Views.Adherents
                 ids.AddRange(ViewModel.PersonnelOuvrier.Where(p => p.IsChecked == true).Select(p => p.Id));
 
                 var dataRows = new List<DataRow>();
+                ViewModel.SalariesValidation.Clear();
+                ViewModel.ErreursValidation.Clear();
 
                 foreach (DataRow dataSalarie in _source.Tables["Salaries"].Select())
                 {
@@ -316,8 +318,7 @@ namespace WelneNor.Views.Adherents
                     }
                 }
 
-                // The page opens even when some workers are invalid. It shares this ViewModel, so
-                // its lists accumulate if Valider is pressed again.
+                // The page opens even when some workers are invalid. It shares this ViewModel.
                 App.NavigationPage.Navigation.PushAsync(new SaisieCongesValidationPage(this.ViewModel));
             }
             catch (System.Web.Services.Protocols.SoapException ex)

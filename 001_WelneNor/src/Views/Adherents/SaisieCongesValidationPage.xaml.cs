@@ -48,12 +48,11 @@ namespace WelneNor.Views.Adherents
 
         public void SaisieCongesEnregistrement()
         {
-            bool Resultat = true;
+            bool Resultat = ViewModel.SalariesValidation.Any(item => item.Valide == true);
 
             IAdherentManager service = DependencyService.Get<IAdherentManager>();
 
-            // Only entries with Valide set are sent. If none are selected, Resultat stays true and
-            // the success messages still show.
+            // Only entries with Valide set are sent. If none are valid, Resultat is false.
             foreach (CongePersonnelValidationViewModel item in ViewModel.SalariesValidation)
             {
                 if (item.Valide == true)

@@ -70,7 +70,7 @@ namespace WelneNor.Views.Adherents
             // Etape 2 : bases spéciales
             var etapeBases = Etape("IntTwo");
             AjouterRecapitulatif(etapeBases);
-            var basesEtape2 = GrilleBasesSpeciales("inverterDecimalToBooleanConverter");
+            var basesEtape2 = GrilleBasesSpeciales("decimalToBooleanConverter");
             etapeBases.Children.Add(basesEtape2);
             etapeBases.Children.Add(BoutonEtape("Etape précédente", "IntOne"));
             var validerBases = Bouton("Valider");
@@ -286,9 +286,7 @@ namespace WelneNor.Views.Adherents
                 Colonne("Cotisation", "Cotisation"),
                 Colonne("Base", "Base"),
                 Colonne("Effectif", "Effectif"));
-            // The same grid is built twice with opposite converters: on step 2 it uses the
-            // inverting converter, on step 4 the direct one, so NbBasesSpeciales decides which of
-            // the two can show.
+            // The same grid is built for steps 2 and 4: it shows when NbBasesSpeciales is not zero.
             grille.SetBinding(VisualElement.IsVisibleProperty, new Binding("NbBasesSpeciales", converter: (IValueConverter)Ressource(cleConvertisseur)));
             return grille;
         }

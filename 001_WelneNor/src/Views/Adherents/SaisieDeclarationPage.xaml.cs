@@ -363,6 +363,7 @@ namespace WelneNor.Views.Adherents
             }
             else
             {
+                ViewModel.Erreurs = new List<SaisieErreurViewModel>();
                 ViewModel.Step = 4;
                 ChangementEtape();
             }

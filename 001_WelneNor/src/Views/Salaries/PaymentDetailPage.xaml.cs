@@ -57,9 +57,8 @@ namespace WelneNor.Views.Salaries
                     // Contains, not StartsWith, so a code found anywhere in the label matches too.
                     if (d.Rubrique.Contains("1000 - ") || d.Rubrique.Contains("9990 - "))
                     {
-                        // Drops the first six characters, e.g. "1000 - Congés" becomes " Congés"
-                        // with a leading space, since the prefix is seven characters long.
-                        d.Rubrique = d.Rubrique.Substring(6);
+                        // Drops the seven-character prefix, e.g. "1000 - Congés" becomes "Congés".
+                        d.Rubrique = d.Rubrique.Substring(7);
                         decompte.Add(d);
                     }
                 }
