@@ -101,15 +101,14 @@ namespace FormsHost
         public T Wait<T>(Task<T> task, int timeoutMs = 30000) { Wait((Task)task, timeoutMs); return task.Result; }
     }
 
-    /// <summary>A pending DisplayAlert / DisplayActionSheet / DisplayPromptAsync.</summary>
+    /// <summary>A pending DisplayAlert / DisplayPromptAsync.</summary>
     public sealed class Dialog
     {
-        public string Kind { get; }          // "alert", "choice" (action sheet) or "prompt"
+        public string Kind { get; }          // "alert" or "prompt"
         public string Title { get; }
         public string Message { get; }
         public string Accept { get; }
         public string Cancel { get; }
-        public string Destruction { get; }
         /// <summary>The buttons in the order they are printed.</summary>
         public IReadOnlyList<string> Buttons { get; }
         /// <summary>For a prompt: the text in its field (initially its InitialValue); answering Accept returns it.</summary>
@@ -121,11 +120,6 @@ namespace FormsHost
         {
             Kind = "alert"; Arguments = a; Title = a.Title; Message = a.Message; Accept = a.Accept; Cancel = a.Cancel;
             Buttons = new[] { a.Accept, a.Cancel }.Where(b => b != null).ToList();
-        }
-        internal Dialog(ActionSheetArguments a)
-        {
-            Kind = "choice"; Arguments = a; Title = a.Title; Cancel = a.Cancel; Destruction = a.Destruction;
-            Buttons = (a.Buttons ?? Enumerable.Empty<string>()).Concat(new[] { a.Destruction, a.Cancel }).Where(b => b != null).ToList();
         }
         internal Dialog(PromptArguments a)
         {
@@ -139,7 +133,7 @@ namespace FormsHost
             Buttons.FirstOrDefault(x => string.Equals(x, b, StringComparison.OrdinalIgnoreCase)) ??
             Buttons.FirstOrDefault(x => b.Length > 0 && x.StartsWith(b, StringComparison.OrdinalIgnoreCase));
 
-        /// <summary>Presses a button (alert, action sheet). For a prompt: the Cancel button cancels (null),
+        /// <summary>Presses a button (alert). For a prompt: the Cancel button cancels (null),
         /// the Accept button accepts the current Text, any other string is typed and accepted.</summary>
         public void Answer(string button)
         {
@@ -151,11 +145,6 @@ namespace FormsHost
                     if (found == null) throw new ArgumentException($"no button \"{button}\" (buttons: {string.Join(", ", Buttons)})");
                     Platform.RemoveDialog(this);
                     a.SetResult(found == Accept && Accept != null);
-                    break;
-                case ActionSheetArguments s:
-                    if (found == null) throw new ArgumentException($"no button \"{button}\" (buttons: {string.Join(", ", Buttons)})");
-                    Platform.RemoveDialog(this);
-                    s.SetResult(found);
                     break;
                 case PromptArguments p:
                     Platform.RemoveDialog(this);
@@ -209,10 +198,8 @@ namespace FormsHost
             Screen.Reset();
 
             MessagingCenter.Unsubscribe<Page, AlertArguments>(Subscriber, Page.AlertSignalName);
-            MessagingCenter.Unsubscribe<Page, ActionSheetArguments>(Subscriber, Page.ActionSheetSignalName);
             MessagingCenter.Unsubscribe<Page, PromptArguments>(Subscriber, Page.PromptSignalName);
             MessagingCenter.Subscribe<Page, AlertArguments>(Subscriber, Page.AlertSignalName, (p, a) => AddDialog(new Dialog(a)));
-            MessagingCenter.Subscribe<Page, ActionSheetArguments>(Subscriber, Page.ActionSheetSignalName, (p, a) => AddDialog(new Dialog(a)));
             MessagingCenter.Subscribe<Page, PromptArguments>(Subscriber, Page.PromptSignalName, (p, a) => AddDialog(new Dialog(a)));
         }
 
@@ -256,13 +243,12 @@ namespace FormsHost
             switch (p)
             {
                 case MasterDetailPage m: return m.IsPresented && m.Master != null ? Leaf(m.Master) : m.Detail != null ? Leaf(m.Detail) : m;
-                case FlyoutPage f: return f.IsPresented && f.Flyout != null ? Leaf(f.Flyout) : f.Detail != null ? Leaf(f.Detail) : f;
                 case IPageContainer<Page> c: return c.CurrentPage != null ? Leaf(c.CurrentPage) : p;
                 default: return p;
             }
         }
 
-        /// <summary>The MasterDetailPage / FlyoutPage that holds the hamburger menu, if any.</summary>
+        /// <summary>The MasterDetailPage that holds the hamburger menu, if any.</summary>
         public static Page MenuPage
         {
             get
@@ -270,7 +256,7 @@ namespace FormsHost
                 var p = Application.Current?.MainPage;
                 while (p != null)
                 {
-                    if (p is MasterDetailPage || p is FlyoutPage) return p;
+                    if (p is MasterDetailPage) return p;
                     p = (p as IPageContainer<Page>)?.CurrentPage;
                 }
                 return null;
@@ -283,7 +269,6 @@ namespace FormsHost
             switch (MenuPage)
             {
                 case MasterDetailPage m: m.IsPresented = open; return true;
-                case FlyoutPage f: f.IsPresented = open; return true;
                 default: return false;
             }
         }
@@ -366,7 +351,6 @@ namespace FormsHost
             switch (p)
             {
                 case MasterDetailPage m: AddChain(chain, m.Master); AddChain(chain, m.Detail); break;
-                case FlyoutPage f: AddChain(chain, f.Flyout); AddChain(chain, f.Detail); break;
                 case IPageContainer<Page> c: AddChain(chain, c.CurrentPage); break;
             }
         }
@@ -383,10 +367,10 @@ namespace FormsHost
                 ctl.InsertPageBeforeRequested += (s, e) => Sync();
                 ctl.RemovePageRequested += (s, e) => Loop.Post(Sync);
             }
-            if (p is MasterDetailPage || p is FlyoutPage || p is IPageContainer<Page>)
+            if (p is MasterDetailPage || p is IPageContainer<Page>)
                 p.PropertyChanged += (s, e) =>
                 {
-                    if (e.PropertyName == "CurrentPage" || e.PropertyName == "Master" || e.PropertyName == "Detail" || e.PropertyName == "Flyout")
+                    if (e.PropertyName == "CurrentPage" || e.PropertyName == "Master" || e.PropertyName == "Detail")
                         Sync();
                 };
         }
@@ -402,7 +386,7 @@ namespace FormsHost
         public string RuntimePlatform => _platform;
         public OSAppTheme RequestedTheme => OSAppTheme.Light;
         public void BeginInvokeOnMainThread(Action action) => Loop.Post(action);
-        public Ticker CreateTicker() => new LoopTicker();
+        public Ticker CreateTicker() => throw new NotSupportedException("no animations on the host stand-in");
         public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
         public string GetHash(string input) => GetMD5Hash(input);
         public string GetMD5Hash(string input)
@@ -454,17 +438,6 @@ namespace FormsHost
                 else timer.Dispose();
             }), null, interval, Timeout.InfiniteTimeSpan);
         }
-    }
-
-    sealed class LoopTicker : Ticker
-    {
-        Timer _timer;
-        protected override void EnableTimer()
-        {
-            var loop = Platform.Loop;
-            _timer = new Timer(_ => loop.PostBackground(() => SendSignals()), null, 16, 16);
-        }
-        protected override void DisableTimer() { _timer?.Dispose(); _timer = null; }
     }
 
     sealed class HostDeviceInfo : DeviceInfo

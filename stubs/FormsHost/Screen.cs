@@ -117,7 +117,7 @@ namespace FormsHost
             control.GetType().GetMethods().FirstOrDefault(m => m.Name == method && m.GetParameters().Length == args.Length)?.Invoke(control, args);
 
         static bool IsMenuOpen() =>
-            Platform.MenuPage is MasterDetailPage m ? m.IsPresented : Platform.MenuPage is FlyoutPage f && f.IsPresented;
+            Platform.MenuPage is MasterDetailPage m && m.IsPresented;
 
         static Piece Find(List<Piece> targets, string cat, string query, string what)
         {
@@ -273,17 +273,12 @@ namespace FormsHost
                 case Switch sw:
                     o.Add(new Piece { Cat = "switch", Base = hint ?? SiblingLabel(sw) ?? NameOf(sw) ?? "switch", Show = n => "{" + n + "}: " + (sw.IsToggled ? "on" : "off"), Act = _ => { Enabled(sw); sw.IsToggled = !sw.IsToggled; } });
                     return;
-                case CheckBox cb:
-                    o.Add(new Piece { Cat = "switch", Base = hint ?? SiblingLabel(cb) ?? NameOf(cb) ?? "checkbox", Show = n => "{" + n + "}: " + (cb.IsChecked ? "on" : "off"), Act = _ => { Enabled(cb); cb.IsChecked = !cb.IsChecked; } });
-                    return;
                 case ActivityIndicator ai: if (ai.IsRunning) o.Add(Plain("(busy)")); return;
                 case ListView lv: ListViewPieces(lv, o); return;
-                case ItemsView iv2: ItemsViewPieces(iv2, o); return;
                 case ContentPage cp: Walk(cp.Content, hint, o); return;
                 case ScrollView sv: Walk(sv.Content, hint, o); return;
                 case ContentView cv: Walk(cv.Content, hint, o); return;
                 case Layout layout:
-                    if (BindableLayout.GetItemsSource(layout) != null) { BindableLayoutPieces(layout, o); return; }
                     foreach (var child in ((IElementController)layout).LogicalChildren.ToList()) Walk(child, null, o);
                     return;
                 default:
@@ -464,7 +459,6 @@ namespace FormsHost
         /// <summary>Materialises a template for an item, as a renderer would: BindingContext = item, Parent = the control.</summary>
         static View Materialise(object template, object item, Element control)
         {
-            if (template is DataTemplateSelector sel) template = sel.SelectTemplate(item, control);
             if (!(template is DataTemplate dt)) return null;
             var content = dt.CreateContent();
             if (content is Element e) { e.BindingContext = item; e.Parent = control; }
@@ -534,7 +528,6 @@ namespace FormsHost
             var items = Items(source);
             var cache = CacheFor(grid, source);
             var columns = Items(Prop(grid, "Columns")).Where(c => !(Prop(c, "IsHidden") is bool h && h)).ToList();
-            var auto = columns.Count == 0 && Prop(grid, "AutoGenerateColumns") is bool ag && ag;
             if (!ReferenceEquals(cache.Queried, source))
                 LayoutEvents.Add(() => { cache.Queried = source; for (int r = 0; r <= items.Count; r++) Raise(grid, "RaiseQueryRowHeight", r); });
             o.Add(ListHeader("grid", grid, items.Count, items.Select(it => (Action)(() => TapRow(grid, it))).ToList()));
@@ -544,9 +537,6 @@ namespace FormsHost
                 if (!cache.Rows.TryGetValue(item, out var cellsObj)) cache.Rows[item] = cellsObj = new Dictionary<object, View>(RefComparer.Instance);
                 var cells = (Dictionary<object, View>)cellsObj;
                 var pieces = new List<Piece>();
-                if (auto && item != null)
-                    foreach (PropertyDescriptor pd in TypeDescriptor.GetProperties(item))
-                        pieces.Add(Plain(pd.Name + " = " + Format(pd.GetValue(item), null)));
                 foreach (var col in columns)
                 {
                     var header = Prop(col, "HeaderText") as string ?? Prop(col, "MappingName") as string ?? "";
@@ -624,7 +614,6 @@ namespace FormsHost
                 switch (cell)
                 {
                     case ViewCell vc: pieces = WalkInto(vc.View); break;
-                    case TextCell tc: pieces = new List<Piece> { Plain(tc.Text), Plain(tc.Detail) }.Where(p => !string.IsNullOrEmpty(p.Text)).ToList(); break;
                     default: pieces = new List<Piece> { Plain(items[i]?.ToString()) }; break;
                 }
                 o.Add(RowPiece(i + 1, pieces));
@@ -636,53 +625,6 @@ namespace FormsHost
         {
             if (hf is View v) Walk(v, null, o);
             else if (hf != null) o.Add(Plain(hf.ToString()));
-        }
-
-        static void ItemsViewPieces(ItemsView iv, List<Piece> o)
-        {
-            var items = Items(iv.ItemsSource);
-            var cache = CacheFor(iv, iv.ItemsSource);
-            var views = new List<View>();
-            foreach (var item in items)
-            {
-                if (!cache.Rows.TryGetValue(item, out var view)) cache.Rows[item] = view = Materialise(iv.ItemTemplate, item, iv);
-                views.Add(view as View);
-            }
-            var acts = items.Select((item, i) => (Action)(() =>
-            {
-                if (iv is SelectableItemsView s && s.SelectionMode != SelectionMode.None) s.SelectedItem = item;
-                else TapInside(views[i]);
-            })).ToList();
-            o.Add(ListHeader("list", iv, items.Count, acts));
-            if (iv is StructuredItemsView siv) HeaderOrFooter(siv.Header, o);
-            if (items.Count == 0) HeaderOrFooter(iv.EmptyView, o);
-            for (int i = 0; i < items.Count; i++)
-                o.Add(RowPiece(i + 1, views[i] != null ? WalkInto(views[i]) : new List<Piece> { Plain(items[i]?.ToString()) }));
-            if (iv is StructuredItemsView siv2) HeaderOrFooter(siv2.Footer, o);
-        }
-
-        static void BindableLayoutPieces(Layout layout, List<Piece> o)
-        {
-            var children = ((IElementController)layout).LogicalChildren.OfType<View>().ToList();
-            o.Add(ListHeader("list", layout, children.Count, children.Select(c => (Action)(() => TapInside(c))).ToList()));
-            for (int i = 0; i < children.Count; i++)
-                o.Add(RowPiece(i + 1, children[i].IsVisible ? WalkInto(children[i]) : new List<Piece>()));
-        }
-
-        /// <summary>Taps a row view: its own tap recognizer, else the first one inside it, else an ancestor's.</summary>
-        static void TapInside(View v)
-        {
-            if (v == null) throw new CommandError("nothing to tap in this row");
-            var inside = Descendants(v).OfType<View>().FirstOrDefault(x => x.GestureRecognizers.OfType<TapGestureRecognizer>().Any());
-            var target = inside ?? TapOwner(v) ?? throw new CommandError("nothing to tap in this row");
-            SendTap(target);
-        }
-
-        static IEnumerable<Element> Descendants(Element e)
-        {
-            yield return e;
-            foreach (var c in ((IElementController)e).LogicalChildren)
-                foreach (var d in Descendants(c)) yield return d;
         }
 
         // ---- Syncfusion tab view, accordion, pdf viewer
