@@ -10,14 +10,12 @@ namespace Plugin.FilePicker.Abstractions
     /// <summary>A picked file: its name (without folder) and its bytes.</summary>
     public class FileData
     {
-        public FileData(string filePath, string fileName, byte[] dataArray)
+        public FileData(string fileName, byte[] dataArray)
         {
-            FilePath = filePath;
             FileName = fileName;
             DataArray = dataArray;
         }
 
-        public string FilePath { get; }
         public string FileName { get; set; }
         public byte[] DataArray { get; }
     }
@@ -55,7 +53,7 @@ namespace Plugin.FilePicker
                 await page.DisplayAlert("Sélectionner fichier", "Fichier introuvable : " + path, "OK");
                 return null;
             }
-            return new FileData(path, Path.GetFileName(path), File.ReadAllBytes(path));
+            return new FileData(Path.GetFileName(path), File.ReadAllBytes(path));
         }
     }
 }

@@ -7,36 +7,27 @@ using Xamarin.Forms;
 
 namespace Syncfusion.SfDataGrid.XForms
 {
-    public enum SelectionMode { None, Single, Multiple, SingleDeselect }
+    public enum SelectionMode { None, Single }
 
-    public enum ColumnSizer { None, Star, Auto, LastColumnFill, SizeToHeader }
+    public enum ColumnSizer { None, Star, Auto }
 
     public enum NavigationMode { Row, Cell }
 
     public enum TapAction { OnTap, OnDoubleTap }
 
-    /// <summary>Row and header colours of a grid; subclasses override the getters.</summary>
+    /// <summary>Row and header colours of a grid (nothing is drawn here).</summary>
     public class DataGridStyle
     {
-        public virtual Color GetHeaderBackgroundColor() => Color.Default;
-        public virtual Color GetHeaderForegroundColor() => Color.Default;
-        public virtual Color GetRecordBackgroundColor() => Color.Default;
-        public virtual Color GetRecordForegroundColor() => Color.Default;
-        public virtual Color GetAlternatingRowBackgroundColor() => Color.Default;
-        public virtual Color GetSelectionBackgroundColor() => Color.Default;
-        public virtual Color GetSelectionForegroundColor() => Color.Default;
     }
 
     public class GridSelectionChangedEventArgs : EventArgs
     {
-        public GridSelectionChangedEventArgs(IList<object> addedItems, IList<object> removedItems)
+        public GridSelectionChangedEventArgs(IList<object> addedItems)
         {
             AddedItems = addedItems ?? new List<object>();
-            RemovedItems = removedItems ?? new List<object>();
         }
 
         public IList<object> AddedItems { get; }
-        public IList<object> RemovedItems { get; }
     }
 
     public class QueryRowHeightEventArgs : EventArgs
@@ -111,18 +102,10 @@ namespace Syncfusion.SfDataGrid.XForms
         {
             if (SelectionMode == SelectionMode.None)
                 return;
-            var old = SelectedItem;
-            if (Equals(old, item))
-            {
-                if (SelectionMode != SelectionMode.SingleDeselect)
-                    return;
-                SelectedItem = null;
-                SelectionChanged?.Invoke(this, new GridSelectionChangedEventArgs(new List<object>(), new List<object> { item }));
+            if (Equals(SelectedItem, item))
                 return;
-            }
             SelectedItem = item;
-            var removed = old == null ? new List<object>() : new List<object> { old };
-            SelectionChanged?.Invoke(this, new GridSelectionChangedEventArgs(new List<object> { item }, removed));
+            SelectionChanged?.Invoke(this, new GridSelectionChangedEventArgs(new List<object> { item }));
         }
 
         /// <summary>Host entry point: asks the handlers of QueryRowHeight for the height of a row and returns it.</summary>

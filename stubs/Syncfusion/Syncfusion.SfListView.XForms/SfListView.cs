@@ -6,20 +6,18 @@ using Xamarin.Forms;
 
 namespace Syncfusion.ListView.XForms
 {
-    public enum SelectionMode { None, Single, SingleDeselect, Multiple }
+    public enum SelectionMode { None, Single }
 
-    public enum AutoFitMode { None, Height, DynamicHeight }
+    public enum AutoFitMode { None, Height }
 
     public class ItemSelectionChangedEventArgs : EventArgs
     {
-        public ItemSelectionChangedEventArgs(IList<object> addedItems, IList<object> removedItems)
+        public ItemSelectionChangedEventArgs(IList<object> addedItems)
         {
             AddedItems = addedItems ?? new List<object>();
-            RemovedItems = removedItems ?? new List<object>();
         }
 
         public IList<object> AddedItems { get; }
-        public IList<object> RemovedItems { get; }
     }
 
     public class ItemTappedEventArgs : EventArgs
@@ -102,18 +100,10 @@ namespace Syncfusion.ListView.XForms
             ItemTapped?.Invoke(this, new ItemTappedEventArgs(item));
             if (SelectionMode == SelectionMode.None)
                 return;
-            var old = SelectedItem;
-            if (Equals(old, item))
-            {
-                if (SelectionMode != SelectionMode.SingleDeselect)
-                    return;
-                SelectedItem = null;
-                SelectionChanged?.Invoke(this, new ItemSelectionChangedEventArgs(new List<object>(), new List<object> { item }));
+            if (Equals(SelectedItem, item))
                 return;
-            }
             SelectedItem = item;
-            var removed = old == null ? new List<object>() : new List<object> { old };
-            SelectionChanged?.Invoke(this, new ItemSelectionChangedEventArgs(new List<object> { item }, removed));
+            SelectionChanged?.Invoke(this, new ItemSelectionChangedEventArgs(new List<object> { item }));
         }
 
         /// <summary>Host entry point: the list has been laid out for the first time; raises Loaded.</summary>
