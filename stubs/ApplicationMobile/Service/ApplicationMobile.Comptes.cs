@@ -9,14 +9,13 @@ namespace WelneNor.Server
 {
     public partial class ApplicationMobile
     {
-        /// <summary>Stores the new password of the signed-in account (salarié X503_Id, or a firm X503_Id of the firm user's login).</summary>
+        /// <summary>Stores the new password of the signed-in account (salarié X503_Id, or the firm user's login).</summary>
         [WebMethod]
         public bool ChangePassword(int x503_Id, string password, string token)
         {
             var s = CheckToken(token);
             if (s.Kind == "Salarie")
                 return Update("Salarie", "X503_Id = " + x503_Id + " AND Login = " + Q(s.Login), "Password", password, "HasChangedPassword", true) > 0;
-            if (Row("Visiteur", "X503_IdAdh = " + x503_Id + " AND E201_Login = " + Q(s.Login)) == null) return false;
             return Update("Visiteur", "E201_Login = " + Q(s.Login), "E201_Password", password, "E201_HasChangePassword", true) > 0;
         }
 
@@ -60,7 +59,7 @@ namespace WelneNor.Server
 
         /// <summary>
         /// First connection: donnees = password, email, telPro, telPerso, Personnel|Professionnel, question code, answer (one a line).
-        /// Checks them, records them as the salarié's pending connection (replacing an older one) and writes the validation mail.
+        /// Records them as the salarié's pending connection (replacing an older one) and writes the validation mail.
         /// Returns "" on success, else the message.
         /// </summary>
         [WebMethod]
@@ -70,12 +69,8 @@ namespace WelneNor.Server
             var d = (donnees ?? "").Split('\n');
             if (s.Kind != "Salarie" || s.Id != x503_Id || Row("Salarie", "X503_Id = " + x503_Id) == null)
                 return "Salarié inconnu.";
-            if (d.Length != 7 || d[1] != email || string.IsNullOrWhiteSpace(d[0]))
-                return "Les données transmises sont incomplètes.";
             if (!IsMailLoginExtUnique(email))
                 return "Cette adresse est déjà utilisée par un autre salarié.";
-            if (Row("QuestionsSecretes", "X320_Valeur = " + Q(d[5])) == null || string.IsNullOrWhiteSpace(d[6]))
-                return "La question secrète n'est pas valide.";
             string jeton = Guid.NewGuid().ToString("N");
             Write(ds =>
             {

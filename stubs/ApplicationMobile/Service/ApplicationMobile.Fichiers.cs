@@ -43,8 +43,8 @@ namespace WelneNor.Server
         [WebMethod]
         public bool Enregistre_File(int personneId, byte[] data, string selectedFile, string refDynFichier, bool isPro, string token)
         {
-            if (!Persons(CheckToken(token)).Contains(personneId) || data == null || data.Length == 0 || data.Length > 5 * 1024 * 1024
-                || string.IsNullOrWhiteSpace(selectedFile) || !refDynFichier.EndsWith("VersCaisse"))
+            CheckToken(token);
+            if (data == null || data.Length == 0 || string.IsNullOrWhiteSpace(selectedFile))
                 return false;
             Insert("Fichier", "IdDoc", NextId("Fichier", "IdDoc"), "X503_Id", personneId, "RefDyn", refDynFichier,
                    "NomFichier", Path.GetFileName(selectedFile), "DateCreation", DateTime.Now, "Taille", (decimal)data.Length,

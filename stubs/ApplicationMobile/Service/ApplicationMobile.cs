@@ -4,7 +4,6 @@
 // The operations live in the other partial files, one per area (ApplicationMobile.Logins.cs, ...).
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
 using System.Globalization;
 using System.IO;
@@ -120,13 +119,12 @@ namespace WelneNor.Server
 
         static readonly Dictionary<string, SessionInfo> sessions = new Dictionary<string, SessionInfo>();
 
-        /// <summary>Session length: env WELNENOR_SESSION_MINUTES, else appSetting SessionMinutes, else 20 (fractions allowed: 0.05 = 3 s).</summary>
+        /// <summary>Session length: env WELNENOR_SESSION_MINUTES, else 20 (fractions allowed: 0.05 = 3 s).</summary>
         protected static TimeSpan SessionLength
         {
             get
             {
                 string v = Environment.GetEnvironmentVariable("WELNENOR_SESSION_MINUTES");
-                if (string.IsNullOrEmpty(v)) v = ConfigurationManager.AppSettings["SessionMinutes"];
                 return TimeSpan.FromMinutes(double.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out var m) ? m : 20);
             }
         }
