@@ -5,7 +5,7 @@ using Xamarin.Forms;
 namespace WelneNor.Converters
 {
     /// <summary>
-    /// True when the bound number (decimal, int, ...) is greater than zero; null or a non-number
+    /// True when the bound number (decimal or int) is greater than zero; null or a non-number
     /// gives false.
     /// </summary>
     public class DecimalToBooleanConverter : IValueConverter
@@ -31,12 +31,6 @@ namespace WelneNor.Converters
                     return d > 0;
                 case int i:
                     return i > 0;
-                case long l:
-                    return l > 0;
-                case double db:
-                    return db > 0;
-                case float f:
-                    return f > 0;
                 default:
                     return false;
             }

@@ -16,7 +16,7 @@ namespace WelneNor.Converters
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            return !(value is bool valeur && valeur);
+            throw new NotImplementedException();
         }
     }
 }

@@ -5,8 +5,7 @@ using Xamarin.Forms;
 namespace WelneNor.Converters
 {
     /// <summary>
-    /// True when the bound number (a step or the application type) equals the parameter; the
-    /// parameter may be an int or its text, e.g. "2".
+    /// True when the bound number (a step or the application type) equals the int parameter.
     /// </summary>
     public class StepToBoolConverter : IValueConverter
     {
@@ -27,15 +26,6 @@ namespace WelneNor.Converters
             if (value is int entier)
             {
                 return entier;
-            }
-            if (value is Enum)
-            {
-                return System.Convert.ToInt32(value, CultureInfo.InvariantCulture);
-            }
-            int result;
-            if (value is string texte && int.TryParse(texte.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out result))
-            {
-                return result;
             }
             // Null and anything else never match, so the element stays hidden.
             return null;
