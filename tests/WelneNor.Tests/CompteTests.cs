@@ -17,7 +17,7 @@ namespace WelneNor.Tests
             Do("tap " + fund);
             Do("tap EntButton");
             Do("type Identifiant " + login);
-            Do("type Mot de passe " + (login == "adh1" ? "pass1" : "pass2"));
+            Do("type Mot de passe pass" + login[3]);
             Do("tap Se connecter");
             if (matricule != null)
             {
@@ -124,7 +124,7 @@ namespace WelneNor.Tests
         [Fact]
         public void Job19_account_situation_lists_balance_credits_entries_missing_declarations_and_payments()
         {
-            Login("Martinique");
+            Login("Guadeloupe");
             Menu(2);
 
             Assert.Contains("Solde actuel\n895,00 €\nCrédit non affecté\n200,00\nCrédit bloqué\n50,00", Screen);
@@ -132,31 +132,47 @@ namespace WelneNor.Tests
             Assert.Contains("1. Période =  | Type d'écriture = VIR - Virement | Date = 2/5/2026 | Montant = 50,00 € | Solde = 895,00 €", Screen);
             Assert.Contains("Type d'écriture = MAJ - Majoration (Retard) | Date = 15/3/2026 | Montant = 45,00 € | Solde = 1145,00 €", Screen);
             Assert.Contains("Type d'écriture = CHEQ - Chèque N° 0012345 | Date = 25/1/2026 | Montant = 1250,00 € | Solde = 120,00 €", Screen);
-            Assert.Contains("3. Période = 202608 | Libellé = Août 2026\n  4. Période =  | Libellé = 2 autres périodes", Screen);
-            Assert.Contains("1. 20/12/2026 | 300,00 € | Prélèvement SEPA", Screen);
+            Assert.Contains("1. Période = 2026T3 | Libellé = 3e trimestre 2026\n  2. Période = 2026T4 | Libellé = 4e trimestre 2026\n", Screen);
+            Assert.Contains("Aucun règlement en instance", Screen);
 
             Do("tap Ajouter un règlement");
-            WaitFor<SaisieSepaPage>();
+            var sepa = WaitFor<SaisieSepaPage>();
+            Platform.Loop.RunUntil(() => !sepa.ViewModel.IsLoading);
+            Assert.Contains("895,00 €", Do(""));   // the situation's balance, nothing pending
             Do("back");
             Do("row DeclarationsDataGrid 1");
             var declaration = WaitFor<SaisieDeclarationPage>();
-            Assert.Equal("202606", typeof(SaisieDeclarationPage).GetProperty("_periode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(declaration));
+            Assert.Equal("2026T3", typeof(SaisieDeclarationPage).GetProperty("_periode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(declaration));
         }
 
         [Fact]
-        public void Job19_24_a_settled_firm_and_a_firm_counting_cents()
+        public void Job19_24_a_missing_declaration_saved_from_the_situation_a_firm_counting_cents_and_one_without_debt()
         {
             Login("Guadeloupe", "adh2", "035107");
-            Assert.Contains("Solde actuel\n0,00 €\ngrid grid: 2 rows", Menu(2));
-            Assert.Contains("Toutes les déclarations sont saisies", Screen);
-            Assert.Contains("Aucun règlement en instance", Screen);
-            Assert.Contains("periodesListView: 0 rows\nTotal de la dette\n0 €", Menu(4));
+            Assert.Contains("Solde actuel\n1251,40 €", Menu(2));
+            Assert.Contains("1. 10/12/2026 | 150,00 € | Prélèvement SEPA", Screen);
+            Do("row DeclarationsDataGrid 1");   // 2026T3, its only one
+            var declaration = WaitFor<SaisieDeclarationPage>();
+            Platform.Loop.RunUntil(() => declaration.ViewModel.PeriodeLibelle != null);
+            Do("switch Déclarations à néant");
+            Do("tap Valider");
+            Platform.Loop.RunUntil(() => declaration.ViewModel.Step == 4);
+            Do("tap Valider la saisie");
+            Assert.Equal("Votre déclaration a été validée.", Alert().Message);
+            Answer("OK");
+            Menu(1);   // the menu does nothing for the entry already chosen
+            Assert.Contains("Toutes les déclarations sont saisies", Menu(2));
 
             Login("Guadeloupe", "adh2", "035114");   // UseCentime: the running balance keeps the cents
             Menu(2);
             Assert.Contains("Montant = 100,25 € | Solde = 210,30 €", Screen);
             Assert.Contains("Montant = 310,55 € | Solde = 310,55 €", Screen);
-            Assert.Contains("1. Période = 202606 | Libellé = Juin 2026\n", Screen);
+            Assert.Contains("1. Période = 2025T4 | Libellé = 4e trimestre 2025\n", Screen);
+            Assert.Contains("4. Période =  | Libellé = Une autre période", Screen);
+            Assert.Contains("Aucun règlement en instance", Screen);
+
+            Login("Guadeloupe", "adh4");
+            Assert.Contains("periodesListView: 0 rows\nTotal de la dette\n0 €", Menu(4));
             Assert.Empty(Platform.Errors);
         }
 

@@ -180,6 +180,17 @@ namespace WelneNor.Tests
             Assert.Equal("Le récapitulatif de la D.N.A. est édité et est disponible dans votre espace \"Documents\\Echanges de fichiers\".", Alert().Message);
             var guyane = Path.Combine(Home, "server-outbox", "guyane");
             Assert.DoesNotContain(Directory.Exists(guyane) ? Directory.GetFiles(guyane).Select(File.ReadAllText) : new string[0], m => m.Contains("Ajustement"));
+            Do("answer OK");
+            WaitFor<Views.Communs.EchangeDeFichiersPage>();
+            Assert.True(Platform.Loop.RunUntil(() => Do("").Contains("Récapitulatif D.N.A. 2024")));
+            Do("row FichiersPourPersonneListView 1");
+            var recap = Saved("Récapitulatif D.N.A. 2024.pdf");   // the employees of the 2024 campaign only
+            Assert.Contains("BASTARAUD", recap);
+            Assert.DoesNotContain("MARIE", recap);
+
+            Open("Guyane", 11, "adh2", "036114");   // the second firm chosen: its own DNA
+            Do("tap PDF");
+            Assert.Equal("Info", Alert().Title);
         }
     }
 }

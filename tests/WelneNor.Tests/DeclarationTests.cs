@@ -203,11 +203,10 @@ namespace WelneNor.Tests
         }
 
         [Fact]
-        public void Job23_payment_is_offered_by_mandate_or_RIB_as_the_fund_has_SEPA()
+        public void Job23_payment_is_offered_by_mandate_or_RIB_as_the_firm_has_SEPA()
         {
             // SEPA on, ModeRegl 060 and a mandate in use: "Payer" opens the SEPA debit entry.
             Declarations("Martinique", "adh2", "pass2", "037107");
-            Session.AdherentSession.Caisse.ActiverPrelevementSEPA = true;
             var page = Saisie(null, null, neant: true);
             Platform.Loop.RunUntil(() => page.ViewModel.Step == 4);
             Do("tap Valider la saisie");
@@ -219,7 +218,6 @@ namespace WelneNor.Tests
 
             // The other firm's only mandate is unused for 36 months: it lapses, the form is offered instead.
             Declarations("Martinique", "adh2", "pass2", "037114");
-            Session.AdherentSession.Caisse.ActiverPrelevementSEPA = true;
             page = Saisie(null, null, neant: true);
             Platform.Loop.RunUntil(() => page.ViewModel.Step == 4);
             Do("tap Valider la saisie");
@@ -228,8 +226,7 @@ namespace WelneNor.Tests
             Assert.DoesNotContain("[Payer]", Screen);
 
             // SEPA off, ModeRegl 040 and a direct-debit RIB: "Télérégler" opens the online transfer.
-            Declarations("Martinique", "adh1", "pass1");
-            Session.AdherentSession.Caisse.ActiverPrelevementSEPA = false;
+            Declarations("Martinique", "adh4", "pass4");
             page = Saisie(null, null, neant: true);
             Platform.Loop.RunUntil(() => page.ViewModel.Step == 4);
             Do("tap Valider la saisie");

@@ -130,6 +130,7 @@ namespace WelneNor.Tests
             Do("row grid 2");
             WaitFor<DetailsCertificatCongesPage>();
             Shows("Certificat n° C12025");
+            Assert.Contains("N° de Sécurité Sociale : 1.78.04.97.212.304 / 04", Screen);
             Assert.Contains("Nationalité : Française", Screen);
             Assert.Contains("Qualification : Ouvrier professionnel N2P1", Screen);
             Assert.Contains("Métier : Maçon", Screen);
@@ -170,7 +171,7 @@ namespace WelneNor.Tests
             Menu<AttestationPaiementsPage>(10, "{Date du}");
             Do("tap PDF");
             var pdf = Saved("Attestation_De_Paiements.pdf");
-            Assert.Contains("1250.40", pdf);
+            Assert.Contains("iBrut: 1390.00 ; chS: 139.60 ; pas: 0 ; netP: 1250.40", pdf);   // from the payment's lines
             Assert.DoesNotContain("-500", pdf);
 
             File.Delete(Path.Combine(Environment.GetEnvironmentVariable("WELNENOR_HOME"), "Download", "Attestation_De_Paiements.pdf"));

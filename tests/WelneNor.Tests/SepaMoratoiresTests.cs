@@ -84,6 +84,12 @@ namespace WelneNor.Tests
             Assert.Contains("600,00 €", screen);
             Assert.Contains("401,40 €", Saisie());
             Assert.Equal(2, Mails("martinique", "Prélèvement SEPA - Pelée Couverture SAS").Length);
+
+            Do("menu");
+            Do("row list 2");   // the account situation: the same balance, the debit pending
+            Assert.True(Platform.Loop.RunUntil(() => Do("").Contains("2. " + date.ToString("dd/MM/yyyy") + " | 700,00 € | Prélèvement SEPA")));
+            Assert.Contains("Solde actuel\n1251,40 €", Screen);
+            Assert.Contains("1. 10/12/2026 | 150,00 €", Screen);
             Assert.Empty(Platform.Errors);
         }
 

@@ -1,7 +1,8 @@
 // Stand-in for the fund's SOAP web service ApplicationMobile.asmx: the firm's profile changes and its account
-// (situation de compte, périodes non soldées), computed from the stored tables CptOperation (account entries),
-// CptPeriode (declaration periods; A220_Etape '010' = no declaration yet), CptReglement (payments by X503_IdX510; A420_Etape
-// '010' = pending) and CptCotisation (contributions issued and paid per period). Parameter names are those of the app's proxy.
+// (situation de compte, périodes non soldées), computed from the stored tables CptOperation (account entries, the one
+// source of the balance), Declarations (the missing ones are those still to enter), PrelevementsSEPA (pending payments:
+// step '010', see ApplicationMobile.Sepa.cs) and CptCotisation (contributions issued and paid per period).
+// Parameter names are those of the app's proxy.
 using System;
 using System.Data;
 using System.Linq;
@@ -38,9 +39,16 @@ namespace WelneNor.Server
             return true;
         }
 
+        /// <summary>The firm's balance: issued (types other than 2) less cashed (type 2) of all its account entries.</summary>
+        static decimal Solde(int x503_Id) =>
+            Rows("CptOperation", "X503_Id = " + x503_Id).Sum(r => (string)r["Type"] == "2" ? -(decimal)r["Montant"] : (decimal)r["Montant"]);
+
+        /// <summary>The declarations still to enter, as the declarations page asks for them.</summary>
+        const string ASaisir = "A220_Etape >= '010' AND A220_Etape <= '040' AND A220_Etat NOT IN ('100', '110')";
+
         /// <summary>
-        /// InfosCompte (Solde = issued − cashed of all entries; credits = cashed entries marked NA / BL), Ccp_Adh_Situation
-        /// (the entries), DeclarationsManquantes (periods without a declaration), Reglements (pending payments).
+        /// InfosCompte (Solde; credits = cashed entries marked NA / BL), Ccp_Adh_Situation (the entries), DeclarationsManquantes
+        /// (the periods of the declarations still to enter), Reglements (pending payments).
         /// </summary>
         [WebMethod]
         public DataSet GetReleveAdherent(int x503_Id, string token)
@@ -50,12 +58,15 @@ namespace WelneNor.Server
             string firm = "X503_Id = " + x503_Id;
             var ops = Rows("CptOperation", firm);
             Func<Func<DataRow, bool>, decimal> sum = p => ops.Where(p).Sum(r => (decimal)r["Montant"]);
-            decimal cashed = sum(r => (string)r["Type"] == "2");
             NewTable(ds, "InfosCompte", "CreditBloque", typeof(decimal), "CreditNonAffecte", typeof(decimal), "Solde", typeof(decimal))
-                .Rows.Add(sum(r => r["Etat"] as string == "BL"), sum(r => r["Etat"] as string == "NA"), sum(r => (string)r["Type"] != "2") - cashed);
+                .Rows.Add(sum(r => r["Etat"] as string == "BL"), sum(r => r["Etat"] as string == "NA"), Solde(x503_Id));
             Copy(ds, "CptOperation", firm, asName: "Ccp_Adh_Situation", except: new[] { "X503_Id", "Etat" });
-            Copy(ds, "CptPeriode", firm + " AND A220_Etape = '010'", asName: "DeclarationsManquantes", except: new[] { "X503_Id" });
-            Copy(ds, "CptReglement", "X503_IdX510 = " + x503_Id + " AND A420_Etape = '010'", "A450_DateEffet", "Reglements", except: new[] { "A420_Etape" });
+            var missing = NewTable(ds, "DeclarationsManquantes", "A210_Periode", typeof(string), "A210_Libelle", typeof(string),
+                                   "A220_Etape", typeof(string), "A220_Etat", typeof(string));
+            foreach (var d in Rows("Declarations", firm + " AND " + ASaisir, "A220_Periode"))
+                missing.Rows.Add(d["A220_Periode"], d["A210_Libelle"], d["A220_Etape"], d["A220_Etat"]);
+            AddReglementsEnInstance(ds, x503_Id);
+            ds.AcceptChanges();
             return ds;
         }
 

@@ -193,8 +193,12 @@ namespace WelneNor.Server
 
         // ------------------------------------------------------------------ DNA
 
-        /// <summary>The firm of the session's firm user.</summary>
+        /// <summary>The firm of the session's firm user: the one chosen (GetProfil).</summary>
         static int SessionFirm(string token) => (int)Row("Visiteur", "E201_Id = " + CheckToken(token).Id)["X503_IdAdh"];
+
+        /// <summary>The firm's employees of the campaign of a DNA (none without a DNA).</summary>
+        static DataRow[] DnaSalaries(int x503_Id, DataRow dna) => dna == null ? new DataRow[0]
+            : Rows("SalarieConges", "X503_IdAdh = " + x503_Id + " AND Campagne = " + Q(dna["Campagne"].ToString()), "X530_Nom");
 
         [WebMethod]
         public DataSet GetListeSelectionCampagne(int x503_Id, string token)
@@ -205,13 +209,14 @@ namespace WelneNor.Server
             return ds;
         }
 
-        /// <summary>Rapprochement: the firm's employees of the DNA.</summary>
+        /// <summary>Rapprochement: the firm's employees of the DNA of campaign idCampagne, provisional (EstTemp) or not.</summary>
         [WebMethod]
         public DataSet GetDNARapprochement(int x503_Id, int idCampagne, bool isProvisoire, string token)
         {
             CheckToken(token);
             var ds = NewReply();
-            Copy(ds, "SalarieConges", "X503_IdAdh = " + x503_Id, "X530_Nom", asName: "Rapprochement", only: new[] { "NoSecu", "X530_Nom", "X530_Prenom", "CodeConvention" });
+            var dna = Row("DNA", "X503_Id = " + x503_Id + " AND D010_Id = " + idCampagne + " AND EstTemp = " + (isProvisoire ? "true" : "false"));
+            CopyRows(ds, DnaSalaries(x503_Id, dna), Data.Tables["SalarieConges"], "Rapprochement", only: new[] { "NoSecu", "X530_Nom", "X530_Prenom", "CodeConvention" });
             return ds;
         }
 
@@ -222,9 +227,8 @@ namespace WelneNor.Server
             var ds = NewReply();
             var dna = Row("DNA", "X503_Id = " + firm + " AND D010_Id = " + int.Parse(idCampagne));
             var t = NewTable(ds, "Saisie", "Campagne", typeof(string), "Nom", typeof(string), "Prenom", typeof(string));
-            if (dna != null)
-                foreach (var r in Rows("SalarieConges", "X503_IdAdh = " + firm, "X530_Nom"))
-                    t.Rows.Add(dna["Campagne"].ToString(), r["X530_Nom"], r["X530_Prenom"]);
+            foreach (var r in DnaSalaries(firm, dna))
+                t.Rows.Add(dna["Campagne"].ToString(), r["X530_Nom"], r["X530_Prenom"]);
             return ds;
         }
 

@@ -44,15 +44,22 @@ namespace WelneNor.Server
             return ds;
         }
 
-        /// <summary>Tables Adherent, Visiteur, Droits of the chosen user (E201_Id).</summary>
+        /// <summary>
+        /// Tables Adherent (+ Dette, its balance), Visiteur, Droits of the chosen user (E201_Id). A firm user's session then
+        /// belongs to that E201_Id, so to the firm chosen in "Choix du profil".
+        /// </summary>
         [WebMethod]
         public DataSet GetProfil(int idUser, string token)
         {
-            CheckToken(token);
+            var s = CheckToken(token);
             var ds = NewReply();
             var v = Row("Visiteur", "E201_Id = " + idUser);
             int firm = v == null ? 0 : (int)v["X503_IdAdh"];
-            Copy(ds, "Adherent", "X503_Id = " + firm, except: new[] { "Logo" });
+            if (v != null && s.Kind == "Adherent" && (string)v["E201_Login"] == s.Login) s.Id = idUser;
+            var adh = Copy(ds, "Adherent", "X503_Id = " + firm, except: new[] { "Logo" });
+            adh.Columns.Add("Dette", typeof(decimal));
+            foreach (DataRow r in adh.Rows) r["Dette"] = Solde(firm);
+            adh.AcceptChanges();
             Copy(ds, "Visiteur", "E201_Id = " + idUser, except: new[] { "X503_IdAdh" });
             Copy(ds, "Droits", "E201_Id = " + idUser);
             return ds;

@@ -115,16 +115,17 @@ namespace WelneNor.Server
             foreach (var n in new[] { "TpsAt_C", "TpsAt_T", "TpsMp", "TpsMat", "TpsMnp", "TpsChom", "AncteEnt", "AncteProf", "CodeRetraite",
                                       "CodeAbattement", "CodeAssedic", "CodeConvention", "CodeQualification", "CodeMetier", "CodeHoraire", "Horaire", "CodeHM" })
                 i.Columns.Add(n, typeof(string));
-            var r = i.Rows.Add(c["Certificat"], c["Campagne"], c["DateDu"], c["DateAu"], c["Stb"], c["DernSalr_Dna"], c["TpsTrav"], "", "", "", "", "", "");
-            foreach (var n in new[] { "AncteEnt", "AncteProf", "CodeQualification", "CodeMetier", "CodeHoraire", "Horaire", "CodeHM" }) r[n] = c[n];
-            r["CodeConvention"] = "BTP";
+            var r = i.Rows.Add(c["Certificat"], c["Campagne"], c["DateDu"], c["DateAu"], c["Stb"], c["DernSalr_Dna"], c["TpsTrav"]);
+            foreach (DataColumn n in i.Columns)
+                if (n.Ordinal > 6) r[n] = c[n.ColumnName];
             i.AcceptChanges();
             var a = Row("Adherent", "X503_Id = " + c["X503_IdAdh"]);
             NewTable(ds, "Adherent_Adresse", "NumAdh", typeof(string), "Cle", typeof(string)).Rows.Add(a?["Matricule"], a?["CleMatricule"]);
             var p = Row("Salarie", "X503_Id = " + s.Id);
+            string nir = new string(p["MatSSFormater"].ToString().Where(char.IsDigit).ToArray());   // 13 digits and the 2-digit key
             NewTable(ds, "Salarie_Adresse", "DatNais", typeof(string), "NumSS", typeof(string), "CleSS", typeof(string), "Nom", typeof(string),
                 "Prenom", typeof(string), "Adresse", typeof(string), "LieuNais", typeof(string), "DeptNais", typeof(string), "Nationalite", typeof(string),
-                "NomJf", typeof(string)).Rows.Add(p["DateNaissance"], p["MatSSFormater"].ToString().Replace(" ", "").Replace(".", ""), "",
+                "NomJf", typeof(string)).Rows.Add(p["DateNaissance"], nir.Substring(0, Math.Min(13, nir.Length)), nir.Length > 13 ? nir.Substring(13) : "",
                 p["Nom"], p["Prenom"], p["Adresse_Formater"], p["LieuNaiss"], p["LibelleDeptNaiss"], p["CodeNationalite"], p["NomJeuneFille"]);
             ds.AcceptChanges();
             return ds;
@@ -206,9 +207,14 @@ namespace WelneNor.Server
             return ds;
         }
 
+        /// <summary>An amount of a statement line ("1390,00"; "" = 0).</summary>
+        static decimal Amount(object v) => string.IsNullOrWhiteSpace(v as string) ? 0m : decimal.Parse((string)v, Fr);
+
         /// <summary>
         /// Tables EnTete, Requete1 (one row a payment, then the totals row NumDossier -1) and Requete3 (leave taken) of the
-        /// salarié's paid payments between two dates (dd/MM/yyyy), in a civil year, or of a campaign.
+        /// salarié's paid payments between two dates (dd/MM/yyyy), in a civil year, or of a campaign. The amounts come from each
+        /// payment's statement lines (SalDecompte): to pay = gross (code 1000 the indemnity, 1500 the holiday bonus), to deduct =
+        /// salary charges (code 6000: the withholding tax), code 9990 = net paid; taxable net = gross less charges.
         /// </summary>
         [WebMethod]
         public DataSet Get_AttestationDePaiements(string dateDu, string dateAu, string annee, string campagne, int x503_IdSal, string token)
@@ -226,14 +232,17 @@ namespace WelneNor.Server
             var q = NewTable(ds, "Requete1", "DateJournal", typeof(DateTime), "Campagne", typeof(string), "NumDossier", typeof(int), "C420_Id", typeof(int));
             foreach (var n in new[] { "iPr", "iFr", "iMdf", "IAn", "Pv", "i5s", "iBrut", "chS", "pas", "netP", "netI" }) q.Columns.Add(n, typeof(decimal));
             foreach (var n in new[] { "jPr", "jFr", "jAn", "j5s", "jMdf", "jTot" }) q.Columns.Add(n, typeof(int));
-            decimal total = 0;
+            var total = new decimal[11];
             foreach (var p in Rows("SalPaiement", f, "DatePaiement"))
             {
-                var m = (decimal)p["Montant"];
-                total += m;
-                q.Rows.Add(p["DatePaiement"], p["Campagne"].ToString(), p["Campagne"], p["C430_Id"], m, 0, 0, 0, 0, 0, m, 0, 0, m, m, 0, 0, 0, 0, 0, 0);
+                var lines = Rows("SalDecompte", "C430_Id = " + p["C430_Id"]);
+                Func<Func<string, bool>, string, decimal> sum = (code, col) => lines.Where(l => code((string)l["Code"])).Sum(l => Amount(l[col]));
+                decimal brut = sum(c => c != "9990", "A_Payer"), charges = sum(c => c != "6000", "A_Deduire"), pas = sum(c => c == "6000", "A_Deduire");
+                var m = new[] { sum(c => c == "1000", "A_Payer"), 0, 0, 0, sum(c => c == "1500", "A_Payer"), 0, brut, charges, pas, sum(c => c == "9990", "A_Payer"), brut - charges };
+                for (int k = 0; k < m.Length; k++) total[k] += m[k];
+                q.Rows.Add(new object[] { p["DatePaiement"], p["Campagne"].ToString(), p["Campagne"], p["C430_Id"] }.Concat(m.Cast<object>()).Concat(new object[] { 0, 0, 0, 0, 0, 0 }).ToArray());
             }
-            q.Rows.Add(DateTime.Now.Date, "", -1, 0, total, 0, 0, 0, 0, 0, total, 0, 0, total, total, 0, 0, 0, 0, 0, 0);
+            q.Rows.Add(new object[] { DateTime.Now.Date, "", -1, 0 }.Concat(total.Cast<object>()).Concat(new object[] { 0, 0, 0, 0, 0, 0 }).ToArray());
             NewTable(ds, "Requete3", "Du", typeof(DateTime), "Au", typeof(DateTime), "NbJrs", typeof(decimal));
             ds.AcceptChanges();
             return ds;

@@ -1,6 +1,7 @@
 // Stand-in for the fund's SOAP web service ApplicationMobile.asmx: the firm's SEPA direct debits (mandates, debits by
 // step, balance, recording a debit, the mail to the fund) and its moratoria (postponing instalments, the notification).
-// Stored tables: ParamPrelevement (day of month of the fund's debits), Mandats, PrelevementsSEPA, Moratoires.
+// Stored tables: ParamPrelevement (day of month of the fund's debits), Mandats, PrelevementsSEPA (the firm's payments by step;
+// '010' = pending, the one table of pending payments), Moratoires.
 using System;
 using System.Data;
 using System.Linq;
@@ -31,30 +32,41 @@ namespace WelneNor.Server
             return ds;
         }
 
-        /// <summary>The firm's balance due (its debt).</summary>
+        /// <summary>The firm's balance due, as its account situation computes it (GetReleveAdherent).</summary>
         [WebMethod]
         public decimal Get_Solde(int x503_Id, string token)
         {
             CheckToken(token);
-            var a = Row("Adherent", "X503_Id = " + x503_Id);
-            return a == null || a["Dette"] == DBNull.Value ? 0m : (decimal)a["Dette"];
+            return Solde(x503_Id);
         }
 
-        /// <summary>Table Reglements (A450_DateEffet, Sum_A460_Montant): the firm's debits not yet sent to the bank (step 010).</summary>
+        /// <summary>
+        /// Table Reglements: the firm's payments not yet sent to the bank (debits at step 010), one row per payment (A450_Id = A460_IdA450)
+        /// with the sum of its lines. The same table for the account situation and the debit entry.
+        /// </summary>
+        static DataTable AddReglementsEnInstance(DataSet reply, int x503_Id)
+        {
+            var t = NewTable(reply, "Reglements", "A450_Id", typeof(int), "X503_IdX510", typeof(int), "A420_DateBordereau", typeof(DateTime),
+                             "A450_DateEffet", typeof(DateTime), "A430_Libelle", typeof(string), "Sum_A460_Montant", typeof(decimal));
+            foreach (var p in Rows("PrelevementsSEPA", "X503_Id = " + x503_Id + " AND A420_Etape = '010'", "A450_DateEffet").GroupBy(r => (int)r["A460_IdA450"]))
+                t.Rows.Add(p.Key, x503_Id, p.First()["A420_DateBordereau"], p.First()["A450_DateEffet"], p.First()["A430_Libelle"],
+                           p.Sum(r => (decimal)r["A460_Montant"]));
+            return t;
+        }
+
         [WebMethod]
         public DataSet GetReglementsEnInstance(int x503_Id, string token)
         {
             CheckToken(token);
             var ds = NewReply();
-            var t = NewTable(ds, "Reglements", "A450_DateEffet", typeof(DateTime), "Sum_A460_Montant", typeof(decimal));
-            foreach (var r in Rows("PrelevementsSEPA", "X503_Id = " + x503_Id + " AND A420_Etape = '010'", "A450_DateEffet"))
-                t.Rows.Add(r["A450_DateEffet"], r["A460_Montant"]);
+            AddReglementsEnInstance(ds, x503_Id);
+            ds.AcceptChanges();
             return ds;
         }
 
         /// <summary>
-        /// Records one debit at step 010 per row of table Prelevement_SEPA (A600_Id, Montant) with an amount above zero, on the
-        /// firm's mandate A600_Id, due on datePaiement. False (nothing recorded) when a mandate is not the firm's or nothing is due.
+        /// Records one debit at step 010 (one payment, a line per row of table Prelevement_SEPA (A600_Id, Montant) with an amount above
+        /// zero) on the firm's mandates A600_Id, due on datePaiement. False (nothing recorded) when a mandate is not the firm's or nothing is due.
         /// </summary>
         [WebMethod]
         public bool Enregistre_PrelevementSEPA(int x503_Id, string periode, DataSet ds, DateTime datePaiement, string token)
@@ -64,10 +76,12 @@ namespace WelneNor.Server
             if (lines == null || lines.Count == 0) return false;
             var mandates = lines.Select(r => Row("Mandats", "X503_Id = " + x503_Id + " AND A600_Id = " + Convert.ToInt32(r["A600_Id"]))).ToList();
             if (mandates.Contains(null)) return false;
+            int payment = NextId("PrelevementsSEPA", "A460_IdA450");
             for (int i = 0; i < lines.Count; i++)
-                Insert("PrelevementsSEPA", "X503_Id", x503_Id, "A460_IdA450", NextId("PrelevementsSEPA", "A460_IdA450"),
+                Insert("PrelevementsSEPA", "X503_Id", x503_Id, "A460_IdA450", payment,
                        "A450_DateEffet", datePaiement.Date, "X560_NumIban", mandates[i]["X560_NumIban"], "X560_BIC", mandates[i]["X560_BIC"],
-                       "A460_Montant", Convert.ToDecimal(lines[i]["Montant"]), "A420_Etape", "010");
+                       "A460_Montant", Convert.ToDecimal(lines[i]["Montant"]) + 0.00m, "A420_Etape", "010",   // kept with cents, as stored amounts are
+                       "A420_DateBordereau", DateTime.Today, "A430_Libelle", "Prélèvement SEPA");
             return true;
         }
 
