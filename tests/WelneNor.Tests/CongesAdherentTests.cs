@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using System.Linq;
-using FormsHost;
 using WelneNor.Views.Adherents;
 using Xunit;
 
@@ -10,74 +8,48 @@ namespace WelneNor.Tests
     /// <summary>Firm leave jobs 28-34: public-contract certificate, leave situation and indemnities PDFs, leave entry, IBANs, DNA.</summary>
     public class CongesAdherentTests : AppDriver
     {
-        static string Home => Environment.GetEnvironmentVariable("WELNENOR_HOME");
-
-        /// <summary>Logs adh1 in to the fund and opens the menu entry at that row.</summary>
-        void Open(string fund, int entry, string login = "adh1", string profil = null)
+        /// <summary>Logs the firm user in (the firm chosen by its matricule for adh2) and opens the menu entry.</summary>
+        void Open(string fund, string entry, string login = "adh1", string firm = null)
         {
-            Start();
-            Do("tap " + fund);
-            Do("tap EntButton");
-            Do("type Identifiant " + login);
-            Do("type Mot de passe pass" + login[3]);
-            Do("tap Se connecter");
-            Platform.Loop.RunUntil(() => Page.GetType().Name != "LoginPage");
-            if (profil != null)
-            {
-                Platform.Loop.RunUntil(() => Screen.Contains(profil) || Do("").Contains(profil));
-                Do("pick picker " + profil);
-                Do("tap Connexion");
-                Platform.Loop.RunUntil(() => Page.GetType().Name != "ChoixEntitePage");
-            }
-            Do("menu");
-            Do("row list " + entry);
-            Platform.Loop.RunUntil(() => false, 1500);
-            Do("");
-        }
-
-        string Saved(string name)
-        {
-            var path = Path.Combine(Home, "Download", name);
-            Platform.Loop.RunUntil(() => File.Exists(path));
-            var text = File.ReadAllText(path);
-            File.Delete(path);
-            return text;
+            Login(fund, "EntButton", login, "pass" + login[3], firm);
+            WaitFor<ProfilePage>();
+            Menu(entry);
         }
 
         [Fact]
         public void Job28_29_request_then_waiting_and_the_other_answers()
         {
-            Open("Martinique", 7);
+            Open("Martinique", "Attestation marchés publics");
             Do("tap Demande d'attestation de marchés publics");
             Assert.Equal("Info", Alert().Title);
             Do("answer OK");
-            Open("Martinique", 7);
-            Assert.Contains("Votre attestation sera disponible dans 15 jours.", Screen);
+            Open("Martinique", "Attestation marchés publics");
+            Shows("Votre attestation sera disponible dans 15 jours.");
             Assert.DoesNotContain("[Demande d'attestation", Screen);
+            Assert.DoesNotContain("<br>", Screen);
 
-            Open("Guadeloupe", 7, "adh2", "035107");
-            Assert.Contains("\nVous pouvez vous rapprocher des services de la Caisse.", Screen);
-            Open("Guadeloupe", 7, "adh2", "035114");
-            Assert.Contains("Votre attestation sera disponible dans 12 jours.", Screen);
-            Open("Martinique", 7, "adh2", "037114");
-            Assert.Contains("des déclarations de salaires n'ont pas été receptionnées", Screen);
-            Open("Guadeloupe", 7);
-            Assert.Contains("a déja été éditée", Screen);
+            Open("Guadeloupe", "Attestation marchés publics", "adh2", "035107");
+            Shows("\nVous pouvez vous rapprocher des services de la Caisse.");
+            Open("Guadeloupe", "Attestation marchés publics", "adh2", "035114");
+            Shows("Votre attestation sera disponible dans 12 jours.");
+            Open("Martinique", "Attestation marchés publics", "adh2", "037114");
+            Shows("des déclarations de salaires n'ont pas été receptionnées");
+            Open("Guadeloupe", "Attestation marchés publics");
+            Shows("a déja été éditée");
             Do("tap Attestation de marchés publics");
-            Assert.True(Platform.Loop.RunUntil(() => File.Exists(Path.Combine(Home, "Download", "Attestation de Marchés Publics 2026.pdf"))));
-            Open("Guyane", 7);
-            Assert.Contains("Vous ne remplissez pas les conditions", Screen);
+            Saved("Attestation de Marchés Publics 2026.pdf");
+            Open("Guyane", "Attestation marchés publics");
+            Shows("Vous ne remplissez pas les conditions");
             Do("tap Contacter la caisse");
-            WaitFor<WelneNor.Views.Salaries.ContactPage>();
+            WaitFor<Views.Salaries.ContactPage>();
         }
 
         [Fact]
         public void Job30_situation_pdf_of_the_campaign_employees()
         {
-            Open("Martinique", 8);
+            Open("Martinique", "Situation de congés");
             Do("pick Pour la campagne 2025");
-            Platform.Loop.RunUntil(() => false, 1000);
-            Assert.Contains("LAURENCIN Thierry", Do(""));
+            Shows("LAURENCIN Thierry");
             Do("tap PDF");
             var pdf = Saved("Situation_Des_Conges.pdf");
             Assert.Contains("SituationCongesFract.rpt", pdf);
@@ -87,7 +59,7 @@ namespace WelneNor.Tests
         [Fact]
         public void Job31_indemnites_pdf_of_the_chosen_category_and_date_checks()
         {
-            Open("Martinique", 9);
+            Open("Martinique", "Indemnités de congés versées");
             Do("pick Tri Ouvriers");
             Do("date Depuis le 01/01/2026");
             Do("tap PDF");
@@ -108,11 +80,11 @@ namespace WelneNor.Tests
         [Fact]
         public void Job32_33_leave_entry_split_validation_and_ibans()
         {
-            Open("Martinique", 10);
+            Open("Martinique", "Saisie de congés");
+            Shows("[NbIbans]");
             Do("tap NbIbans");
             WaitFor<IbansPage>();
-            Platform.Loop.RunUntil(() => false, 1000);
-            Assert.Contains("FR76 1972 90037 0031 45837 0021 10", Do(""));
+            Shows("FR76 1972 90037 0031 45837 0021 10");
             Do("back");
             WaitFor<SaisieCongesPage>();
 
@@ -136,28 +108,10 @@ namespace WelneNor.Tests
             Do("answer OK");
             Do("answer OK");
             WaitFor<SaisieCongesPage>();
-            Platform.Loop.RunUntil(() => false, 1500);
-            Assert.Contains("Droits payables restants = 2 |", Do(""));
+            Shows("Droits payables restants = 2 |");
             Assert.Contains("Dont 27 saisis", Screen);
-            Assert.Empty(Platform.Errors);
-        }
 
-        [Fact]
-        public void Job32_the_departure_date_picked_is_checked_by_the_fund()
-        {
-            Open("Guyane", 10);
-            Do("switch IsChecked (1)");
-            Do("type Nombre de jours 20");
-            Do("date Date de départ 25/04/2027");
-            Do("tap Valider");
-            WaitFor<SaisieCongesValidationPage>();
-            Do("tap Valider");
-            Do("answer OK");
-            Do("answer OK");
-            WaitFor<SaisieCongesPage>();
-            Platform.Loop.RunUntil(() => false, 1500);
-            Assert.Contains("Droits payables restants = 24 |", Do(""));
-
+            // A departure date outside the campaign's leave period: the fund splits nothing and nothing is stored.
             Do("switch IsChecked (1)");
             Do("type Nombre de jours 2");
             Do("date Date de départ 01/03/2026");
@@ -171,30 +125,31 @@ namespace WelneNor.Tests
         [Fact]
         public void Job34_dna_recap_with_numeric_adjustment_notifies_firm_and_fund()
         {
-            Open("Martinique", 11);
+            Open("Martinique", "D.N.A");
+            Shows("[PDF (2)]");
             Do("tap PDF (2)");
             Assert.Contains("Votre ajustement numérique a été transmis", Alert().Message);
             Do("answer OK");
             WaitFor<Views.Communs.EchangeDeFichiersPage>();
-            Assert.True(Platform.Loop.RunUntil(() => Do("").Contains("Récapitulatif D.N.A. 2025")));
-            var mails = Directory.GetFiles(Path.Combine(Home, "server-outbox", "martinique")).Select(File.ReadAllText).ToList();
-            Assert.Contains(mails, m => m.Contains("Ajustement numérique D.N.A. 2025"));
-            Assert.Contains(mails, m => m.Contains("Ajustement numérique de votre D.N.A."));
+            Shows("Récapitulatif D.N.A. 2025");
+            Assert.Contains(Mails("martinique"), m => m.Contains("Ajustement numérique D.N.A. 2025"));
+            Assert.Contains(Mails("martinique"), m => m.Contains("Ajustement numérique de votre D.N.A."));
 
-            Open("Guyane", 11);
+            Open("Guyane", "D.N.A");
+            Shows("[PDF (3)]");
             Do("tap PDF (3)");
             Assert.Equal("Le récapitulatif de la D.N.A. est édité et est disponible dans votre espace \"Documents\\Echanges de fichiers\".", Alert().Message);
-            var guyane = Path.Combine(Home, "server-outbox", "guyane");
-            Assert.DoesNotContain(Directory.Exists(guyane) ? Directory.GetFiles(guyane).Select(File.ReadAllText) : new string[0], m => m.Contains("Ajustement"));
+            Assert.DoesNotContain(Mails("guyane"), m => m.Contains("Ajustement"));
             Do("answer OK");
             WaitFor<Views.Communs.EchangeDeFichiersPage>();
-            Assert.True(Platform.Loop.RunUntil(() => Do("").Contains("Récapitulatif D.N.A. 2024")));
+            Shows("Récapitulatif D.N.A. 2024");
             Do("row FichiersPourPersonneListView 1");
             var recap = Saved("Récapitulatif D.N.A. 2024.pdf");   // the employees of the 2024 campaign only
             Assert.Contains("BASTARAUD", recap);
             Assert.DoesNotContain("MARIE", recap);
 
-            Open("Guyane", 11, "adh2", "036114");   // the second firm chosen: its own DNA
+            Open("Guyane", "D.N.A", "adh2", "036114");   // the second firm chosen: its own DNA
+            Shows("[PDF]");
             Do("tap PDF");
             Assert.Equal("Info", Alert().Title);
         }

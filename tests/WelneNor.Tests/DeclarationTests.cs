@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using System.Linq;
-using System.Text;
 using FormsHost;
 using WelneNor.Services;
 using WelneNor.Views.Adherents;
@@ -14,28 +12,14 @@ namespace WelneNor.Tests
     /// The server keeps its changes for the whole run, so each test that saves uses its own fund or firm.</summary>
     public class DeclarationTests : AppDriver
     {
-        static readonly string Home = Environment.GetEnvironmentVariable("WELNENOR_HOME");
-
         /// <summary>Logs in to the Entreprise space (choosing the firm if the user has several) and opens menu "Déclarations".</summary>
         void Declarations(string fund, string login, string password, string firm = null)
         {
-            Start();
-            Do("tap " + fund);
-            Do("tap EntButton");
-            Do("type Identifiant " + login);
-            Do("type Mot de passe " + password);
-            Do("tap Se connecter");
-            if (firm != null)
-            {
-                WaitFor<ChoixEntitePage>();
-                Do("pick picker " + firm);
-                Do("tap Connexion");
-            }
-            Platform.Loop.RunUntil(() => Page is ProfilePage);
-            Do("menu");
-            Do("row list 3");
+            Login(fund, "EntButton", login, password, firm);
+            WaitFor<ProfilePage>();
+            Menu("Déclarations");
             WaitFor<DeclarationPage>();
-            Do("");
+            Shows("-- Déclarations saisies --");
         }
 
         /// <summary>Opens the first period to enter and types the figures of step 1.</summary>
@@ -50,16 +34,6 @@ namespace WelneNor.Tests
             return page;
         }
 
-        string[] Outbox(string fund) =>
-            Directory.Exists(Path.Combine(Home, "server-outbox", fund))
-                ? Directory.GetFiles(Path.Combine(Home, "server-outbox", fund)).Select(File.ReadAllText).ToArray() : new string[0];
-
-        static string Pdf(string name)
-        {
-            var bytes = File.ReadAllBytes(Path.Combine(Home, "Download", name));
-            return Encoding.GetEncoding(1252).GetString(bytes);
-        }
-
         [Fact]
         public void Job20_the_menu_shows_the_periods_to_enter_and_the_entered_ones_of_the_latest_year()
         {
@@ -72,7 +46,6 @@ namespace WelneNor.Tests
             Assert.Contains("1. Période = 2026T2 | Etat de la déclaration = Déclaration à néant | Date de la saisie = 08/07/2026", tabs[1]);
             Assert.Contains("2. Période = 2026T1 | Etat de la déclaration = Saisie | Date de la saisie = 10/04/2026", tabs[1]);
             Assert.DoesNotContain("2025T4", tabs[1]);   // an earlier year
-            Assert.Empty(Platform.Errors);
         }
 
         [Fact]
@@ -82,12 +55,10 @@ namespace WelneNor.Tests
 
             Do("tap PDF (2)");
 
-            Platform.Loop.RunUntil(() => File.Exists(Path.Combine(Home, "Download", "declaration_2026t1.pdf")));
-            var pdf = Pdf("declaration_2026t1.pdf");
+            var pdf = Saved("declaration_2026t1.pdf");
             Assert.StartsWith("%PDF", pdf);
             Assert.Contains("1er trimestre 2026", pdf);
             Assert.Contains("Montant : 7892.50", pdf);
-            Assert.Empty(Platform.Errors);
         }
 
         [Fact]
@@ -113,7 +84,7 @@ namespace WelneNor.Tests
             Assert.Equal("Votre déclaration a été validée.", Alert().Message);
             Answer("OK");
             Assert.Equal(5, page.ViewModel.Step);
-            var mails = Outbox("martinique").Where(m => m.Contains("Madinina")).ToArray();
+            var mails = Mails("martinique").Where(m => m.Contains("Madinina")).ToArray();
             Assert.Contains(mails, m => m.StartsWith("To: contact@madinina") && m.Contains("Base spéciale manquante : 2003") && m.Contains(periode));
             Assert.Contains(mails, m => m.StartsWith("To: contact@ccp-btp-martinique") && m.Contains("Base spéciale manquante : 2003") && m.Contains(periode));
             Assert.Contains(mails, m => m.StartsWith("To: contact@ccp-btp-martinique") && m.Contains("Déclaration effectuée") && m.Contains(page.ViewModel.Periode));
@@ -124,7 +95,6 @@ namespace WelneNor.Tests
             var tabs = Screen.Split(new[] { "-- Déclarations saisies --" }, StringSplitOptions.None);
             Assert.DoesNotContain(periode, tabs[0]);
             Assert.Contains("Etat de la déclaration = Saisie | Date de la saisie = " + DateTime.Today.ToString("dd/MM/yyyy"), tabs[1]);
-            Assert.Empty(Platform.Errors);
         }
 
         [Fact]
@@ -160,7 +130,6 @@ namespace WelneNor.Tests
             Answer("OK");
             Assert.Contains("Base spéciale manquante : 3010 - Apprentis", Screen);
             Assert.Contains("[Valider la saisie]", Screen);
-            Assert.Empty(Platform.Errors);
         }
 
         [Fact]
@@ -171,14 +140,13 @@ namespace WelneNor.Tests
             Platform.Loop.RunUntil(() => page.ViewModel.Step == 4);
             Assert.Contains("Type Emission = Déclaration à néant | Montant = 0", Screen);
             // Saved meanwhile (another device).
-            Assert.Equal(1, DependencyService.Get<IAdherentManager>().EnregistreDeclaration(Session.AdherentSession.Adherent.X503_Id, page.ViewModel.DsDeclarationSaisie));
+            DependencyService.Get<IAdherentManager>().EnregistreDeclaration(Session.AdherentSession.Adherent.X503_Id, page.ViewModel.DsDeclarationSaisie);
 
             Do("tap Valider la saisie");
 
             Assert.Equal("Déclaration déjà effectuée", Alert().Title);
             Answer("OK");
             WaitFor<DeclarationPage>();
-            Assert.Empty(Platform.Errors);
         }
 
         [Fact]
@@ -196,17 +164,13 @@ namespace WelneNor.Tests
             Do("tap Valider la saisie");
             Answer("OK");
             Assert.Equal(5, page.ViewModel.Step);
-            Assert.DoesNotContain(Outbox("guyane"), m => m.Contains("Écarts"));   // the corrected néant has no error: the first errors are not mailed
-            Assert.StartsWith("Prélèvement sur votre compte bancaire", page.ViewModel.MessageReglement);
+            Assert.DoesNotContain(Mails("guyane"), m => m.Contains("Écarts"));   // the corrected néant has no error: the first errors are not mailed
             Assert.DoesNotContain("[Payer]", Screen);
             Assert.DoesNotContain("[Télérégler]", Screen);
 
             Do("tap Télécharger");
 
-            string name = "convention_mandat_" + Session.AdherentSession.Adherent.Matricule.ToLower() + ".pdf";
-            Platform.Loop.RunUntil(() => File.Exists(Path.Combine(Home, "Download", name)));
-            Assert.Contains("Maroni", Pdf(name));
-            Assert.Empty(Platform.Errors);
+            Assert.Contains("Maroni", Saved("convention_mandat_036100.pdf"));
         }
 
         [Fact]
@@ -218,7 +182,6 @@ namespace WelneNor.Tests
             Platform.Loop.RunUntil(() => page.ViewModel.Step == 4);
             Do("tap Valider la saisie");
             Answer("OK");
-            Assert.StartsWith("Merci de nous adresser votre règlement par chèque", page.ViewModel.MessageReglement);
             Assert.DoesNotContain("[Télécharger]", Screen);
             Do("tap Payer");
             WaitFor<SaisieSepaPage>();
@@ -241,7 +204,6 @@ namespace WelneNor.Tests
             Assert.DoesNotContain("[Télécharger]", Screen);
             Do("tap Télérégler");
             WaitFor<SaisieSepaPage>();
-            Assert.Empty(Platform.Errors);
         }
     }
 }

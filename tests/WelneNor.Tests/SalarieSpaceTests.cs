@@ -9,33 +9,15 @@ namespace WelneNor.Tests
     /// <summary>The Salarié space (jobs 37–49), from the start and a Salarié login.</summary>
     public class SalarieSpaceTests : AppDriver
     {
-        void Login(string fund = "Martinique", string login = "sal1", string password = "pass1")
-        {
-            Start();
-            Do("tap " + fund);
-            Do("tap SalButton");
-            Do("type Identifiant " + login);
-            Do("type Mot de passe " + password);
-            Do("tap Se connecter");
-        }
+        void Login(string fund = "Martinique", string login = "sal1") => Login(fund, "SalButton", login, "pass" + login[3]);
 
-        // Menu entry by its row in the Salarié menu, then waits until the page has loaded.
-        T Menu<T>(int row, string loaded) where T : Xamarin.Forms.Page
+        // Menu entry by its label, then waits until the page has loaded.
+        T Menu<T>(string entry, string loaded) where T : Xamarin.Forms.Page
         {
-            Do("menu");
-            Do("row list " + row);
+            Menu(entry);
             var page = WaitFor<T>();
             Shows(loaded);
             return page;
-        }
-
-        void Shows(string text) => Assert.True(Platform.Loop.RunUntil(() => Do("").Contains(text)), text + " not in\n" + Screen);
-
-        string Saved(string name)
-        {
-            var path = Path.Combine(Environment.GetEnvironmentVariable("WELNENOR_HOME"), "Download", name);
-            Assert.True(Platform.Loop.RunUntil(() => File.Exists(path)), name + " not saved\n" + Do("") + string.Join("\n", Platform.Errors));
-            return File.ReadAllText(path, System.Text.Encoding.GetEncoding(1252));
         }
 
         [Fact]
@@ -44,7 +26,7 @@ namespace WelneNor.Tests
             Login("Guyane");
             WaitFor<ProfilePage>();
             Shows("BASTARAUD");
-            Assert.Contains(" %", Screen);
+            Assert.Contains("Taux de prélèvement à la source :\n4.6 %", Screen);
             Assert.NotNull(((Xamarin.Forms.Image)((ProfilePage)Page).FindByName("Photo")).Source as Xamarin.Forms.StreamImageSource);
 
             Do("tap Modifier Profil");
@@ -53,8 +35,8 @@ namespace WelneNor.Tests
             Do("tap Sauvegarder Profil");
             Assert.Equal("La sauvegarde de votre profil a été effectuée", Alert().Message);
             Answer("OK");
-            Menu<PaymentPage>(2, "grid");
-            Menu<ProfilePage>(1, "DUPRÉ");   // reloaded from the server's record
+            Menu<PaymentPage>("Paiements", "grid");
+            Menu<ProfilePage>("Profil", "DUPRÉ");   // reloaded from the server's record
             Assert.Contains("Cayenne centre", Screen);
 
             Do("tap Modifier Profil");
@@ -62,23 +44,22 @@ namespace WelneNor.Tests
             Do("tap Annuler");
             Shows("DUPRÉ");
             Assert.DoesNotContain("AUTRE", Screen);
-            Assert.Empty(Platform.Errors);
         }
 
         [Fact]
         public void Job37_a_salarie_without_a_tax_rate_sees_none_known()
         {
-            Login("Martinique", "sal2", "pass2");
+            Login("Martinique", "sal2");
             WaitFor<FirstConnexionPage>();
-            Menu<PaymentPage>(2, "grid");
-            Menu<ProfilePage>(1, "Aucun taux personnalisé connu.");
+            Menu<PaymentPage>("Paiements", "grid");
+            Menu<ProfilePage>("Profil", "Aucun taux personnalisé connu.");
         }
 
         [Fact]
         public void Job39_40_payments_leave_out_cancelled_and_zero_ones_and_open_their_detail()
         {
             Login();
-            Menu<PaymentPage>(2, "grid grid: 3 rows");
+            Menu<PaymentPage>("Paiements", "grid grid: 3 rows");
             Assert.Contains("1. Libellé = Congés payés 15/7/2026 | Montant = 1", Screen);
             Assert.DoesNotContain("Annulation", Screen);      // 080
             Assert.DoesNotContain("Régularisation", Screen);  // 046
@@ -88,7 +69,7 @@ namespace WelneNor.Tests
             WaitFor<PaymentDetailPage>();
             Shows("Le 15/07/2026");
             Assert.Contains("Paiement par chèque bancaire numéro 0012345 le 15/07/2026", Screen);
-            Shows("Indemnité de congés");   // lines 1000 and 9990 only
+            Shows("Libellé = Indemnité de congés | Montant = 1390,00 €");   // lines 1000 and 9990 only
             Assert.Contains("Net payé", Screen);
             Assert.DoesNotContain("CSG", Screen);
             Do("tap Télécharger PDF");
@@ -101,26 +82,24 @@ namespace WelneNor.Tests
             Shows("Paiement par virement sur le compte numéro FR76");
             Do("tap Télécharger PDF");
             Assert.Equal("Le fichier n'est pas disponible dans l'espace 'Documents à télécharger'", Alert().Message);
-            Assert.Empty(Platform.Errors);
         }
 
         [Fact]
         public void Job41_leave_situation_shows_the_last_campaign_rights_and_lines()
         {
             Login("Guadeloupe");
-            Menu<SituationPage>(3, "D26-222");
+            Menu<SituationPage>("Situation de congés", "D26-222");
             Assert.Contains("Karukera Maçonnerie SARL", Screen);
             Assert.Contains("Congé du 03/08/2026 au 21/08/2026", Screen);
             Assert.Contains("Reste à prendre", Screen);
             Assert.Contains("Payé le 31/07/2026", Screen);
-            Assert.Empty(Platform.Errors);
         }
 
         [Fact]
         public void Job42_43_44_certificates_the_three_latest_the_last_blue_one_and_a_detail()
         {
             Login();
-            Menu<CertificatCongesPage>(4, "grid grid: 3 rows");
+            Menu<CertificatCongesPage>("Certificat de congés", "grid grid: 3 rows");
             Assert.Contains("1. Campagne = 2026 | Certificat = C12026", Screen);
             Assert.DoesNotContain("C12023", Screen);
 
@@ -130,51 +109,51 @@ namespace WelneNor.Tests
             Do("row grid 2");
             WaitFor<DetailsCertificatCongesPage>();
             Shows("Certificat n° C12025");
+            Assert.Contains("Horaire Hebdomadaire : 35\nSalaire Mensuel : 1850,50 €", Screen);
             Assert.Contains("N° de Sécurité Sociale : 1.78.04.97.212.304 / 04", Screen);
             Assert.Contains("Nationalité : Française", Screen);
             Assert.Contains("Qualification : Ouvrier professionnel N2P1", Screen);
             Assert.Contains("Métier : Maçon", Screen);
             Assert.Contains("Période du 01/04/2024 au 31/03/2025", Screen);
-            Assert.Empty(Platform.Errors);
         }
 
         [Fact]
         public void Job45_46_tax_totals_of_the_last_years_and_the_faq()
         {
             Login();
-            Menu<CumulFiscalPage>(9, "grid grid: 2 rows");   // 2026 (current) and 2023 left out
+            Menu<CumulFiscalPage>("Cumul fiscal", "grid grid: 2 rows");   // 2026 (current) and 2023 left out
             Assert.Contains("1. Année = 2025 | Montant = 2530,40 €", Screen);
             Do("tap PDF");
             Assert.Contains("Cumul fiscal 2025", Saved("Cumul_Fiscal.pdf"));
 
-            Menu<FAQPage>(13, "Question 23 - Qu'est-ce que le congé pour charge de famille ?");
+            Menu<FAQPage>("FAQ", "Question 23 - Qu'est-ce que le congé pour charge de famille ?");
             Assert.Contains("Question 01 - Comment ouvrir mes droits?", Screen);
+            Assert.Contains("cet organisme et lui fournir", Screen);
         }
 
         [Fact]
         public void Job47_49_documents_grouped_in_order_saved_on_tap_and_the_career_page()
         {
             Login();
-            Menu<DocumentsPage>(8, "3 rows");
+            Menu<DocumentsPage>("Documents", "3 rows");
             Assert.Contains("1. [Calendrier des paiements]\n  2. [Guide des congés]\n  3. [Demande de paiement]", Screen.Replace("\r", ""));
             Assert.DoesNotContain("Guide adhérent", Screen);   // another library
             Do("tap Guide des congés");
             Assert.Contains("Vos congés", Saved("Guide des congés.pdf"));
 
-            Menu<CareerPage>(11, "Reconstitution de carrière");
+            Menu<CareerPage>("Reconstitution de carrière", "Reconstitution de carrière");
         }
 
         [Fact]
         public void Job48_payment_certificate_by_dates_or_year_with_the_date_checks()
         {
             Login();
-            Menu<AttestationPaiementsPage>(10, "{Date du}");
+            Menu<AttestationPaiementsPage>("Attestation de paiements", "{Date du}");
             Do("tap PDF");
             var pdf = Saved("Attestation_De_Paiements.pdf");
             Assert.Contains("iBrut: 1390.00 ; chS: 139.60 ; pas: 0 ; netP: 1250.40", pdf);   // from the payment's lines
             Assert.DoesNotContain("-500", pdf);
 
-            File.Delete(Path.Combine(Environment.GetEnvironmentVariable("WELNENOR_HOME"), "Download", "Attestation_De_Paiements.pdf"));
             Do("pick Recherche par Année civile");
             Do("pick Annee civile 2025");
             Do("tap PDF");
@@ -195,21 +174,19 @@ namespace WelneNor.Tests
             Assert.Equal("Impossible d'effectuer la recherche. 'Date Du' n'est pas correct, il ne doit pas être supérieur à la date du jour.", Alert().Message);
             Answer("OK");
 
-            Assert.Empty(Platform.Errors);
         }
         [Fact]
         public void Job42_43_without_certificates_or_blue_file_nothing_is_listed_or_saved()
         {
-            Login("Martinique", "sal2", "pass2");
+            Login("Martinique", "sal2");
             WaitFor<FirstConnexionPage>();
-            Menu<CertificatCongesPage>(4, "grid grid: 0 rows");
-            var download = Directory.CreateDirectory(Path.Combine(Environment.GetEnvironmentVariable("WELNENOR_HOME"), "Download")).FullName;
+            Menu<CertificatCongesPage>("Certificat de congés", "grid grid: 0 rows");
+            var download = Directory.CreateDirectory(Path.Combine(Home, "Download")).FullName;
             int files = Directory.GetFiles(download).Length;
             Do("tap Télécharger dernier Certificat");
             Platform.Loop.RunUntil(() => Platform.Dialogs.Count > 0, 1000);
             Assert.Empty(Platform.Dialogs);
             Assert.Equal(files, Directory.GetFiles(download).Length);
-            Assert.Empty(Platform.Errors);
         }
 
         [Fact]
@@ -218,8 +195,7 @@ namespace WelneNor.Tests
             Login();
             WaitFor<ProfilePage>();
             Session.Token = "expired";
-            Do("menu");
-            Do("row list 9");   // Cumul fiscal
+            Menu("Cumul fiscal");
             Assert.Equal("Session expirée", Alert().Title);
             Answer("OK");
             WaitFor<WelneNor.Views.Communs.AdherentSalarieChoicePage>();

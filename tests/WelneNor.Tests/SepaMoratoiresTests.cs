@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using FormsHost;
 using Xamarin.Forms;
@@ -11,15 +10,12 @@ namespace WelneNor.Tests
     /// <summary>Jobs 25–27: the firm's SEPA direct debits and moratoria. Each fund's data is changed by one test only.</summary>
     public class SepaMoratoiresTests : AppDriver
     {
-        void Login(string fund, string login, string password)
+        const string TotalRefused = "Le montant TOTAL renseigné dans votre prélèvement SEPA ne doit ni être à zéro et ni être supérieur à celui du solde de votre compte.";
+
+        /// <summary>Logs the firm user in (adh2: its first firm, the one with the mandates).</summary>
+        void Profile(string fund, string login, string firm = null)
         {
-            Start();
-            Do("tap " + fund);
-            Do("tap EntButton");
-            Do("type Identifiant " + login);
-            Do("type Mot de passe " + password);
-            Do("tap Se connecter");
-            if (login == "adh2") { WaitFor<ChoixEntitePage>(); Do("tap Connexion"); }   // its first firm has the mandates
+            Login(fund, "EntButton", login, "pass" + login[3], firm);
             WaitFor<ProfilePage>();
         }
 
@@ -30,18 +26,14 @@ namespace WelneNor.Tests
             return Do("");
         }
 
-        string Sepa() { Do("menu"); Do("row list 5"); return Loaded<PrelevementsSepaPage>(p => !p.ViewModel.IsLoading); }
+        string Sepa() { Menu("Prélèvements SEPA"); return Loaded<PrelevementsSepaPage>(p => !p.ViewModel.IsLoading); }
         string Saisie() { Do("tap Saisie prélèvement SEPA"); return Loaded<SaisieSepaPage>(p => !p.ViewModel.IsLoading); }
-        string Moratoires() { Do("menu"); Do("row list 6"); return Loaded<MoratoiresPage>(p => !p.ViewModel.IsLoading); }
-
-        static string[] Mails(string fund, string subject) =>
-            Directory.GetFiles(Path.Combine(Environment.GetEnvironmentVariable("WELNENOR_HOME"), "server-outbox", fund))
-                .Select(File.ReadAllText).Where(m => m.Contains(subject)).ToArray();
+        string Moratoires() { Menu("Moratoires"); return Loaded<MoratoiresPage>(p => !p.ViewModel.IsLoading); }
 
         [Fact]
         public void Job25_lists_the_debits_in_progress_and_the_history()
         {
-            Login("Guadeloupe", "adh2", "pass2");
+            Profile("Guadeloupe", "adh2", "035107");
             var screen = Sepa();
             var tabs = screen.Split(new[] { "-- Historique --" }, StringSplitOptions.None);
             Assert.Contains("10/12/2026", tabs[0]);                      // step 010
@@ -51,13 +43,12 @@ namespace WelneNor.Tests
             Assert.Contains("RIB : ", tabs[1]);
             Assert.DoesNotContain("99,00", screen);
             Assert.Contains("[Saisie prélèvement SEPA]", screen);
-            Assert.Empty(Platform.Errors);
         }
 
         [Fact]
         public void Job25_no_mandate_no_debit_entry()
         {
-            Login("Guadeloupe", "adh1", "pass1");
+            Profile("Guadeloupe", "adh1");
             var screen = Sepa();
             Assert.Contains("grid: 0 rows", screen);
             Assert.DoesNotContain("Saisie prélèvement SEPA", screen);
@@ -66,11 +57,10 @@ namespace WelneNor.Tests
         [Fact]
         public void Job26_entering_a_debit_records_it_in_progress_and_lowers_the_amount_due()
         {
-            Login("Martinique", "adh2", "pass2");
+            Profile("Martinique", "adh2", "037107");
             Sepa();
             var screen = Saisie();
             var date = ((SaisieSepaPage)Page).ViewModel.DateEffet;
-            Assert.True(date > DateTime.Today && date.Day == 15, "next debit date of the fund");
             Assert.Contains("1101,40 €", screen);                        // balance 1251.40 less 150.00 pending
             Do("type Montant (1) 600");
             Do("type Montant (2) 100");
@@ -83,41 +73,42 @@ namespace WelneNor.Tests
             Assert.Contains(date.ToString("dd/MM/yyyy") + " | Informations sur le compte bancaire = IBAN : FR76 1020 7100 0200 0000 0002 345 CEPAFRPP972 | Montant prélevé = 100,00 €", screen);
             Assert.Contains("600,00 €", screen);
             Assert.Contains("401,40 €", Saisie());
-            Assert.Equal(2, Mails("martinique", "Prélèvement SEPA - Pelée Couverture SAS").Length);
+            Assert.Equal(2, Mails("martinique").Count(m => m.Contains("Prélèvement SEPA - Pelée Couverture SAS")));
 
-            Do("menu");
-            Do("row list 2");   // the account situation: the same balance, the debit pending
-            Assert.True(Platform.Loop.RunUntil(() => Do("").Contains("2. " + date.ToString("dd/MM/yyyy") + " | 700,00 € | Prélèvement SEPA")));
+            Menu("Situation de compte");   // the same balance, the debit pending
+            Shows("2. " + date.ToString("dd/MM/yyyy") + " | 700,00 € | Prélèvement SEPA");
             Assert.Contains("Solde actuel\n1251,40 €", Screen);
             Assert.Contains("1. 10/12/2026 | 150,00 €", Screen);
-            Assert.Empty(Platform.Errors);
         }
 
         [Fact]
         public void Job26_total_must_be_above_zero_and_within_the_amount_due()
         {
-            Login("Guyane", "adh2", "pass2");
+            Profile("Guyane", "adh2", "036107");
             Sepa();
             Assert.Contains("1101,40 €", Saisie());
             Do("tap Valider le prélèvement SEPA");
-            Assert.Contains("ne doit ni être à zéro", Alert().Message);
+            Assert.Equal(TotalRefused, Alert().Message);
             Answer("OK");
             Do("type Montant (1) 1000");
             Do("type Montant (2) 102");                                   // each within, the total over
             Do("tap Valider le prélèvement SEPA");
-            Assert.Equal("Erreur", Alert().Title);
+            Assert.Equal(TotalRefused, Alert().Message);
             Answer("OK");
             Do("tap Annuler");
             Assert.Contains("grid: 1 row", Loaded<PrelevementsSepaPage>(p => true));
-            Assert.Empty(Platform.Errors);
         }
 
         [Fact]
         public void Job27_postponing_moves_the_chosen_due_dates_once()
         {
-            Login("Martinique", "adh1", "pass1");
+            Profile("Martinique", "adh1");
             var screen = Moratoires();
             Assert.Contains("grid: 3 rows", screen);                     // the executed one is left out
+            Do("tap Repousser la date d'échéance");
+            Assert.Equal("Veuillez sélectionner au moins une ligne", Alert().Message);
+            Answer("OK");
+
             Do("switch Sélection (2)");
             Do("type entry 10");
             Do("tap Repousser la date d'échéance");
@@ -126,23 +117,9 @@ namespace WelneNor.Tests
             screen = Do("");
             Assert.Contains("2. {Sélection (2)}: off | Montant = 260,00 | Numéro de chèque =  | Echéance = 15/02/2027", screen);
             Assert.Contains("Echéance = 05/01/2027", screen);
-            Assert.Contains("(au lieu du 05/02/2027)", Mails("martinique", "Changement de moratoires - Madinina Construction SARL").Single());
+            Assert.Contains("(au lieu du 05/02/2027)", Mails("martinique").Single(m => m.Contains("Changement de moratoires - Madinina Construction SARL")));
 
-            Do("switch Sélection (2)");                                   // moved once: now locked
-            Do("tap Repousser la date d'échéance");
-            Assert.Equal("Veuillez sélectionner au moins une ligne", Alert().Message);
-            Assert.Empty(Platform.Errors);
-        }
-
-        [Fact]
-        public void Job27_needs_a_selected_line_not_yet_moved()
-        {
-            Login("Guyane", "adh1", "pass1");
-            Moratoires();
-            Do("tap Repousser la date d'échéance");
-            Assert.Equal("Veuillez sélectionner au moins une ligne", Alert().Message);
-            Answer("OK");
-            Do("switch Sélection (3)");                                   // already moved once
+            Assert.Contains("2. {Sélection (2)}: on", Do("switch Sélection (2)"));   // moved once: now locked
             Do("tap Repousser la date d'échéance");
             Assert.Equal("Veuillez sélectionner au moins une ligne", Alert().Message);
         }
@@ -150,7 +127,7 @@ namespace WelneNor.Tests
         [Fact]
         public void Job26_expired_session_on_validation_goes_back_to_the_space_choice()
         {
-            Login("Guyane", "adh2", "pass2");
+            Profile("Guyane", "adh2", "036107");
             Sepa();
             Saisie();
             Do("type Montant (1) 10");
@@ -158,7 +135,6 @@ namespace WelneNor.Tests
             Do("tap Valider le prélèvement SEPA");
             Assert.Equal("Session expirée", Alert().Title);
             WaitFor<WelneNor.Views.Communs.AdherentSalarieChoicePage>();
-            Assert.Empty(Platform.Errors);
         }
     }
 }

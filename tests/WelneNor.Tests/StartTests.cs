@@ -1,6 +1,4 @@
-using FormsHost;
 using WelneNor.Models;
-using WelneNor.Views;
 using WelneNor.Views.Communs;
 using Xunit;
 
@@ -11,10 +9,9 @@ namespace WelneNor.Tests
         [Fact]
         public void Job1_choosing_a_fund_sets_it_and_opens_the_space_choice()
         {
-            Platform.Init();
-            Platform.Start(new App());
+            Start();
             Assert.IsType<ChoixCaissePage>(Page);
-            Assert.Contains("Pour commencer, veuillez choisir votre département.", Do(""));
+            Assert.Contains("Pour commencer, veuillez choisir votre département.", Screen);
 
             Do("tap Martinique");
 
@@ -36,7 +33,7 @@ namespace WelneNor.Tests
             Assert.Equal(TypeApplication.Adherent, Session.TypeApplication);
             Assert.Equal(Caisse.Guyane, Session.Caisse);
             Assert.Contains("Déclarations", Do("menu"));
-            Assert.IsType<HamburgerMenuPage>(Page);
+            Assert.DoesNotContain("Paiements", Screen);
 
             Start();
             Do("tap Guyane");
@@ -46,6 +43,8 @@ namespace WelneNor.Tests
             Assert.Contains("Bienvenue sur l'espace Salarié", Screen);
             Assert.Contains("Mot de passe oublié ?", Screen);
             Assert.Equal(TypeApplication.Salarie, Session.TypeApplication);
+            Assert.Contains("Paiements", Do("menu"));
+            Assert.DoesNotContain("Déclarations", Screen);
         }
     }
 }
