@@ -61,6 +61,13 @@ namespace WelneNor.Tests
             return Screen;
         }
 
+        /// <summary>A firm user (adhN / passN) logged in up to the firm's profile.</summary>
+        protected ProfilePage FirmProfile(string fund, string login = "adh1", string firm = null)
+        {
+            Login(fund, "EntButton", login, "pass" + login[3], firm);
+            return WaitFor<ProfilePage>();
+        }
+
         /// <summary>Opens the hamburger menu and taps the entry of that label.</summary>
         protected string Menu(string entry)
         {

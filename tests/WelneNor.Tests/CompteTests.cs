@@ -12,8 +12,7 @@ namespace WelneNor.Tests
         /// <summary>Logs a firm user in up to the loaded profile.</summary>
         ProfilePage Profile(string fund, string login = "adh1", string firm = null)
         {
-            Login(fund, "EntButton", login, "pass" + login[3], firm);
-            var page = WaitFor<ProfilePage>();
+            var page = FirmProfile(fund, login, firm);
             Platform.Loop.RunUntil(() => page.ViewModel.AdherentProfile?.Mailto != null);
             Do("");
             return page;

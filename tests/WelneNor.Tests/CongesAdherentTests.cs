@@ -11,8 +11,7 @@ namespace WelneNor.Tests
         /// <summary>Logs the firm user in (the firm chosen by its matricule for adh2) and opens the menu entry.</summary>
         void Open(string fund, string entry, string login = "adh1", string firm = null)
         {
-            Login(fund, "EntButton", login, "pass" + login[3], firm);
-            WaitFor<ProfilePage>();
+            FirmProfile(fund, login, firm);
             Menu(entry);
         }
 
@@ -132,8 +131,9 @@ namespace WelneNor.Tests
             Do("answer OK");
             WaitFor<Views.Communs.EchangeDeFichiersPage>();
             Shows("Récapitulatif D.N.A. 2025");
-            Assert.Contains(Mails("martinique"), m => m.Contains("Ajustement numérique D.N.A. 2025"));
-            Assert.Contains(Mails("martinique"), m => m.Contains("Ajustement numérique de votre D.N.A."));
+            var mails = Mails("martinique");
+            Assert.Contains(mails, m => m.Contains("Ajustement numérique D.N.A. 2025"));
+            Assert.Contains(mails, m => m.Contains("Ajustement numérique de votre D.N.A."));
 
             Open("Guyane", "D.N.A");
             Shows("[PDF (3)]");

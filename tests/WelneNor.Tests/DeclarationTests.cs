@@ -13,10 +13,9 @@ namespace WelneNor.Tests
     public class DeclarationTests : AppDriver
     {
         /// <summary>Logs in to the Entreprise space (choosing the firm if the user has several) and opens menu "Déclarations".</summary>
-        void Declarations(string fund, string login, string password, string firm = null)
+        void Declarations(string fund, string login, string firm = null)
         {
-            Login(fund, "EntButton", login, password, firm);
-            WaitFor<ProfilePage>();
+            FirmProfile(fund, login, firm);
             Menu("Déclarations");
             WaitFor<DeclarationPage>();
             Shows("-- Déclarations saisies --");
@@ -37,7 +36,7 @@ namespace WelneNor.Tests
         [Fact]
         public void Job20_the_menu_shows_the_periods_to_enter_and_the_entered_ones_of_the_latest_year()
         {
-            Declarations("Guadeloupe", "adh1", "pass1");
+            Declarations("Guadeloupe", "adh1");
 
             var tabs = Screen.Split(new[] { "-- Déclarations saisies --" }, StringSplitOptions.None);
             Assert.Contains("1. Période = 3e trimestre 2026 | Echéance = 15/10/2026", tabs[0]);
@@ -51,7 +50,7 @@ namespace WelneNor.Tests
         [Fact]
         public void Job21_PDF_saves_the_entered_declaration_made_from_its_data()
         {
-            Declarations("Guadeloupe", "adh1", "pass1");
+            Declarations("Guadeloupe", "adh1");
 
             Do("tap PDF (2)");
 
@@ -64,7 +63,7 @@ namespace WelneNor.Tests
         [Fact]
         public void Job22_the_wizard_calculates_with_the_fund_rates_saves_and_mails()
         {
-            Declarations("Martinique", "adh1", "pass1");
+            Declarations("Martinique", "adh1");
             var page = Saisie("12000", "3");
             string periode = page.ViewModel.PeriodeLibelle;
             Assert.EndsWith("trimestre 2026", periode);
@@ -100,7 +99,7 @@ namespace WelneNor.Tests
         [Fact]
         public void Job22_step1_checks_and_a_blocking_error_keep_the_user_on_the_entry()
         {
-            Declarations("Guadeloupe", "adh1", "pass1");
+            Declarations("Guadeloupe", "adh1");
             var page = Saisie("-1", "2");
             Assert.Equal("Votre salaire brut ne peut être inférieur à 0.", Alert().Message);
             Answer("OK");
@@ -135,7 +134,7 @@ namespace WelneNor.Tests
         [Fact]
         public void Job22_a_period_already_entered_gives_the_already_done_alert()
         {
-            Declarations("Guyane", "adh1", "pass1");
+            Declarations("Guyane", "adh1");
             var page = Saisie(null, null, neant: true);
             Platform.Loop.RunUntil(() => page.ViewModel.Step == 4);
             Assert.Contains("Type Emission = Déclaration à néant | Montant = 0", Screen);
@@ -152,7 +151,7 @@ namespace WelneNor.Tests
         [Fact]
         public void Job23_SEPA_without_payment_offers_the_mandate_form()
         {
-            Declarations("Guyane", "adh1", "pass1");
+            Declarations("Guyane", "adh1");
             var page = Saisie("5000", "0");
             Do("tap Valider");
             Answer("OK");
@@ -177,7 +176,7 @@ namespace WelneNor.Tests
         public void Job23_payment_is_offered_by_mandate_or_RIB_as_the_firm_has_SEPA()
         {
             // SEPA on, ModeRegl 060 and a mandate in use: "Payer" opens the SEPA debit entry.
-            Declarations("Martinique", "adh2", "pass2", "037107");
+            Declarations("Martinique", "adh2", "037107");
             var page = Saisie(null, null, neant: true);
             Platform.Loop.RunUntil(() => page.ViewModel.Step == 4);
             Do("tap Valider la saisie");
@@ -187,7 +186,7 @@ namespace WelneNor.Tests
             WaitFor<SaisieSepaPage>();
 
             // The other firm's only mandate is unused for 36 months: it lapses, the form is offered instead.
-            Declarations("Martinique", "adh2", "pass2", "037114");
+            Declarations("Martinique", "adh2", "037114");
             page = Saisie(null, null, neant: true);
             Platform.Loop.RunUntil(() => page.ViewModel.Step == 4);
             Do("tap Valider la saisie");
@@ -196,7 +195,7 @@ namespace WelneNor.Tests
             Assert.DoesNotContain("[Payer]", Screen);
 
             // SEPA off, ModeRegl 040 and a direct-debit RIB: "Télérégler" opens the online transfer.
-            Declarations("Martinique", "adh4", "pass4");
+            Declarations("Martinique", "adh4");
             page = Saisie(null, null, neant: true);
             Platform.Loop.RunUntil(() => page.ViewModel.Step == 4);
             Do("tap Valider la saisie");

@@ -130,8 +130,9 @@ namespace WelneNor.Tests
                 Assert.Equal("Votre message a été transmis avec succès à votre caisse.", Alert().Message);
                 Answer("Retour");
             }
-            Assert.Contains(Mails("guyane"), m => m.Contains("Maroni Bâtiment SARL") && m.Contains("Bonjour EntButton"));
-            Assert.Contains(Mails("guyane"), m => m.Contains("salarié 3501") && m.Contains("Bonjour SalButton"));
+            var mails = Mails("guyane");
+            Assert.Contains(mails, m => m.Contains("Maroni Bâtiment SARL") && m.Contains("Bonjour EntButton"));
+            Assert.Contains(mails, m => m.Contains("salarié 3501") && m.Contains("Bonjour SalButton"));
         }
 
         [Fact]

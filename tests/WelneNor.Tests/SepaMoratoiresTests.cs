@@ -12,13 +12,6 @@ namespace WelneNor.Tests
     {
         const string TotalRefused = "Le montant TOTAL renseigné dans votre prélèvement SEPA ne doit ni être à zéro et ni être supérieur à celui du solde de votre compte.";
 
-        /// <summary>Logs the firm user in (adh2: its first firm, the one with the mandates).</summary>
-        void Profile(string fund, string login, string firm = null)
-        {
-            Login(fund, "EntButton", login, "pass" + login[3], firm);
-            WaitFor<ProfilePage>();
-        }
-
         string Loaded<T>(Func<T, bool> loaded) where T : Page
         {
             Platform.Loop.RunUntil(() => Page is T p && loaded(p));
@@ -33,7 +26,7 @@ namespace WelneNor.Tests
         [Fact]
         public void Job25_lists_the_debits_in_progress_and_the_history()
         {
-            Profile("Guadeloupe", "adh2", "035107");
+            FirmProfile("Guadeloupe", "adh2", "035107");
             var screen = Sepa();
             var tabs = screen.Split(new[] { "-- Historique --" }, StringSplitOptions.None);
             Assert.Contains("10/12/2026", tabs[0]);                      // step 010
@@ -48,7 +41,7 @@ namespace WelneNor.Tests
         [Fact]
         public void Job25_no_mandate_no_debit_entry()
         {
-            Profile("Guadeloupe", "adh1");
+            FirmProfile("Guadeloupe", "adh1");
             var screen = Sepa();
             Assert.Contains("grid: 0 rows", screen);
             Assert.DoesNotContain("Saisie prélèvement SEPA", screen);
@@ -57,7 +50,7 @@ namespace WelneNor.Tests
         [Fact]
         public void Job26_entering_a_debit_records_it_in_progress_and_lowers_the_amount_due()
         {
-            Profile("Martinique", "adh2", "037107");
+            FirmProfile("Martinique", "adh2", "037107");
             Sepa();
             var screen = Saisie();
             var date = ((SaisieSepaPage)Page).ViewModel.DateEffet;
@@ -84,7 +77,7 @@ namespace WelneNor.Tests
         [Fact]
         public void Job26_total_must_be_above_zero_and_within_the_amount_due()
         {
-            Profile("Guyane", "adh2", "036107");
+            FirmProfile("Guyane", "adh2", "036107");
             Sepa();
             Assert.Contains("1101,40 €", Saisie());
             Do("tap Valider le prélèvement SEPA");
@@ -102,7 +95,7 @@ namespace WelneNor.Tests
         [Fact]
         public void Job27_postponing_moves_the_chosen_due_dates_once()
         {
-            Profile("Martinique", "adh1");
+            FirmProfile("Martinique", "adh1");
             var screen = Moratoires();
             Assert.Contains("grid: 3 rows", screen);                     // the executed one is left out
             Do("tap Repousser la date d'échéance");
@@ -127,7 +120,7 @@ namespace WelneNor.Tests
         [Fact]
         public void Job26_expired_session_on_validation_goes_back_to_the_space_choice()
         {
-            Profile("Guyane", "adh2", "036107");
+            FirmProfile("Guyane", "adh2", "036107");
             Sepa();
             Saisie();
             Do("type Montant (1) 10");
