@@ -68,24 +68,38 @@ namespace WelneNor.Tests
             string periode = page.ViewModel.PeriodeLibelle;
             Assert.EndsWith("trimestre 2026", periode);
             Assert.Contains("[Etape précédente]", Screen);
-            Assert.Contains("1. Cotisation = 2001 - Part. compl. ouvriers | Base = 0 | Effectif = 0", Screen);
+            Assert.Contains("1. Cotisation = 2001 - Part. compl. ouvriers | {Base (1)}: 0 | {Effectif (1)}: 0", Screen);
 
+            // Special bases left at 0: the alert, then a forcable error for each.
             Do("tap Valider");
             Assert.Equal("La saisie des bases spéciales est obligatoire", Alert().Message);
             Answer("OK");
             Assert.Equal(3, page.ViewModel.Step);
             Assert.Contains("Base spéciale manquante : 2001 - Part. compl. ouvriers", Screen);
             Assert.Contains("Base spéciale manquante : 4000 - Intempéries", Screen);
+
+            // Corrected: the bases typed at step 2 reach the calculation (4000 still left at 0).
+            Do("tap Corriger la saisie");
+            Do("tap Valider");
+            Do("type Base (1) 12000");
+            Do("type Effectif (1) 3");
+            Do("type Base (2) 500");
+            Do("type Effectif (2) 1");
+            Do("tap Valider");
+            Answer("OK");
+            Assert.DoesNotContain("Base spéciale manquante : 200", Shows("Base spéciale manquante : 4000 - Intempéries"));
             Do("tap Valider la saisie");
             Assert.Contains("Type = 1000 - Congés payés | Salaires = 12000 | Effectif = 3 | Base = 12000 | Taux % = 20,30 | Montant = 2436,00", Screen);
+            Assert.Contains("Type = 2001 - Part. compl. ouvriers | Salaires = 12000 | Effectif = 3 | Base = 12000 | Taux % = 0,30 | Montant = 36,00", Screen);
+            Assert.Contains("Type = 2003 - Part. compl. ETAM | Salaires = 12000 | Effectif = 1 | Base = 500 | Taux % = 0,25 | Montant = 1,25", Screen);
 
             Do("tap Valider la saisie");
             Assert.Equal("Votre déclaration a été validée.", Alert().Message);
             Answer("OK");
             Assert.Equal(5, page.ViewModel.Step);
             var mails = Mails("martinique").Where(m => m.Contains("Madinina")).ToArray();
-            Assert.Contains(mails, m => m.StartsWith("To: contact@madinina") && m.Contains("Base spéciale manquante : 2003") && m.Contains(periode));
-            Assert.Contains(mails, m => m.StartsWith("To: contact@ccp-btp-martinique") && m.Contains("Base spéciale manquante : 2003") && m.Contains(periode));
+            Assert.Contains(mails, m => m.StartsWith("To: contact@madinina") && m.Contains("Base spéciale manquante : 4000") && m.Contains(periode));
+            Assert.Contains(mails, m => m.StartsWith("To: contact@ccp-btp-martinique") && m.Contains("Base spéciale manquante : 4000") && m.Contains(periode));
             Assert.Contains(mails, m => m.StartsWith("To: contact@ccp-btp-martinique") && m.Contains("Déclaration effectuée") && m.Contains(page.ViewModel.Periode));
 
             Do("tap Retour à la liste des déclarations");
@@ -194,15 +208,33 @@ namespace WelneNor.Tests
             Assert.Contains("[Télécharger]", Screen);
             Assert.DoesNotContain("[Payer]", Screen);
 
-            // SEPA off, ModeRegl 040 and a direct-debit RIB: "Télérégler" opens the online transfer.
+            // SEPA off, ModeRegl 040 and a direct-debit RIB: "Télérégler" opens the online transfer from the RIB,
+            // for the contribution just declared (the firm owed nothing before).
             Declarations("Martinique", "adh4");
-            page = Saisie(null, null, neant: true);
-            Platform.Loop.RunUntil(() => page.ViewModel.Step == 4);
+            page = Saisie("8500", "1");
+            Do("tap Valider");
+            Answer("OK");
+            Do("tap Valider la saisie");
             Do("tap Valider la saisie");
             Answer("OK");
             Assert.DoesNotContain("[Télécharger]", Screen);
             Do("tap Télérégler");
             WaitFor<SaisieSepaPage>();
+            Shows("1. Informations compte bancaire = RIB : 19729 00370 0842311744 18 | {Montant (1)}: 0");
+            Assert.Contains("Montant prélevé :\n1725,50 €", Screen);
+            Do("tap Valider le prélèvement SEPA");
+            Assert.Equal("Erreur", Alert().Title);
+            Answer("OK");
+            Do("type Montant (1) 100");
+            Do("tap Valider le prélèvement SEPA");
+            Assert.Equal("Succès", Alert().Title);
+            Answer("OK");
+            WaitFor<PrelevementsSepaPage>();
+            Shows("RIB : 19729 00370 0842311744 18 | Montant prélevé = 100,00 €");
+
+            Menu("Situation de compte");
+            Shows("1. Période = 2026T3 | Type d'écriture = EMI - Cotisations | Date = " + DateTime.Today.ToString("d/M/yyyy") + " | Montant = 1725,50 € | Solde = 1725,50 €");
+            Assert.Contains("100,00 € | Télérèglement", Screen);
         }
     }
 }

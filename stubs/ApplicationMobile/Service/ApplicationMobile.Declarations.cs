@@ -1,6 +1,6 @@
 // Stand-in for the fund's SOAP web service ApplicationMobile.asmx: a firm's salary declarations (lists, PDF,
 // the entry wizard's codes, calculation and saving, the mails after it) and the payment step after it
-// (mode of payment, bank, SEPA mandates, mandate form). Stored tables: Declarations, TauxCotisations, Mandats.
+// (mode of payment, bank, SEPA mandates, mandate form). Stored tables: Declarations, TauxCotisations, Mandats, CptOperation.
 using System;
 using System.Data;
 using System.Linq;
@@ -118,7 +118,10 @@ namespace WelneNor.Server
             return ds;
         }
 
-        /// <summary>Saves a calculated declaration: 1 saved (the period leaves "à saisir"), -2 already entered, 0 unknown period.</summary>
+        /// <summary>
+        /// Saves a calculated declaration: 1 saved (the period leaves "à saisir"; unless "à néant", its contribution is booked in the
+        /// firm's account, CptOperation), -2 already entered, 0 unknown period.
+        /// </summary>
         [WebMethod]
         public int EnregistreDeclaration(int x503_Id, DataSet dsDeclarationSaisie, string token)
         {
@@ -133,6 +136,9 @@ namespace WelneNor.Server
             Update("Declarations", filter, "A220_Etape", neant ? "010" : "050", "A220_Etat", neant ? "100" : "030",
                    "IsEmission1900", neant ? 0 : 1, "X340_Libelle", neant ? "Déclaration à néant" : "Validée", "A220_DateSaisie", DateTime.Today,
                    "SalairesBruts", decl["SalairesBruts"], "NbSalaries", decl["NbSalaries"], "Montant", montant);
+            if (!neant)
+                Insert("CptOperation", "X503_Id", x503_Id, "DateOp", DateTime.Today, "Type", "1", "Montant", montant,
+                       "Periode", decl["A220_Periode"], "Code", "EMI", "Intitule", "Cotisations");
             return 1;
         }
 

@@ -65,8 +65,9 @@ namespace WelneNor.Server
         }
 
         /// <summary>
-        /// Records one debit at step 010 (one payment, a line per row of table Prelevement_SEPA (A600_Id, Montant) with an amount above
-        /// zero) on the firm's mandates A600_Id, due on datePaiement. False (nothing recorded) when a mandate is not the firm's or nothing is due.
+        /// Records one payment at step 010 (a line per row of table Prelevement_SEPA (A600_Id, Montant) with an amount above zero), due on
+        /// datePaiement: a debit on the firm's mandate A600_Id, or with A600_Id 0 (the télérèglement page's RIB rows) a télérèglement from
+        /// the firm's télérèglement RIB. False (nothing recorded) when a mandate is not the firm's, there is no such RIB, or nothing is due.
         /// </summary>
         [WebMethod]
         public bool Enregistre_PrelevementSEPA(int x503_Id, string periode, DataSet ds, DateTime datePaiement, string token)
@@ -74,14 +75,22 @@ namespace WelneNor.Server
             CheckToken(token);
             var lines = ds?.Tables["Prelevement_SEPA"]?.Rows.Cast<DataRow>().Where(r => Convert.ToDecimal(r["Montant"]) > 0).ToList();
             if (lines == null || lines.Count == 0) return false;
-            var mandates = lines.Select(r => Row("Mandats", "X503_Id = " + x503_Id + " AND A600_Id = " + Convert.ToInt32(r["A600_Id"]))).ToList();
-            if (mandates.Contains(null)) return false;
+            var accounts = lines.Select(r => Convert.ToInt32(r["A600_Id"]) == 0
+                ? Row("RIB", "X503_Id = " + x503_Id + " AND IsTelereglement = true")
+                : Row("Mandats", "X503_Id = " + x503_Id + " AND A600_Id = " + Convert.ToInt32(r["A600_Id"]))).ToList();
+            if (accounts.Contains(null)) return false;
             int payment = NextId("PrelevementsSEPA", "A460_IdA450");
             for (int i = 0; i < lines.Count; i++)
-                Insert("PrelevementsSEPA", "X503_Id", x503_Id, "A460_IdA450", payment,
-                       "A450_DateEffet", datePaiement.Date, "X560_NumIban", mandates[i]["X560_NumIban"], "X560_BIC", mandates[i]["X560_BIC"],
+            {
+                var a = accounts[i];
+                bool rib = a.Table.TableName == "RIB";
+                Insert("PrelevementsSEPA", "X503_Id", x503_Id, "A460_IdA450", payment, "A450_DateEffet", datePaiement.Date,
+                       "X560_NumIban", rib ? null : a["X560_NumIban"], "X560_BIC", rib ? null : a["X560_BIC"],
+                       "A450_Banque", rib ? a["X560_CodBanque"] : null, "A450_Guichet", rib ? a["X560_CodGuichet"] : null,
+                       "A450_Compte", rib ? a["X560_NumCpte"] : null, "A450_Rib", rib ? a["X560_CleRib"] : null,
                        "A460_Montant", Convert.ToDecimal(lines[i]["Montant"]) + 0.00m, "A420_Etape", "010",   // kept with cents, as stored amounts are
-                       "A420_DateBordereau", DateTime.Today, "A430_Libelle", "Prélèvement SEPA");
+                       "A420_DateBordereau", DateTime.Today, "A430_Libelle", rib ? "Télérèglement" : "Prélèvement SEPA");
+            }
             return true;
         }
 

@@ -70,10 +70,12 @@ namespace WelneNor.Views.Adherents
             // Etape 2 : bases spéciales
             var etapeBases = Etape("IntTwo");
             AjouterRecapitulatif(etapeBases);
-            var basesEtape2 = GrilleBasesSpeciales("decimalToBooleanConverter");
+            var basesEtape2 = GrilleBasesSpeciales("decimalToBooleanConverter", true);
             etapeBases.Children.Add(basesEtape2);
             etapeBases.Children.Add(BoutonEtape("Etape précédente", "IntOne"));
             var validerBases = Bouton("Valider");
+            // Commits the cell still being edited before the calculation reads the bases.
+            validerBases.Clicked += (sender, e) => basesEtape2.EndEdit();
             validerBases.Clicked += ValiderButton_Clicked;
             etapeBases.Children.Add(validerBases);
 
@@ -88,7 +90,7 @@ namespace WelneNor.Views.Adherents
             // Etape 4 : récapitulatif
             var etapeRecapitulatif = Etape("IntFour");
             AjouterRecapitulatif(etapeRecapitulatif);
-            etapeRecapitulatif.Children.Add(GrilleBasesSpeciales("decimalToBooleanConverter"));
+            etapeRecapitulatif.Children.Add(GrilleBasesSpeciales("decimalToBooleanConverter", false));
             etapeRecapitulatif.Children.Add(new Label { Text = "Emissions" });
             etapeRecapitulatif.Children.Add(GrilleEmissions());
             etapeRecapitulatif.Children.Add(new Label { Text = "Cotisations" });
@@ -259,7 +261,7 @@ namespace WelneNor.Views.Adherents
             return bouton;
         }
 
-        private SfDataGrid Grille(string source, params GridTextColumn[] colonnes)
+        private SfDataGrid Grille(string source, params GridColumn[] colonnes)
         {
             var grille = new SfDataGrid
             {
@@ -280,13 +282,27 @@ namespace WelneNor.Views.Adherents
             return new GridTextColumn { MappingName = nom, HeaderText = entete };
         }
 
-        private SfDataGrid GrilleBasesSpeciales(string cleConvertisseur)
+        private static GridColumn ColonneSaisie(string nom, string entete, bool saisieLibre)
+        {
+            // An editable column is numeric, as the amounts of the SEPA entry are.
+            if (saisieLibre)
+                return new GridNumericColumn { MappingName = nom, HeaderText = entete, AllowEditing = true };
+            return Colonne(nom, entete);
+        }
+
+        private SfDataGrid GrilleBasesSpeciales(string cleConvertisseur, bool saisieLibre)
         {
             var grille = Grille("BasesSpeciales",
                 Colonne("Cotisation", "Cotisation"),
-                Colonne("Base", "Base"),
-                Colonne("Effectif", "Effectif"));
+                ColonneSaisie("Base", "Base", saisieLibre),
+                ColonneSaisie("Effectif", "Effectif", saisieLibre));
             // The same grid is built for steps 2 and 4: it shows when NbBasesSpeciales is not zero.
+            // Base and Effectif are typed at step 2, a cell being edited on a tap; step 4 only shows them.
+            if (saisieLibre)
+            {
+                grille.NavigationMode = NavigationMode.Cell;
+                grille.EditTapAction = TapAction.OnTap;
+            }
             grille.SetBinding(VisualElement.IsVisibleProperty, new Binding("NbBasesSpeciales", converter: (IValueConverter)Ressource(cleConvertisseur)));
             return grille;
         }

@@ -276,9 +276,9 @@ namespace WelneNor.Views.Adherents
                     foreach (DataRow row in ViewModel.DsCotisationsBs.Tables["Cotisations"].Rows)
                         if (row["A290_CodeCotisation"].ToString() == "2001" || row["A290_CodeCotisation"].ToString() == "2003")
                         {
-                            // Equals compares the label "code - intitulé" with the bare code, so
-                            // these lookups match only when the label is exactly the code.
-                            var basespeciale = ViewModel.BasesSpeciales.FirstOrDefault(bs => bs.Cotisation.Equals(row["A290_CodeCotisation"]));
+                            // The row is found by its label "code - intitulé", as AjouterLigneBaseSpeciale
+                            // writes it.
+                            var basespeciale = ViewModel.BasesSpeciales.FirstOrDefault(bs => bs.Cotisation.Equals(string.Format("{0} - {1}", row["A290_CodeCotisation"], row["A290_Intitule"])));
 
                             if (basespeciale != null)
                             {
@@ -296,7 +296,7 @@ namespace WelneNor.Views.Adherents
                     foreach (DataRow row in ViewModel.DsCotisationsBs.Tables["Cotisations"].Rows)
                         if (Convert.ToBoolean(row["A290_BaseSP_Apprenti"]))
                         {
-                            var basespeciale = ViewModel.BasesSpeciales.FirstOrDefault(bs => bs.Cotisation.Equals(row["A290_CodeCotisation"]));
+                            var basespeciale = ViewModel.BasesSpeciales.FirstOrDefault(bs => bs.Cotisation.Equals(string.Format("{0} - {1}", row["A290_CodeCotisation"], row["A290_Intitule"])));
 
                             if (basespeciale != null)
                             {
@@ -331,10 +331,11 @@ namespace WelneNor.Views.Adherents
                 }
             }
 
-            // BaseSP is added only if it is missing. When a DsCotisations already holds a BaseSP
-            // table, the table built above is thrown away and the old one is sent.
-            if (!ViewModel.DsCotisations.Tables.Contains("BaseSP"))
-                ViewModel.DsCotisations.Tables.Add(BaseSurSalaireTable);
+            // The table built above replaces the one of an earlier run, so the bases typed since
+            // are the ones sent.
+            if (ViewModel.DsCotisations.Tables.Contains("BaseSP"))
+                ViewModel.DsCotisations.Tables.Remove("BaseSP");
+            ViewModel.DsCotisations.Tables.Add(BaseSurSalaireTable);
 
             IAdherentManager declarationsSalairesManager = DependencyService.Get<IAdherentManager>();
             // This is a synchronous call on the thread that runs CalculSaisie, which is a Task.Run

@@ -23,6 +23,8 @@ namespace WelneNor.Views.Adherents
         public SaisieSepaPage()
         {
             InitializeComponent();
+            // Without a type given, the page is the SEPA debit entry.
+            _encaissementType = EcranEncaissementType.PrelevementSEPA;
             ViewModel = new SaisieSepaViewModel();
             BindingContext = ViewModel;
             // Not awaited, so the constructor returns at once while IsLoading drives the spinner
@@ -33,9 +35,6 @@ namespace WelneNor.Views.Adherents
         public async Task InitData()
         {
             ViewModel.IsLoading = true;
-            // Resets the type to PrelevementSEPA, which overrides the value set by the
-            // parameterised constructor.
-            _encaissementType = EcranEncaissementType.PrelevementSEPA;
             try
             {
                 // The load replaces the whole view model, so BindingContext has to be set again;
