@@ -183,7 +183,7 @@ namespace WelneNor.Views.Adherents
         {
             var BSViewModel = new BaseSpecialeViewModel
             {
-                Cotisation = string.Format("{0} - {1}", row["A290_CodeCotisation"], row["A290_Intitule"])
+                Cotisation = LibelleBaseSpeciale(row)
             };
 
             if (ViewModel.DsDeclarations != null && ViewModel.DsDeclarations.Tables["BaseSP"] != null)
@@ -198,6 +198,14 @@ namespace WelneNor.Views.Adherents
             }
 
             return BSViewModel;
+        }
+
+        /// <summary>
+        /// The label "code - intitulé" of a special-base row, by which CalculSaisie finds it again.
+        /// </summary>
+        private static string LibelleBaseSpeciale(DataRow row)
+        {
+            return string.Format("{0} - {1}", row["A290_CodeCotisation"], row["A290_Intitule"]);
         }
 
         private void CalculSaisie()
@@ -276,9 +284,8 @@ namespace WelneNor.Views.Adherents
                     foreach (DataRow row in ViewModel.DsCotisationsBs.Tables["Cotisations"].Rows)
                         if (row["A290_CodeCotisation"].ToString() == "2001" || row["A290_CodeCotisation"].ToString() == "2003")
                         {
-                            // The row is found by its label "code - intitulé", as AjouterLigneBaseSpeciale
-                            // writes it.
-                            var basespeciale = ViewModel.BasesSpeciales.FirstOrDefault(bs => bs.Cotisation.Equals(string.Format("{0} - {1}", row["A290_CodeCotisation"], row["A290_Intitule"])));
+                            // The row is found by its label "code - intitulé".
+                            var basespeciale = ViewModel.BasesSpeciales.FirstOrDefault(bs => bs.Cotisation.Equals(LibelleBaseSpeciale(row)));
 
                             if (basespeciale != null)
                             {
@@ -296,7 +303,7 @@ namespace WelneNor.Views.Adherents
                     foreach (DataRow row in ViewModel.DsCotisationsBs.Tables["Cotisations"].Rows)
                         if (Convert.ToBoolean(row["A290_BaseSP_Apprenti"]))
                         {
-                            var basespeciale = ViewModel.BasesSpeciales.FirstOrDefault(bs => bs.Cotisation.Equals(string.Format("{0} - {1}", row["A290_CodeCotisation"], row["A290_Intitule"])));
+                            var basespeciale = ViewModel.BasesSpeciales.FirstOrDefault(bs => bs.Cotisation.Equals(LibelleBaseSpeciale(row)));
 
                             if (basespeciale != null)
                             {
