@@ -146,7 +146,7 @@ namespace WelneNor.Tests
         [Fact]
         public void Job24_unpaid_periods_show_each_period_lines_and_totals_and_the_debt()
         {
-            Profile("Martinique");
+            Profile("Guadeloupe");   // Martinique's adh1 declares in job 22, which adds a period
             Menu("Périodes non soldées");
 
             Shows("Total de la dette\n1430 €");

@@ -235,6 +235,9 @@ namespace WelneNor.Tests
             Menu("Situation de compte");
             Shows("1. Période = 2026T3 | Type d'écriture = EMI - Cotisations | Date = " + DateTime.Today.ToString("d/M/yyyy") + " | Montant = 1725,50 € | Solde = 1725,50 €");
             Assert.Contains("100,00 € | Télérèglement", Screen);
+            Menu("Périodes non soldées");
+            Shows("1. list list: 1 row | 3e trimestre 2026 |   1. Congés payés | 1725,5 € | Total de la période | 1725,5 €");
+            Assert.Contains("Total de la dette\n1725,5 €", Screen);
         }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the fund's SOAP web service ApplicationMobile.asmx: a firm's salary declarations (lists, PDF,
 // the entry wizard's codes, calculation and saving, the mails after it) and the payment step after it
-// (mode of payment, bank, SEPA mandates, mandate form). Stored tables: Declarations, TauxCotisations, Mandats, CptOperation.
+// (mode of payment, bank, SEPA mandates, mandate form). Stored tables: Declarations, TauxCotisations, Mandats, CptOperation, CptCotisation.
 using System;
 using System.Data;
 using System.Linq;
@@ -120,7 +120,8 @@ namespace WelneNor.Server
 
         /// <summary>
         /// Saves a calculated declaration: 1 saved (the period leaves "à saisir"; unless "à néant", its contribution is booked in the
-        /// firm's account, CptOperation), -2 already entered, 0 unknown period.
+        /// firm's account, CptOperation, and each line of its Emissions is issued, not yet paid, in CptCotisation), -2 already
+        /// entered, 0 unknown period.
         /// </summary>
         [WebMethod]
         public int EnregistreDeclaration(int x503_Id, DataSet dsDeclarationSaisie, string token)
@@ -137,8 +138,18 @@ namespace WelneNor.Server
                    "IsEmission1900", neant ? 0 : 1, "X340_Libelle", neant ? "Déclaration à néant" : "Validée", "A220_DateSaisie", DateTime.Today,
                    "SalairesBruts", decl["SalairesBruts"], "NbSalaries", decl["NbSalaries"], "Montant", montant);
             if (!neant)
+            {
                 Insert("CptOperation", "X503_Id", x503_Id, "DateOp", DateTime.Today, "Type", "1", "Montant", montant,
                        "Periode", decl["A220_Periode"], "Code", "EMI", "Intitule", "Cotisations");
+                foreach (DataRow l in dsDeclarationSaisie.Tables["Emissions"].Rows)
+                {
+                    string[] cotisation = ((string)l["LibelleCotisation"]).Split(new[] { " - " }, 2, StringSplitOptions.None);
+                    Insert("CptCotisation", "X503_Id", x503_Id, "Periode", decl["A220_Periode"], "Libelle", d["A210_Libelle"],
+                           "CodeEmission", dsDeclarationSaisie.Tables["LesCotisations"].Select("A230_Id = " + l["A260_IdA230"])[0]["A230_CodeEmission"],
+                           "CodeCotisation", cotisation[0], "Intitule", cotisation[1], "A220_Etape", d["A220_Etape"],
+                           "A260_Montant", l["A260_Montant"], "A470_Montant", 0m);
+                }
+            }
             return 1;
         }
 
