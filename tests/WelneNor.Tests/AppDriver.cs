@@ -41,6 +41,9 @@ namespace WelneNor.Tests
 
         protected Page Page => Platform.CurrentPage;
 
+        /// <summary>Points the app at a port where no server listens, as when the network is down (Start sets it back).</summary>
+        protected static void NetworkDown() => Constants.webServiceBaseUrl = "localhost:1/";
+
         /// <summary>From the start: the fund, the space (EntButton or SalButton), the login form, and the firm by its matricule
         /// for a user of several firms.</summary>
         protected string Login(string fund, string space, string login, string password, string firm = null)
