@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Concurrent;
 using System.Linq;
 using FormsHost;
 using WelneNor.Services;
 using WelneNor.Views.Adherents;
 using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 using Xunit;
 
 namespace WelneNor.Tests
@@ -48,7 +50,7 @@ namespace WelneNor.Tests
         }
 
         [Fact]
-        public void Job21_PDF_saves_the_entered_declaration_made_from_its_data()
+        public void Job21_PDF_saves_the_entered_declaration_made_from_its_data_and_a_failed_download_is_reported()
         {
             Declarations("Guadeloupe", "adh1");
 
@@ -58,6 +60,22 @@ namespace WelneNor.Tests
             Assert.StartsWith("%PDF", pdf);
             Assert.Contains("1er trimestre 2026", pdf);
             Assert.Contains("Montant : 7892.50", pdf);
+
+            // The network down: the error, and the page is usable again.
+            var page = (DeclarationPage)Page;
+            NetworkDown();
+            Do("tap PDF (2)");
+            Assert.Equal("Une erreur est survenue.", Alert().Message);
+            Answer("OK");
+            Assert.False(page.ViewModel.IsLoading);
+
+            // The session expired: back to the space choice.
+            Declarations("Guadeloupe", "adh1");
+            Session.Token = "expired";
+            Do("tap PDF (2)");
+            Assert.Equal("Session expirée", Alert().Title);
+            Answer("OK");
+            WaitFor<Views.Communs.AdherentSalarieChoicePage>();
         }
 
         [Fact]
@@ -66,6 +84,10 @@ namespace WelneNor.Tests
             Declarations("Martinique", "adh1");
             var page = Saisie("12000", "3");
             string periode = page.ViewModel.PeriodeLibelle;
+            // What the calculation sets or alerts off the main thread (a phone allows neither).
+            var offMain = new ConcurrentQueue<string>();
+            page.ViewModel.PropertyChanged += (s, e) => { if (!Platform.Loop.IsMainThread) offMain.Enqueue(e.PropertyName); };
+            MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, (p, a) => { if (!Platform.Loop.IsMainThread) offMain.Enqueue(a.Message); });
             Assert.EndsWith("trimestre 2026", periode);
             Assert.Contains("[Etape précédente]", Screen);
             Assert.Contains("1. Cotisation = 2001 - Part. compl. ouvriers | {Base (1)}: 0 | {Effectif (1)}: 0", Screen);
@@ -92,6 +114,9 @@ namespace WelneNor.Tests
             Assert.Contains("Type = 1000 - Congés payés | Salaires = 12000 | Effectif = 3 | Base = 12000 | Taux % = 20,30 | Montant = 2436,00", Screen);
             Assert.Contains("Type = 2001 - Part. compl. ouvriers | Salaires = 12000 | Effectif = 3 | Base = 12000 | Taux % = 0,30 | Montant = 36,00", Screen);
             Assert.Contains("Type = 2003 - Part. compl. ETAM | Salaires = 12000 | Effectif = 1 | Base = 500 | Taux % = 0,25 | Montant = 1,25", Screen);
+            Assert.Single(page.ViewModel.DsCotisations.Tables["Declaration"].Rows);   // the second calculation sent its figures only
+            MessagingCenter.Unsubscribe<Page, AlertArguments>(this, Page.AlertSignalName);
+            Assert.Empty(offMain);
 
             Do("tap Valider la saisie");
             Assert.Equal("Votre déclaration a été validée.", Alert().Message);

@@ -179,11 +179,29 @@ namespace WelneNor.Views.Adherents
             // period "T1".
             var filename = "declaration_" + declaration.PeriodeValeur.ToLower() + ".pdf";
             IAdherentManager ImpressionsAdherentManager = DependencyService.Get<IAdherentManager>();
-            var data = await Task.Run(() => ImpressionsAdherentManager.GetDeclarationSalaires(Session.AdherentSession.Adherent.X503_Id, Session.AdherentSession.Caisse.NumCaisse, declaration.PeriodeValeur));
+            try
+            {
+                var data = await Task.Run(() => ImpressionsAdherentManager.GetDeclarationSalaires(Session.AdherentSession.Adherent.X503_Id, Session.AdherentSession.Caisse.NumCaisse, declaration.PeriodeValeur));
 
-            await ImpressionsAdherentManager.SaveFiles(filename, data);
+                await ImpressionsAdherentManager.SaveFiles(filename, data);
+            }
+            catch (SoapException Ex)
+            {
+                if (Ex.Actor == "SessionExpired")
+                {
+                    App.OnSessionExpired();
+                }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
+            }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+            }
 
-            // Not reached if the download or save throws, which leaves the overlay showing.
+            // Reached after the save and after any exception, so the overlay is always cleared.
             ViewModel.IsLoading = false;
         }
     }

@@ -107,8 +107,8 @@ namespace WelneNor.Views.Adherents
                     VerificationSaisie();
                     break;
                 case 2:
-                    // CalculSaisie runs off the UI thread.
-                    await Task.Run(() => { CalculSaisie(); });
+                    // CalculSaisie's service call runs off the UI thread.
+                    await CalculSaisie();
                     break;
                 case 4:
                     await EnvoiDeclaration();

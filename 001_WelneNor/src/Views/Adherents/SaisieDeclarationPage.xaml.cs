@@ -78,7 +78,7 @@ namespace WelneNor.Views.Adherents
                     // is calculated straight away. If there are special bases, the user enters
                     // them first and the calculation waits.
                     if (ViewModel.BasesSpeciales.Count == 0)
-                        await Task.Run(() => CalculSaisie());
+                        await CalculSaisie();
                     break;
                 case 3:
                     // The user can go on only when no error is of type Axinod_Rejet. An empty
@@ -146,11 +146,11 @@ namespace WelneNor.Views.Adherents
 
             if (ViewModel.NombreApprentis > 0)
                 foreach (DataRow row in ViewModel.DsCotisationsBs.Tables["Cotisations"].Rows)
-                    if (Convert.ToBoolean(row["A290_BaseSP_Apprenti"]))
+                    if (Convert.ToBoolean(row["A290_BaseSP_Apprenti"]) && hash[row["A290_CodeCotisation"].ToString()] == null)
                     {
                         basesSpeciales.Add(AjouterLigneBaseSpeciale(row));
-                        // Hashtable.Add throws on a duplicate key. A code that is both 2001/2003
-                        // and flagged for apprentices would be added twice and throw here.
+                        // A code already listed as 2001/2003 is skipped above, so Hashtable.Add
+                        // meets no duplicate key.
                         hash.Add(row["A290_CodeCotisation"].ToString(), row["A290_CodeCotisation"].ToString());
                     }
 
@@ -208,13 +208,13 @@ namespace WelneNor.Views.Adherents
             return string.Format("{0} - {1}", row["A290_CodeCotisation"], row["A290_Intitule"]);
         }
 
-        private void CalculSaisie()
+        private async Task CalculSaisie()
         {
-            // The alert does not halt anything: the calculation carries on even when a base or
-            // headcount is zero or negative.
+            // The alert does not halt anything: the calculation carries on, once it is closed,
+            // even when a base or headcount is zero or negative.
             if (ViewModel.BasesSpeciales.Count > 0)
                 if (ViewModel.BasesSpeciales.Any(b => b.Effectif <= 0 || b.Base <= 0))
-                    DisplayAlert("Erreur", "La saisie des bases spéciales est obligatoire", "OK");
+                    await DisplayAlert("Erreur", "La saisie des bases spéciales est obligatoire", "OK");
 
             // The Cotisations table is rebuilt with no rows on every calculation, so that results
             // from an earlier run are not sent again.
@@ -243,8 +243,9 @@ namespace WelneNor.Views.Adherents
                 ViewModel.DsCotisations.Tables["Erreurs"].Columns.Add("X810_Courrier", typeof(string));
             }
 
-            // A new Declaration row is added on every calculation and earlier ones are never
-            // removed, so running it again leaves several rows in that table.
+            // The Declaration row of an earlier calculation is removed, so only the figures
+            // entered since are sent.
+            ViewModel.DsCotisations.Tables["Declaration"].Rows.Clear();
             DataRow declarationRow = ViewModel.DsCotisations.Tables["Declaration"].NewRow();
             declarationRow["DateReception"] = DateTime.Now;
             declarationRow["DateSaisie"] = DateTime.Now;
@@ -301,7 +302,7 @@ namespace WelneNor.Views.Adherents
 
                 if (ViewModel.NombreApprentis > 0)
                     foreach (DataRow row in ViewModel.DsCotisationsBs.Tables["Cotisations"].Rows)
-                        if (Convert.ToBoolean(row["A290_BaseSP_Apprenti"]))
+                        if (Convert.ToBoolean(row["A290_BaseSP_Apprenti"]) && hash[row["A290_CodeCotisation"].ToString()] == null)
                         {
                             var basespeciale = ViewModel.BasesSpeciales.FirstOrDefault(bs => bs.Cotisation.Equals(LibelleBaseSpeciale(row)));
 
@@ -345,9 +346,8 @@ namespace WelneNor.Views.Adherents
             ViewModel.DsCotisations.Tables.Add(BaseSurSalaireTable);
 
             IAdherentManager declarationsSalairesManager = DependencyService.Get<IAdherentManager>();
-            // This is a synchronous call on the thread that runs CalculSaisie, which is a Task.Run
-            // worker when the call comes from step 2.
-            ViewModel.DsDeclarationSaisie = declarationsSalairesManager.CalculeDeclarationAdherent(Session.AdherentSession.Adherent.X503_Id, ViewModel.Periode, ViewModel.DsCotisations);
+            // Only the call runs on a worker thread; the steps below are set on the UI thread.
+            ViewModel.DsDeclarationSaisie = await Task.Run(() => declarationsSalairesManager.CalculeDeclarationAdherent(Session.AdherentSession.Adherent.X503_Id, ViewModel.Periode, ViewModel.DsCotisations));
 
             if (ViewModel.DsDeclarationSaisie.Tables["Erreurs"].Rows.Count > 0)
             {
