@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Concurrent;
 using System.Linq;
+using FormsHost;
 using WelneNor.Views.Adherents;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 using Xunit;
 
 namespace WelneNor.Tests
@@ -59,6 +63,9 @@ namespace WelneNor.Tests
         public void Job31_indemnites_pdf_of_the_chosen_category_and_date_checks()
         {
             Open("Martinique", "Indemnités de congés versées");
+            // Alerts raised off the main thread (a phone allows none): the PDF is made on a worker.
+            var offMain = new ConcurrentQueue<string>();
+            MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, (p, a) => { if (!Platform.Loop.IsMainThread) offMain.Enqueue(a.Message); });
             Do("pick Tri Ouvriers");
             Do("date Depuis le 01/01/2026");
             Do("tap PDF");
@@ -74,6 +81,22 @@ namespace WelneNor.Tests
             Do("date Jusqu'au 01/12/2025");
             Do("tap PDF");
             Assert.Contains("ne doit pas être supérieur à 'Date Au'", Alert().Message);
+            Do("answer OK");
+
+            // The network down, then the session expired.
+            Do("date Jusqu'au 01/02/2026");
+            NetworkDown();
+            Do("tap PDF");
+            Assert.Equal("Une erreur est survenue.", Alert().Message);
+            Do("answer OK");
+            Open("Martinique", "Indemnités de congés versées");
+            Do("pick Tri Ouvriers");
+            Session.Token = "expired";
+            Do("tap PDF");
+            Assert.Equal("Session expirée", Alert().Title);
+            WaitFor<Views.Communs.AdherentSalarieChoicePage>();
+            MessagingCenter.Unsubscribe<Page, AlertArguments>(this, Page.AlertSignalName);
+            Assert.Empty(offMain);
         }
 
         [Fact]

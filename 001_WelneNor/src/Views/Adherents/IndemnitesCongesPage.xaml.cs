@@ -112,19 +112,19 @@ namespace WelneNor.Views.Adherents
                     rptname = @"RPT\Adherents\Batiment\IndemnitesCongesPayesSansFract.rpt";
                 }
                 byte[] array = manager.GetIndemnitesDeCongesVersees(rptname, ViewModel.DataSet);
-                    GetFile(array, "Indemnites_De_Conges_Versees.pdf");
+                    Device.BeginInvokeOnMainThread(() => GetFile(array, "Indemnites_De_Conges_Versees.pdf"));
                 }
             }
             catch (System.Web.Services.Protocols.SoapException exception)
             {
                 if (exception.Actor == "SessionExpired")
                 {
-                    App.OnSessionExpired();
+                    Device.BeginInvokeOnMainThread(App.OnSessionExpired);
                 }
             }
             catch (System.Exception)
             {
-                DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                Device.BeginInvokeOnMainThread(() => DisplayAlert("Erreur", "Une erreur est survenue.", "OK"));
             }
         }
 
@@ -245,19 +245,19 @@ namespace WelneNor.Views.Adherents
                     }
                     else
                     {
-                        DisplayAlert("Erreur", "Impossible d'effectuer la recherche. 'Date Du' ne doit pas être supérieur à 'Date Au'.", "OK");
+                        Device.BeginInvokeOnMainThread(() => DisplayAlert("Erreur", "Impossible d'effectuer la recherche. 'Date Du' ne doit pas être supérieur à 'Date Au'.", "OK"));
                     }
                 }
                 else
                 {
-                    DisplayAlert("Erreur", "Impossible d'effectuer la recherche. 'Date Du' n'est pas correct, il ne doit pas être supérieur à la date du jour.", "OK");
+                    Device.BeginInvokeOnMainThread(() => DisplayAlert("Erreur", "Impossible d'effectuer la recherche. 'Date Du' n'est pas correct, il ne doit pas être supérieur à la date du jour.", "OK"));
                 }
             }
             catch (System.Web.Services.Protocols.SoapException exception)
             {
                 if (exception.Actor == "SessionExpired")
                 {
-                    App.OnSessionExpired();
+                    Device.BeginInvokeOnMainThread(App.OnSessionExpired);
                 }
             }
         }
