@@ -42,11 +42,15 @@ namespace WelneNor.Views.Adherents
             }
             catch (System.Web.Services.Protocols.SoapException e)
             {
-                // Only an expired session is handled; other SOAP faults are swallowed and leave an
-                // empty grid. IsLoading is reset after the catch either way.
+                // An expired session leads back to the space choice; other SOAP faults are shown.
+                // IsLoading is reset after the catch either way.
                 if (e.Actor == "SessionExpired")
                 {
                     App.OnSessionExpired();
+                }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
                 }
             }
             ViewModel.IsLoading = false;
@@ -199,6 +203,10 @@ namespace WelneNor.Views.Adherents
                 if (e.Actor == "SessionExpired")
                 {
                     App.OnSessionExpired();
+                }
+                else
+                {
+                    DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
                 }
             }
         }
