@@ -209,6 +209,13 @@ namespace WelneNor.Tests
             Do("tap Télécharger");
 
             Assert.Contains("Maroni", Saved("convention_mandat_036100.pdf"));
+
+            // The network down: the error, and the page is usable again.
+            NetworkDown();
+            Do("tap Télécharger");
+            Assert.Equal("Une erreur est survenue.", Alert().Message);
+            Answer("OK");
+            Assert.False(page.ViewModel.IsLoading);
         }
 
         [Fact]

@@ -159,8 +159,26 @@ namespace WelneNor.Views.Adherents
             // Matricule, e.g. "AB12" gives "convention_mandat_ab12.pdf".
             string filename = "convention_mandat_" + Session.AdherentSession.Adherent.Matricule.ToLower() + ".pdf";
             var ImpressionsAdherentManager = DependencyService.Get<IAdherentManager>();
-            var content = await Task.Run(() => { return ImpressionsAdherentManager.GetFormulaireMandatSEPA(); });
-            await ImpressionsAdherentManager.SaveFiles(filename, content);
+            try
+            {
+                var content = await Task.Run(() => { return ImpressionsAdherentManager.GetFormulaireMandatSEPA(); });
+                await ImpressionsAdherentManager.SaveFiles(filename, content);
+            }
+            catch (System.Web.Services.Protocols.SoapException ex)
+            {
+                if (ex.Actor == "SessionExpired")
+                {
+                    App.OnSessionExpired();
+                }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
+            }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+            }
             ViewModel.IsLoading = false;
         }
 
