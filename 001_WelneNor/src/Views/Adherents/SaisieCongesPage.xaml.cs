@@ -55,12 +55,20 @@ namespace WelneNor.Views.Adherents
             }
             catch (System.Web.Services.Protocols.SoapException ex)
             {
-                // Only a session expiry is acted on. Any other SOAP fault leaves the page as it
-                // was, and IsLoading is still cleared below.
+                // A session expiry is handled by the app; any other fault shows an error. Either
+                // way IsLoading is cleared below.
                 if (ex.Actor == "SessionExpired")
                 {
                     App.OnSessionExpired();
                 }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
+            }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }
 
             ViewModel.IsLoading = false;
@@ -327,6 +335,10 @@ namespace WelneNor.Views.Adherents
                 {
                     App.OnSessionExpired();
                 }
+            }
+            catch (Exception)
+            {
+                DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }
         }
 
