@@ -107,12 +107,20 @@ namespace WelneNor.Views.Adherents
             }
             catch (System.Web.Services.Protocols.SoapException se)
             {
-                // Only a SOAP fault whose Actor is "SessionExpired" gets a reaction here. Any
-                // other SoapException ends the handler with no message.
+                // A SOAP fault whose Actor is "SessionExpired" ends the session; any other fault
+                // shows an error.
                 if (se.Actor == "SessionExpired")
                 {
                     App.OnSessionExpired();
                 }
+                else
+                {
+                    DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
+            }
+            catch (Exception)
+            {
+                DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }
 
         }
