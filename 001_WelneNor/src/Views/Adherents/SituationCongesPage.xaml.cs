@@ -53,6 +53,10 @@ namespace WelneNor.Views.Adherents
                 }
 
             }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+            }
 
             ViewModel.IsLoading = false;
 
@@ -143,6 +147,10 @@ namespace WelneNor.Views.Adherents
                     App.OnSessionExpired();
                 }
             }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+            }
         }
 
         public async Task GetFile(byte[] array, string nomFichier)
@@ -232,7 +240,25 @@ namespace WelneNor.Views.Adherents
             if (ViewModel.IsLoading == false)
             {
                 ViewModel.IsLoading = true;
-                await GetSituationConges(ViewModel.SelectedFiltre.Key, ViewModel.Campagne);
+                try
+                {
+                    await GetSituationConges(ViewModel.SelectedFiltre.Key, ViewModel.Campagne);
+                }
+                catch (SoapException soapException)
+                {
+                    if (soapException.Actor == "SessionExpired")
+                    {
+                        App.OnSessionExpired();
+                    }
+                    else
+                    {
+                        await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                    }
+                }
+                catch (Exception)
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
                 ViewModel.IsLoading = false;
             }
         }
