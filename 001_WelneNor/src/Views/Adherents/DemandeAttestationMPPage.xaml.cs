@@ -26,7 +26,7 @@ namespace WelneNor.Views.Adherents
             // Closes the hamburger menu that opened this page.
             App.RootPage.IsPresented = false;
             // Not awaited: the constructor cannot await, so loading goes on after the page is
-            // built, and any exception other than the handled SOAP fault is lost with the task.
+            // built.
             InitData();
         }
 
@@ -102,17 +102,25 @@ namespace WelneNor.Views.Adherents
                 {
                     App.OnSessionExpired();
                 }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
+            }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }
         }
 
         /// <summary>
-        /// Synchronous call to the service, made on the UI thread. The alerts are not awaited.
+        /// The call to the service runs on a worker thread. The alerts are not awaited.
         /// </summary>
-        void Demande_MP()
+        async Task Demande_MP()
         {
             try
             {
-                int result = DependencyService.Get<IAdherentManager>(DependencyFetchTarget.GlobalInstance).DemandeMP();
+                int result = await Task.Run(() => DependencyService.Get<IAdherentManager>(DependencyFetchTarget.GlobalInstance).DemandeMP());
                 if (result == 1)
                 {
                     DisplayAlert("Info", "Une notification vous sera rapidement envoyée dès que le document sera disponible dans l'espace 'Echange de Fichiers' ", "OK");
@@ -128,6 +136,14 @@ namespace WelneNor.Views.Adherents
                 {
                     App.OnSessionExpired();
                 }
+                else
+                {
+                    DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
+            }
+            catch (Exception)
+            {
+                DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }
         }
 
@@ -285,14 +301,10 @@ namespace WelneNor.Views.Adherents
             hamburger.ListView_SelectionChanged(null, null);
         }
 
-        /// <summary>
-        /// Because Demande_MP is synchronous, the loading flag is set and cleared within the same
-        /// UI-thread turn, so the indicator may never be drawn.
-        /// </summary>
-        private void buttonDemandeAttestation_click(object sender, EventArgs e)
+        private async void buttonDemandeAttestation_click(object sender, EventArgs e)
         {
             ViewModel.IsLoading = true;
-            Demande_MP();
+            await Demande_MP();
             ViewModel.IsLoading = false;
         }
     }
