@@ -122,6 +122,53 @@ namespace WelneNor.Tests
         }
 
         [Fact]
+        public void Jobs28_30_32_with_the_network_down_each_page_and_button_shows_an_error_and_clears_its_loading()
+        {
+            void Error()
+            {
+                Assert.Equal("Une erreur est survenue.", Alert()?.Message);
+                Do("answer OK");
+                Assert.DoesNotContain("(busy)", Do(""));
+            }
+
+            FirmProfile("Martinique");
+            NetworkDown();
+            foreach (var entry in new[] { "Attestation marchés publics", "Situation de congés", "Saisie de congés" })
+            {
+                Menu(entry);
+                Error();
+            }
+
+            Open("Martinique", "Attestation marchés publics");
+            Shows("[Demande d'attestation de marchés publics]");
+            NetworkDown();
+            Do("tap Demande d'attestation de marchés publics");
+            Error();
+
+            Open("Martinique", "Situation de congés");
+            Shows("[PDF]");
+            NetworkDown();
+            Do("tap PDF");
+            Error();
+            Do("pick Pour la campagne 2025");
+            Error();
+
+            Open("Martinique", "Saisie de congés");
+            Do("switch IsChecked (1)");
+            Do("date Date de départ 01/02/2027");
+            Do("type Nombre de jours 2");
+            Do("tap Valider");
+            WaitFor<SaisieCongesValidationPage>();
+            NetworkDown();
+            Do("tap Valider");
+            Error();
+            Do("back");
+            WaitFor<SaisieCongesPage>();
+            Do("tap Valider");
+            Error();
+        }
+
+        [Fact]
         public void Job34_dna_recap_with_numeric_adjustment_notifies_firm_and_fund()
         {
             Open("Martinique", "D.N.A");
