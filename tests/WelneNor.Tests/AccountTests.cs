@@ -106,6 +106,21 @@ namespace WelneNor.Tests
         }
 
         [Fact]
+        public void Job7_with_the_network_down_a_password_change_shows_the_error()
+        {
+            Login("Guyane", "SalButton", "sal1", "pass1");
+            WaitFor<Views.Salaries.ProfilePage>();
+            Do("tap Modifier mot de passe");
+            WaitFor<ResetPasswordPage>();
+            NetworkDown();
+            Do("type Nouveau mot de passe Kourou2024");
+            Do("type Confirmez le nouveau mot de passe Kourou2024");
+
+            Assert.Equal("Une erreur est survenue.", AlertOf("Valider"));
+            WaitFor<ResetPasswordPage>();
+        }
+
+        [Fact]
         public void Job16_logout_returns_to_the_fund_choice()
         {
             Login("Martinique", "SalButton", "sal1", "pass1");

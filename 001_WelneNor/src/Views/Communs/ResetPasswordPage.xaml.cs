@@ -53,7 +53,7 @@ namespace WelneNor.Views.Communs
                     App.NavigationPage.DisplayAlert("Erreur", error, "OK");
                     return;
                 }
-                else if (this.ViewModel.IsFirstCreation && Session.AdherentSession.Utilisateur.E201_Password.Equals(this.ViewModel.NewPassword))
+                else if (this.ViewModel.IsFirstCreation && Session.TypeApplication == Models.TypeApplication.Adherent && Session.AdherentSession.Utilisateur.E201_Password.Equals(this.ViewModel.NewPassword))
                 {
                     App.NavigationPage.DisplayAlert("Erreur", "Votre nouveau mot de passe doit être différent du précédent", "OK");
                     return;
@@ -74,6 +74,14 @@ namespace WelneNor.Views.Communs
                 {
                     App.OnSessionExpired();
                 }
+                else
+                {
+                    App.NavigationPage.DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
+            }
+            catch (Exception)
+            {
+                App.NavigationPage.DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }
         }
 
