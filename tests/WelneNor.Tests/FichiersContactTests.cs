@@ -1,6 +1,8 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Text;
+using FormsHost;
 using WelneNor.Views.Communs;
 using Xunit;
 
@@ -107,6 +109,37 @@ namespace WelneNor.Tests
 
             Do("row 1");
             Assert.Equal("%PDF-1.4 devis", Saved("devis.pdf"));
+        }
+
+        [Fact]
+        public void Job11_to_14_with_the_network_down_the_file_pages_show_the_error_and_stop_loading()
+        {
+            void ShowsTheError(Func<bool> isLoading)
+            {
+                Assert.Equal("Une erreur est survenue.", Alert().Message);
+                Answer("OK");
+                Assert.True(Platform.Loop.RunUntil(() => !isLoading()), "still loading");
+            }
+            Login("Martinique", "EntButton", "adh1", "pass1");
+            Menu("Documents envoyés");
+            var envoyes = WaitFor<VosDocumentsPage>();
+            Shows("Liste du personnel");
+            string pdf = Path.Combine(Home, "devis.pdf");
+            File.WriteAllText(pdf, "%PDF-1.4 devis");
+            Do("tap Sélectionner fichier");
+            Answer(pdf);
+            NetworkDown();
+
+            Do("tap Envoyer");
+            ShowsTheError(() => envoyes.ViewModel.IsLoading);
+
+            Menu("Documents à télécharger");
+            var telecharger = WaitFor<DocumentsTelechargerPage>();
+            ShowsTheError(() => telecharger.ViewModel.IsLoading);
+
+            Menu("Échange de fichiers");
+            var echange = WaitFor<EchangeDeFichiersPage>();
+            ShowsTheError(() => echange.ViewModel.IsLoading);
         }
 
         [Fact]

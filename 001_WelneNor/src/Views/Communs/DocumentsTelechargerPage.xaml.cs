@@ -45,11 +45,20 @@ namespace WelneNor.Views.Communs
                 // back on the calling context, so the grid binding is updated there.
                 ViewModel.FichiersPourPersonne = await Task.Run(() => GetFichiersEchanges(0));
             }
-            catch
+            catch (SoapException e)
             {
-                // Any failure while loading is reported as an expired session, and the list is
-                // left as it was.
-                App.OnSessionExpired();
+                if (e.Actor == "SessionExpired")
+                {
+                    App.OnSessionExpired();
+                }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
+            }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }
 
             ViewModel.IsLoading = false;
@@ -147,8 +156,8 @@ namespace WelneNor.Views.Communs
                         file.Type = "Document PNG";
                     else if (ext.Contains("jpeg"))
                         file.Type = "Document JPEG";
-                    else if (ext.Contains("bpm"))
-                        file.Type = "Document BPM";
+                    else if (ext.Contains("bmp"))
+                        file.Type = "Document BMP";
 
                     else
                         file.Type = row["Extension"].ToString();
@@ -210,11 +219,13 @@ namespace WelneNor.Views.Communs
             }
             catch (SoapException e)
             {
-                // Only a SOAP fault whose Actor is "SessionExpired" is reported. Other SOAP faults
-                // end silently with no alert.
                 if (e.Actor == "SessionExpired")
                 {
                     App.OnSessionExpired();
+                }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
                 }
             }
             catch (Exception)

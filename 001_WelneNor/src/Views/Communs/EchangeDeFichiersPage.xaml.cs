@@ -37,16 +37,26 @@ namespace WelneNor.Views.Communs
             try
             {                
                 // The three lists load one after another, each off the UI thread. If any call
-                // throws, the session is treated as expired and the lists not yet loaded stay
-                // unset.
+                // throws, the lists not yet loaded stay unset.
                 ViewModel.FichiersPourPersonne = await Task.Run(() => GetFichiersEchanges(0));                
                 ViewModel.FichiersPourCaisse = await Task.Run(() => GetFichiersEchanges(1));                
                 ViewModel.FichiersPerso= await Task.Run(() => GetFichiersEchanges(2));                
             }
 
-            catch
+            catch (SoapException ex)
             {
-                App.OnSessionExpired();              
+                if (ex.Actor == "SessionExpired")
+                {
+                    App.OnSessionExpired();
+                }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
+            }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }                       
             ViewModel.IsLoading = false;           
         }                
@@ -162,9 +172,9 @@ namespace WelneNor.Views.Communs
                     {
                         fi.Type = "Document JPEG";
                     }
-                    else if (extension.Contains("bpm"))
+                    else if (extension.Contains("bmp"))
                     {
-                        fi.Type = "Document BPM";
+                        fi.Type = "Document BMP";
                     }
                     else
                     {
@@ -230,10 +240,14 @@ namespace WelneNor.Views.Communs
             catch (SoapException ex)
             {
                 // Only a SOAP fault whose Actor is "SessionExpired" sends the user back to session
-                // expiry; any other SOAP fault is ignored without a message.
+                // expiry; any other SOAP fault shows an error.
                 if (ex.Actor == "SessionExpired")
                 {
                     App.OnSessionExpired();
+                }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
                 }
             }
             catch (Exception)

@@ -44,13 +44,23 @@ namespace WelneNor.Views.Communs
 		    ViewModel.IsLoading = true;
 	        try
 		    {
-                // The query runs on a worker thread; any failure here is treated as an expired
-                // session.
+                // The query runs on a worker thread.
                 ViewModel.FichiersPourCaisse = await Task.Run(() => GetFichiersEchanges(FichierPour.Caisse));
             }
-		    catch
+		    catch (System.Web.Services.Protocols.SoapException ex)
 		    {
-		        App.OnSessionExpired();
+		        if (ex.Actor == "SessionExpired")
+		        {
+		            App.OnSessionExpired();
+		        }
+		        else
+		        {
+		            await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+		        }
+		    }
+		    catch (Exception)
+		    {
+		        await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
 		    }
 	        ViewModel.IsLoading = false;
 
@@ -176,9 +186,9 @@ namespace WelneNor.Views.Communs
 	                    {
 	                        fichierModel.Type = "Document JPEG";
 	                    }
-	                    else if (fileExt.Contains("bpm"))
+	                    else if (fileExt.Contains("bmp"))
 	                    {
-	                        fichierModel.Type = "Document BPM";
+	                        fichierModel.Type = "Document BMP";
 	                    }
 	                    else
 	                    {
@@ -258,6 +268,10 @@ namespace WelneNor.Views.Communs
 	            {
 	                App.OnSessionExpired();
 	            }
+	            else
+	            {
+	                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+	            }
 	        }
 	        catch (Exception)
             {
@@ -327,54 +341,72 @@ namespace WelneNor.Views.Communs
 			refDynFichier = "CheminSalVersCaisse";
 		}
 
-		ICommunManager communManager = DependencyService.Get<ICommunManager>();
-		
-		// The upload must succeed before the fund is emailed; a failed upload sends no
-		// notification.
-		bool result = await Task.Run(() => communManager.EnregistreFile(personneId, ViewModel.DataFile, ViewModel.Filename,
-			refDynFichier, true));
-		if (result)
+		try
 		{
-			string nomExpediteur;
-			string numeroPersonne;
-			string nomPersonne;
-			string typeExtranet;
-
-			if (Session.TypeApplication == TypeApplication.Adherent)
+			ICommunManager communManager = DependencyService.Get<ICommunManager>();
+		
+			// The upload must succeed before the fund is emailed; a failed upload sends no
+			// notification.
+			bool result = await Task.Run(() => communManager.EnregistreFile(personneId, ViewModel.DataFile, ViewModel.Filename,
+				refDynFichier, true));
+			if (result)
 			{
-				nomExpediteur = $"{Session.AdherentSession.Utilisateur.X530_Nom} {Session.AdherentSession.Utilisateur.X530_Prenom}";
-				numeroPersonne = Session.AdherentSession.Adherent.Matricule;
-				nomPersonne = Session.AdherentSession.Adherent.RaisonSociale;
-				typeExtranet = "Adhérent";
+				string nomExpediteur;
+				string numeroPersonne;
+				string nomPersonne;
+				string typeExtranet;
+
+				if (Session.TypeApplication == TypeApplication.Adherent)
+				{
+					nomExpediteur = $"{Session.AdherentSession.Utilisateur.X530_Nom} {Session.AdherentSession.Utilisateur.X530_Prenom}";
+					numeroPersonne = Session.AdherentSession.Adherent.Matricule;
+					nomPersonne = Session.AdherentSession.Adherent.RaisonSociale;
+					typeExtranet = "Adhérent";
+				}
+				else
+				{
+					nomExpediteur = $"{Session.SalarieSession.Salarie.Nom} {Session.SalarieSession.Salarie.Prenom}";
+					numeroPersonne = Session.SalarieSession.Salarie.Matricule;
+					nomPersonne = $"{Session.SalarieSession.Salarie.Nom} {Session.SalarieSession.Salarie.Prenom}";
+					typeExtranet = "Salarié";
+				}
+
+				bool emailResult = await Task.Run(() => communManager.EnvoiNotificationDepotDocumentAdherent(nomExpediteur, numeroPersonne, nomPersonne,
+					typeExtranet));
+
+				// The list is reloaded and the picked file cleared only when the email also succeeds,
+				// so the user can resend after a mail failure.
+				if (emailResult)
+				{
+					App.NavigationPage.DisplayAlert("Succès", "Votre caisse a bien reçu notification de votre envoi de document.", "OK");
+					ViewModel.FichiersPourCaisse = await Task.Run(() => GetFichiersEchanges(FichierPour.Caisse));
+					ViewModel.Filename = null;
+					ViewModel.DataFile = null;
+				}
+				else
+				{
+					App.NavigationPage.DisplayAlert("Erreur", "Une erreur est survenue lors de l'envoi de votre email. Veuillez contacter les services de la caisse.", "OK");
+				}
 			}
 			else
 			{
-				nomExpediteur = $"{Session.SalarieSession.Salarie.Nom} {Session.SalarieSession.Salarie.Prenom}";
-				numeroPersonne = Session.SalarieSession.Salarie.Matricule;
-				nomPersonne = $"{Session.SalarieSession.Salarie.Nom} {Session.SalarieSession.Salarie.Prenom}";
-				typeExtranet = "Salarié";
-			}
-
-			bool emailResult = await Task.Run(() => communManager.EnvoiNotificationDepotDocumentAdherent(nomExpediteur, numeroPersonne, nomPersonne,
-				typeExtranet));
-
-			// The list is reloaded and the picked file cleared only when the email also succeeds,
-			// so the user can resend after a mail failure.
-			if (emailResult)
-			{
-				App.NavigationPage.DisplayAlert("Succès", "Votre caisse a bien reçu notification de votre envoi de document.", "OK");
-				ViewModel.FichiersPourCaisse = await Task.Run(() => GetFichiersEchanges(FichierPour.Caisse));
-				ViewModel.Filename = null;
-				ViewModel.DataFile = null;
-			}
-			else
-			{
-				App.NavigationPage.DisplayAlert("Erreur", "Une erreur est survenue lors de l'envoi de votre email. Veuillez contacter les services de la caisse.", "OK");
+			    App.NavigationPage.DisplayAlert("Erreur", "Une erreur est survenue lors de la création du fichier.", "OK");
 			}
 		}
-		else
+		catch (System.Web.Services.Protocols.SoapException ex)
 		{
-		    App.NavigationPage.DisplayAlert("Erreur", "Une erreur est survenue lors de la création du fichier.", "OK");
+		    if (ex.Actor == "SessionExpired")
+		    {
+		        App.OnSessionExpired();
+		    }
+		    else
+		    {
+		        await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+		    }
+		}
+		catch (Exception)
+		{
+		    DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
 		}
 		ViewModel.IsLoading = false;
 	}
