@@ -35,7 +35,7 @@ namespace WelneNor.Views
         // The profile entry is selected first because it is also the first item of Menus, so the
         // selection matches a row of the list.
         SelectedMenu = profil;
-        // Only the Salarie branch seeds the history; for Adherent it starts empty.
+        // The history starts with the profile entry, in both branches.
         NavigationHistory.Add(SelectedMenu);
         Menus = new List<MenuItemViewModel>
         {
@@ -61,6 +61,7 @@ namespace WelneNor.Views
       {
         MenuItemViewModel profil = new MenuItemViewModel { Icon = "\uf2bd", Libelle = "Profil", Command = new Command(GoProfile) };
         SelectedMenu = profil;
+        NavigationHistory.Add(SelectedMenu);
 
         Menus = new List<MenuItemViewModel>
         {
