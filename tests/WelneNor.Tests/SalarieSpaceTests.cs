@@ -200,5 +200,58 @@ namespace WelneNor.Tests
             Answer("OK");
             WaitFor<WelneNor.Views.Communs.AdherentSalarieChoicePage>();
         }
+
+        [Fact]
+        public void An_expired_session_during_a_salarie_download_leads_back_to_the_space_choice()
+        {
+            foreach (var (entry, loaded, tap) in new[] {
+                ("Documents", "3 rows", "tap Guide des congés"),
+                ("Cumul fiscal", "grid grid: 2 rows", "tap PDF"),
+                ("Attestation de paiements", "{Date du}", "tap PDF") })
+            {
+                Login();
+                WaitFor<ProfilePage>();
+                Menu(entry);
+                Shows(loaded);
+                Session.Token = "expired";
+                Do(tap);
+                Assert.Equal("Session expirée", Alert()?.Title);
+                Answer("OK");
+                WaitFor<WelneNor.Views.Communs.AdherentSalarieChoicePage>();
+            }
+        }
+
+        [Fact]
+        public void Salarie_pages_with_the_network_down_show_an_error_and_stop_loading()
+        {
+            // Shows the error, then the page no longer loads once it is answered.
+            void Failed()
+            {
+                Assert.Equal("Une erreur est survenue.", Alert()?.Message);
+                Answer("OK");
+                Assert.True(Platform.Loop.RunUntil(() => !Do("").Contains("(busy)")), "still loading\n" + Screen);
+            }
+
+            Login();
+            Menu<CumulFiscalPage>("Cumul fiscal", "grid grid: 2 rows");
+            var up = Constants.webServiceBaseUrl;
+            NetworkDown();
+            Do("tap PDF");
+            Failed();
+
+            Constants.webServiceBaseUrl = up;
+            Menu<PaymentPage>("Paiements", "grid grid: 3 rows");
+            NetworkDown();
+            Do("row grid 1");
+            WaitFor<PaymentDetailPage>();
+            Failed();
+            foreach (var entry in new[] { "Documents", "Cumul fiscal", "Attestation de paiements" })
+            {
+                Menu(entry);
+                Failed();
+            }
+            Do("tap PDF");
+            Failed();
+        }
     }
 }

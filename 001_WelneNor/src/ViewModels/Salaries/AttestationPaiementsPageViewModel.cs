@@ -168,7 +168,7 @@ namespace WelneNor.ViewModels.Salaries
 
         /// <summary>
         /// The lists start empty rather than null so bindings have something to show before a
-        /// search. A search appends to these lists and never clears them.
+        /// search. Each search empties them before filling them again.
         /// </summary>
         public AttestationPaiementsPageViewModel() : base()
         {
@@ -267,8 +267,8 @@ namespace WelneNor.ViewModels.Salaries
 
                 var salariesManager = DependencyService.Get<ISalarieManager>();
 
-                // If SelectedTypeRecherche is null, this throws and the catch below returns
-                // silently. A key outside 1 to 3 leaves DataSet as it was.
+                // If SelectedTypeRecherche is null, this throws and the catch below passes it on to
+                // the page. A key outside 1 to 3 leaves DataSet as it was.
                 switch (SelectedTypeRecherche.Key)
                 {
                     case 1:
@@ -323,6 +323,10 @@ namespace WelneNor.ViewModels.Salaries
                         DataSet.AcceptChanges();
                         break;
                 }
+
+                AttestationsPaiements.Clear();
+                ChargesSalariales.Clear();
+                Departs.Clear();
 
                 // Nothing is filled unless "TableFilleCree" exists and has rows. The Tables
                 // indexer returns null for a missing table, which the null check covers.
@@ -648,13 +652,13 @@ namespace WelneNor.ViewModels.Salaries
             }
             catch (System.Threading.ThreadAbortException exc)
             {
-                // Any failure ends the load silently. Lists may already hold the rows added before
-                // the failure.
+                // Any failure ends the load; the catch below passes it on to the page, which reports
+                // it. Lists may already hold the rows added before the failure.
                 return;
             }
             catch (Exception)
             {
-                return;
+                throw;
             }
         }
     }

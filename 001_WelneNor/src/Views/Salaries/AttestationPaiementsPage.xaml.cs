@@ -51,11 +51,16 @@ namespace WelneNor.Views.Salaries
             catch (SoapException ex)
             {
                 // Only a fault whose Actor is "SessionExpired" sends the user to sign in again.
-                // Other SOAP faults leave the page as it is.
+                // Other SOAP faults show an error.
                 if (ex.Actor == "SessionExpired") { App.OnSessionExpired(); }
+                else { await DisplayAlert("Erreur", "Une erreur est survenue.", "OK"); }
             }
-            // This runs after success or after a handled SoapException, so the overlay is cleared
-            // in both cases.
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+            }
+            // This runs after success or after a handled exception, so the overlay is cleared
+            // in every case.
             ViewModel.IsLoading = false;
         }
 
@@ -98,6 +103,11 @@ namespace WelneNor.Views.Salaries
             catch (SoapException ex)
             {
                 if (ex.Actor == "SessionExpired") { App.OnSessionExpired(); }
+                else { await DisplayAlert("Erreur", "Une erreur est survenue.", "OK"); }
+            }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }
             ViewModel.IsLoading = false;
         }

@@ -34,9 +34,8 @@ namespace WelneNor.Views.Salaries
             ViewModel.IsLoading = true;
             try
             {
-                // The SOAP call runs off the UI thread. Only a session expiry is handled here; any
-                // other exception leaves the page and is never caught, and IsLoading then stays
-                // true.
+                // The SOAP call runs off the UI thread. A session expiry sends the user to sign in
+                // again; any other exception but a SOAP fault shows an error.
                 ViewModel.CumulFiscal = await Task.Run(() => GetListeCumulFiscal());
             }
             catch (SoapException ex)
@@ -48,6 +47,10 @@ namespace WelneNor.Views.Salaries
                     App.OnSessionExpired();
                 }
             }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+            }
             ViewModel.IsLoading = false;
         }
 
@@ -57,12 +60,10 @@ namespace WelneNor.Views.Salaries
             {
                 ViewModel.IsLoading = true;
                 var impressionsSalarieManager = DependencyService.Get<ISalarieManager>();
-                // The download runs before the try block, so a session expiry raised while
-                // fetching the PDF is not caught here.
-                var pdfByte = await Task.Run(() => impressionsSalarieManager.Get_Cumul_Fiscal(id.Value));
 
                 try
                 {
+                    var pdfByte = await Task.Run(() => impressionsSalarieManager.Get_Cumul_Fiscal(id.Value));
                     await impressionsSalarieManager.SaveFiles("Cumul_Fiscal.pdf", pdfByte);
                 }
                 catch (SoapException ex)
@@ -70,6 +71,10 @@ namespace WelneNor.Views.Salaries
                     if (ex.Actor == "SessionExpired")
                     {
                         App.OnSessionExpired();
+                    }
+                    else
+                    {
+                        await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
                     }
                 }
                 catch (Exception)

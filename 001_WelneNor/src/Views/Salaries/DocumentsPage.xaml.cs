@@ -58,6 +58,10 @@ namespace WelneNor.Views.Salaries
                     App.OnSessionExpired();
                 }
             }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+            }
 			ViewModel.IsLoading = false;
 		}
 
@@ -102,10 +106,10 @@ namespace WelneNor.Views.Salaries
 						var bytedocument = await Task.Run(() => _salaryService.GetDocumentsN3(doc.E103Id));
 						await _salaryService.SaveFiles(doc.Libelle + ".pdf", bytedocument);
 					}
-					catch (Exception ex)
+					catch (Exception ex) when (!(ex is SoapException))
 					{
-						// Any failure while fetching or saving the file shows the same generic
-						// alert.
+						// Any other failure than a SOAP fault while fetching or saving the file
+						// shows the same generic alert.
 						DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
 					}
 				}
@@ -115,6 +119,10 @@ namespace WelneNor.Views.Salaries
                 if (ex.Actor == "SessionExpired")
                 {
                     App.OnSessionExpired();
+                }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
                 }
             }	
 			ViewModel.IsLoading = false;

@@ -37,7 +37,7 @@ namespace WelneNor.Views.Salaries
         /// <summary>
         /// Reloads the payment by its id, keeps only the 1000 and 9990 lines of the statement, then
         /// looks for the matching statement file. A SoapException whose Actor is not
-        /// "SessionExpired" is swallowed, and other exceptions propagate into the unawaited task.
+        /// "SessionExpired" is swallowed, and other exceptions show an error.
         /// </summary>
         public async Task InitData()
         {
@@ -76,8 +76,12 @@ namespace WelneNor.Views.Salaries
                     App.OnSessionExpired();
                 }
             }
-            // Reached after a caught SoapException as well, so the overlay is cleared in both
-            // cases.
+            catch (System.Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+            }
+            // Reached after a caught exception as well, so the overlay is cleared in every
+            // case.
             ViewModel.IsLoading = false;
         }
 
@@ -243,9 +247,8 @@ namespace WelneNor.Views.Salaries
         {
             if (ViewModel.Fichier != null)
             {
-                // Passes 1, the user-to-fund folder, although the file was found in the
-                // fund-to-user listing.
-                TelechargerFichier(ViewModel.Fichier.NomComplet, ViewModel.Fichier.IdDoc, ViewModel.Fichier.Provenance, 1);
+                // Passes 0, the fund-to-user folder, where the file was found.
+                TelechargerFichier(ViewModel.Fichier.NomComplet, ViewModel.Fichier.IdDoc, ViewModel.Fichier.Provenance, 0);
             }
             else
             {

@@ -51,6 +51,10 @@ namespace WelneNor.Views.Salaries
                     App.OnSessionExpired();
                 }
             }
+            catch (System.Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+            }
 
             ViewModel.IsLoading = false;
         }
