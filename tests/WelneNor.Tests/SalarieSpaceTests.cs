@@ -176,6 +176,19 @@ namespace WelneNor.Tests
 
         }
         [Fact]
+        public void Job48_a_campaign_search_without_any_campaign_shows_an_error_and_saves_no_pdf()
+        {
+            Login("Martinique", "sal2");
+            WaitFor<FirstConnexionPage>();
+            Menu<AttestationPaiementsPage>("Attestation de paiements", "{Date du}");
+            Do("pick Recherche par Campagne");
+            Do("tap PDF");
+            Assert.Equal("Une erreur est survenue.", Alert()?.Message);
+            Answer("OK");
+            Assert.False(File.Exists(Path.Combine(Home, "Download", "Attestation_De_Paiements.pdf")));   // not the date search's
+        }
+
+        [Fact]
         public void Job42_43_without_certificates_or_blue_file_nothing_is_listed_or_saved()
         {
             Login("Martinique", "sal2");
