@@ -176,6 +176,19 @@ namespace WelneNor.Tests
 
         }
         [Fact]
+        public void Job48_a_campaign_search_without_any_campaign_shows_an_error_and_saves_no_pdf()
+        {
+            Login("Martinique", "sal2");
+            WaitFor<FirstConnexionPage>();
+            Menu<AttestationPaiementsPage>("Attestation de paiements", "{Date du}");
+            Do("pick Recherche par Campagne");
+            Do("tap PDF");
+            Assert.Equal("Une erreur est survenue.", Alert()?.Message);
+            Answer("OK");
+            Assert.False(File.Exists(Path.Combine(Home, "Download", "Attestation_De_Paiements.pdf")));   // not the date search's
+        }
+
+        [Fact]
         public void Job42_43_without_certificates_or_blue_file_nothing_is_listed_or_saved()
         {
             Login("Martinique", "sal2");
@@ -199,6 +212,59 @@ namespace WelneNor.Tests
             Assert.Equal("Session expirée", Alert().Title);
             Answer("OK");
             WaitFor<WelneNor.Views.Communs.AdherentSalarieChoicePage>();
+        }
+
+        [Fact]
+        public void An_expired_session_during_a_salarie_download_leads_back_to_the_space_choice()
+        {
+            foreach (var (entry, loaded, tap) in new[] {
+                ("Documents", "3 rows", "tap Guide des congés"),
+                ("Cumul fiscal", "grid grid: 2 rows", "tap PDF"),
+                ("Attestation de paiements", "{Date du}", "tap PDF") })
+            {
+                Login();
+                WaitFor<ProfilePage>();
+                Menu(entry);
+                Shows(loaded);
+                Session.Token = "expired";
+                Do(tap);
+                Assert.Equal("Session expirée", Alert()?.Title);
+                Answer("OK");
+                WaitFor<WelneNor.Views.Communs.AdherentSalarieChoicePage>();
+            }
+        }
+
+        [Fact]
+        public void Salarie_pages_with_the_network_down_show_an_error_and_stop_loading()
+        {
+            // Shows the error, then the page no longer loads once it is answered.
+            void Failed()
+            {
+                Assert.Equal("Une erreur est survenue.", Alert()?.Message);
+                Answer("OK");
+                Assert.True(Platform.Loop.RunUntil(() => !Do("").Contains("(busy)")), "still loading\n" + Screen);
+            }
+
+            Login();
+            Menu<CumulFiscalPage>("Cumul fiscal", "grid grid: 2 rows");
+            var up = Constants.webServiceBaseUrl;
+            NetworkDown();
+            Do("tap PDF");
+            Failed();
+
+            Constants.webServiceBaseUrl = up;
+            Menu<PaymentPage>("Paiements", "grid grid: 3 rows");
+            NetworkDown();
+            Do("row grid 1");
+            WaitFor<PaymentDetailPage>();
+            Failed();
+            foreach (var entry in new[] { "Documents", "Cumul fiscal", "Attestation de paiements" })
+            {
+                Menu(entry);
+                Failed();
+            }
+            Do("tap PDF");
+            Failed();
         }
     }
 }
