@@ -1,5 +1,6 @@
 using System.Linq;
 using FormsHost;
+using WelneNor.ViewModels;
 using WelneNor.Views.Adherents;
 using Xamarin.Forms;
 using Xunit;
@@ -89,6 +90,39 @@ namespace WelneNor.Tests
             Shows("Karukera Maçonnerie SARL");
             Assert.DoesNotContain("Quelqu'un", Screen);
             Assert.Contains("[Modifier Profil]", Screen);
+        }
+
+        [Fact]
+        public void Job17_19_24_33_with_the_network_down_each_page_says_so_and_the_profile_stays_usable()
+        {
+            Profile("Martinique");
+            Menu("Saisie de congés");
+            Shows("[NbIbans]");
+            var up = Constants.webServiceBaseUrl;
+            NetworkDown();
+
+            Do("tap NbIbans");
+            WaitFor<IbansPage>();
+            foreach (var entry in new[] { null, "Situation de compte", "Périodes non soldées", "Profil" })
+            {
+                if (entry != null) Menu(entry);
+                Assert.Equal("Une erreur est survenue.", Alert().Message);
+                Answer("OK");
+                Assert.False(((BaseViewModel)Page.BindingContext).IsLoading, entry);
+            }
+
+            Do("tap Faire parvenir votre RIB");   // no address was loaded: nothing opens
+            Assert.Empty(Platform.OpenedUris);
+            Do("tap Modifier Profil");
+            Do("tap Sauvegarder Profil");         // no notification type to save
+            Assert.Equal("Une erreur est survenue.", Alert().Message);
+            Answer("OK");
+
+            Constants.webServiceBaseUrl = up;
+            Do("tap Modifier Profil");
+            Do("tap Annuler");                    // the session's profile, its type in no list
+            Shows("Madinina Construction SARL");
+            Assert.Empty(Platform.Errors);
         }
 
         [Fact]

@@ -118,6 +118,32 @@ namespace WelneNor.Tests
         }
 
         [Fact]
+        public void Job25_26_27_with_the_network_down_the_debit_and_each_page_say_so_and_stop_loading()
+        {
+            FirmProfile("Guadeloupe", "adh2", "035107");
+            Sepa();
+            Saisie();
+            Do("type Montant (1) 10");
+            NetworkDown();
+            Do("tap Valider le prélèvement SEPA");
+            Assert.Equal("Une erreur est survenue.", Alert().Message);
+            Answer("OK");
+            Do("tap Annuler");
+
+            Do("tap Saisie prélèvement SEPA");
+            Assert.Equal("Une erreur est survenue.", Alert().Message);
+            Answer("OK");
+            Assert.False(((SaisieSepaPage)Page).ViewModel.IsLoading);
+            foreach (var entry in new[] { "Moratoires", "Prélèvements SEPA" })
+            {
+                Menu(entry);
+                Assert.Equal("Une erreur est survenue.", Alert().Message);
+                Answer("OK");
+                Assert.False(((WelneNor.ViewModels.BaseViewModel)Page.BindingContext).IsLoading, entry);
+            }
+        }
+
+        [Fact]
         public void Job26_expired_session_on_validation_goes_back_to_the_space_choice()
         {
             FirmProfile("Guyane", "adh2", "036107");

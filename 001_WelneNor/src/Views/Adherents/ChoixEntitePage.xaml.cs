@@ -32,7 +32,14 @@ namespace WelneNor.Views.Adherents
             ViewModel.IsLoading = true;
 
             //Récupération des entreprises associées au compte
-	        ViewModel.Entites = await Task.Run(() => GetListChoixAdherent());
+	        try
+	        {
+	            ViewModel.Entites = await Task.Run(() => GetListChoixAdherent());
+	        }
+	        catch (System.Exception)
+	        {
+	            await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+	        }
 
 	        // Preselects the first company; stays null when the list is empty, and the click
 	        // handler then does nothing.

@@ -34,23 +34,32 @@ namespace WelneNor.Views.Adherents
             }
             catch (SoapException e)
             {
-                // Only an expired session is handled; other SOAP faults leave the list empty.
+                // An expired session logs the user out; any other fault is reported.
                 if (e.Actor == "SessionExpired")
                 {
                     App.OnSessionExpired();
                 }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
             }
-            // Runs after both success and caught faults, so the spinner always stops unless a
-            // non-SOAP exception escapes.
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+            }
+            // Runs after both success and caught faults, so the spinner always stops.
             ViewModel.IsLoading = false;
         }
         public List<ViewModels.Adherents.IbanViewModel> GetIbans(int x503Id)
         {
             var serviceInstance = DependencyService.Get<IAdherentManager>();
             var returnValue = new List<ViewModels.Adherents.IbanViewModel>();
+            // The service's faults reach InitData; only the reading of the rows is guarded here.
+            var ds = serviceInstance.GetAdherentIbans(x503Id,false);
             try
             {
-                foreach (DataRow row in serviceInstance.GetAdherentIbans(x503Id,false).Tables["RIB"].Rows)
+                foreach (DataRow row in ds.Tables["RIB"].Rows)
                 {
                     var iban = new ViewModels.Adherents.IbanViewModel()
                     {

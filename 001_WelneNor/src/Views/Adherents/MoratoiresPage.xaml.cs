@@ -36,12 +36,20 @@ namespace WelneNor.Views.Adherents
             }
             catch (SoapException e)
             {
-                // Only a SOAP fault whose Actor is "SessionExpired" is handled; any other SOAP
-                // fault leaves the page empty without a message.
+                // A SOAP fault whose Actor is "SessionExpired" logs the user out; any other
+                // fault leaves the page empty with a message.
                 if (e.Actor == "SessionExpired")
                 {
                     App.OnSessionExpired();
                 }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
+            }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }
             // IsLoading is cleared on whatever ViewModel is current, so after a successful load
             // the spinner flag is reset on the new instance.

@@ -41,12 +41,20 @@ namespace WelneNor.Views.Adherents
             }
             catch (SoapException e)
             {
-                // Only an expired session is handled. Any other SoapException is swallowed and the
+                // An expired session logs the user out. Any other fault is reported and the
                 // page keeps its empty view model.
                 if (e.Actor == "SessionExpired")
                 {
                     App.OnSessionExpired();
                 }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
+            }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }
 
             // This also runs after a caught exception, so the loading overlay is always cleared.
@@ -75,10 +83,10 @@ namespace WelneNor.Views.Adherents
                             periodes.Add(rPeriode["Periode"].ToString());
                             PeriodeNonSoldeeViewModel tmpPeriode = new PeriodeNonSoldeeViewModel() { Libelle = rPeriode["Libelle"].ToString() };
 
-                            // Only rows with this period are summed. Doubling quotes escapes the
-                            // value inside the DataTable filter string, so a quote in a period
-                            // cannot end the literal early.
-                            DataRow[] listeOperations = dsDetailAdherent.Tables["SituationComptable"].Select("Periode = '" + rPeriode["Periode"].ToString().Replace("'", "''") + "'", "Periode, CodeCotisation asc");
+                            // Only rows with this period, 9500 left out as above, are summed.
+                            // Doubling quotes escapes the value inside the DataTable filter string,
+                            // so a quote in a period cannot end the literal early.
+                            DataRow[] listeOperations = dsDetailAdherent.Tables["SituationComptable"].Select("Periode = '" + rPeriode["Periode"].ToString().Replace("'", "''") + "' AND (CodeEmission IS NULL OR CodeEmission <> '9500')", "Periode, CodeCotisation asc");
 
                             foreach (DataRow rOperation in listeOperations)
                             {

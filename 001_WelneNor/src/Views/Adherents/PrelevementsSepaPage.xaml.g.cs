@@ -53,6 +53,14 @@ namespace WelneNor.Views.Adherents {
                 {
                     App.OnSessionExpired();
                 }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
+            }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }
 
             ViewModel.IsLoading = false;

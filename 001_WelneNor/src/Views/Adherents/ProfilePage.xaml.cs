@@ -85,6 +85,10 @@ namespace WelneNor.Views.Adherents
                     App.OnSessionExpired();
                 }
             }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+            }
 
             ViewModel.IsLoading = false;
             BindingContext = ViewModel;
@@ -156,6 +160,10 @@ namespace WelneNor.Views.Adherents
                     App.OnSessionExpired();
                 }
             }
+            catch (Exception)
+            {
+                DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+            }
         }
 
         private async void CancelProfile_Clicked(object sender, EventArgs e)
@@ -177,8 +185,8 @@ namespace WelneNor.Views.Adherents
                 ViewModel.AdressePostale = ViewModel.AdherentProfile.AdressePostale + "\n" + ViewModel.AdherentProfile.CodePostalPostale + " " + ViewModel.AdherentProfile.VillePostale;
             }
             // If the session's TypeNotif matches no entry in the list, SelectedTypeNotif is null
-            // and this line throws.
-            ViewModel.AdherentProfile.TypeNotif = ViewModel.SelectedTypeNotif.Valeur;
+            // and so is TypeNotif.
+            ViewModel.AdherentProfile.TypeNotif = ViewModel.SelectedTypeNotif?.Valeur;
         }
 
         /// <summary>
@@ -292,8 +300,11 @@ namespace WelneNor.Views.Adherents
         private void Rib_Clicked(object sender, EventArgs e)
         {
             // Opens the mailto link built in GetEntrepriseProfil. When no contact address is
-            // configured, Mailto is "#", and new Uri rejects that relative string.
-            Device.OpenUri(new Uri(ViewModel.AdherentProfile.Mailto));
+            // configured, Mailto is "#" (null if the profile did not load), and nothing opens.
+            if (Uri.TryCreate(ViewModel.AdherentProfile.Mailto, UriKind.Absolute, out Uri mailto))
+            {
+                Device.OpenUri(mailto);
+            }
         }
     }
 }

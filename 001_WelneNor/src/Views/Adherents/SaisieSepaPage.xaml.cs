@@ -49,12 +49,20 @@ namespace WelneNor.Views.Adherents
             }
             catch (SoapException e)
             {
-                // Only an expired session is handled; any other SoapException is dropped and the
+                // An expired session logs the user out; any other fault is reported and the
                 // page stays empty.
                 if (e.Actor == "SessionExpired")
                 {
                     App.OnSessionExpired();
                 }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
+            }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }
             BindingContext = ViewModel;
             ViewModel.IsLoading = false;
@@ -232,6 +240,14 @@ namespace WelneNor.Views.Adherents
                 {
                     App.OnSessionExpired();
                 }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
+            }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }
         }
 

@@ -57,6 +57,10 @@ namespace WelneNor.Views.Adherents
                     App.OnSessionExpired();
                 }
             }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+            }
 
             ViewModel.IsLoading = false;
             BindingContext = ViewModel;
@@ -145,8 +149,12 @@ namespace WelneNor.Views.Adherents
                 }
             }
 
-            // InfosCompte and the Ccp_Adh_Situation table are read even when the data set is null,
-            // so the null branch above does not cover them.
+            // Without a data set there are no operations to walk: the empty view model is returned.
+            if (dataSet == null)
+            {
+                return viewModel;
+            }
+
             decimal solde = viewModel.InfosCompte.Solde;
 
             List<OperationViewModel> operations = new List<OperationViewModel>();
