@@ -51,10 +51,6 @@ namespace WelneNor.Views.Salaries
                     App.OnSessionExpired();
                 }
             }
-            catch (System.Exception)
-            {
-                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
-            }
 
             ViewModel.IsLoading = false;
         }
