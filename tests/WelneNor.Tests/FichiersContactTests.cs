@@ -90,7 +90,7 @@ namespace WelneNor.Tests
             File.WriteAllText(txt, "x");
             File.WriteAllText(pdf, "%PDF-1.4 devis");
             foreach (var (file, message) in new[] { (big, "Votre fichier doit faire 5 Mo au maximum."),
-                (txt, "Le format doit être de l'un des types suivants : WORD, BPM, PNG, JPEG ou PDF.") })
+                (txt, "Le format doit être de l'un des types suivants : WORD, BMP, PNG, JPEG ou PDF.") })
             {
                 Do("tap Sélectionner fichier");
                 Answer(file);

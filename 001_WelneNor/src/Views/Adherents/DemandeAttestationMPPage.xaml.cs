@@ -233,9 +233,9 @@ namespace WelneNor.Views.Adherents
                     {
                         f.Type = "Document JPEG";
                     }
-                    else if (extension.Contains("bpm"))
+                    else if (extension.Contains("bmp"))
                     {
-                        f.Type = "Document BPM";
+                        f.Type = "Document BMP";
                     }
                     else
                     {

@@ -323,9 +323,9 @@ namespace WelneNor.Views.Communs
 		// The checks use Contains on the extension including its dot, so ".docx" also matches
 		// "doc" and any extension holding one of these substrings passes.
 		if (!extension.Contains("docx") && !extension.Contains("doc") && !extension.Contains("pdf") &&
-		    !extension.Contains("jpg") && !extension.Contains("jpeg") && !extension.Contains("bpm") && !extension.Contains("png"))
+		    !extension.Contains("jpg") && !extension.Contains("jpeg") && !extension.Contains("bmp") && !extension.Contains("png"))
 		{
-			App.NavigationPage.DisplayAlert("Erreur", "Le format doit être de l'un des types suivants : WORD, BPM, PNG, JPEG ou PDF.", "OK");
+			App.NavigationPage.DisplayAlert("Erreur", "Le format doit être de l'un des types suivants : WORD, BMP, PNG, JPEG ou PDF.", "OK");
 	        ViewModel.IsLoading = false;
             return;
         }

@@ -169,9 +169,9 @@ namespace WelneNor.Views.Salaries
                             {
                                 fichier.Type = "Document JPEG";
                             }
-                            else if (extension.Contains("bpm"))
+                            else if (extension.Contains("bmp"))
                             {
-                                fichier.Type = "Document BPM";
+                                fichier.Type = "Document BMP";
                             }
                             else
                             {
