@@ -42,7 +42,7 @@ namespace WelneNor.Views.Salaries
             {
                 var salarieCampagneManager = DependencyService.Get<ISalarieManager>();
                 var result = await Task.Run(() => salarieCampagneManager.GetListeDesCampagnes());
-                var rows = result.Tables["ListeDossier"].Rows;
+                var rows = result?.Tables["ListeDossier"].Rows;
 
                 if (result != null)
                 {
@@ -67,17 +67,23 @@ namespace WelneNor.Views.Salaries
                     ViewModel.SituationConges = congesList.OrderByDescending(o => o.C210_Id).ToList().FirstOrDefault();
                 }
 
-                // Runs even when no campaign was kept, so a null SituationConges here throws
-                // NullReferenceException, which the SoapException handler does not catch.
-                ViewModel.SituationCongesDetails = await Task.Run(() => salarieCampagneManager.GetDetailsConges((int)ViewModel.SituationConges.C210_Id, (int)ViewModel.SituationConges.X503_IdAdh));
+                // Only a kept campaign has details to load; without one the list stays empty.
+                if (ViewModel.SituationConges != null)
+                {
+                    ViewModel.SituationCongesDetails = await Task.Run(() => salarieCampagneManager.GetDetailsConges((int)ViewModel.SituationConges.C210_Id, (int)ViewModel.SituationConges.X503_IdAdh));
+                }
             }
             catch (SoapException e)
             {
                 // Only a SOAP fault whose Actor is "SessionExpired" sends the user back; other
-                // SOAP faults are swallowed and the page shows whatever was loaded.
+                // SOAP faults show an error and the page shows whatever was loaded.
                 if (e.Actor == "SessionExpired")
                 {
                     App.OnSessionExpired();
+                }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
                 }
             }
             // Runs after the try, so the list is filled, or left empty through the
