@@ -48,12 +48,20 @@ namespace WelneNor.Views.Salaries
             }
             catch (System.Web.Services.Protocols.SoapException ex)
             {
-                // Only an expired session is acted on. Other SOAP faults are dropped, and the
+                // An expired session sends the user back; other SOAP faults show an error. The
                 // loading flag is still cleared below.
                 if (ex.Actor == "SessionExpired")
                 {
                     App.OnSessionExpired();
                 }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
+            }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }
             ViewModel.IsLoading = false;
         }
@@ -68,13 +76,31 @@ namespace WelneNor.Views.Salaries
         private async void CertificatPDF_Clicked(object sender, EventArgs e)
         {
             ViewModel.IsLoading = true;
-            await GetFichier();
-
-            // Fichier is only set when a matching certificate was found, so otherwise nothing is
-            // downloaded.
-            if (ViewModel.Fichier != null)
+            try
             {
-                await TelechargerFichier(ViewModel.Fichier.NomComplet, ViewModel.Fichier.IdDoc, ViewModel.Fichier.Provenance);
+                await GetFichier();
+
+                // Fichier is only set when a matching certificate was found, so otherwise nothing is
+                // downloaded.
+                if (ViewModel.Fichier != null)
+                {
+                    await TelechargerFichier(ViewModel.Fichier.NomComplet, ViewModel.Fichier.IdDoc, ViewModel.Fichier.Provenance);
+                }
+            }
+            catch (System.Web.Services.Protocols.SoapException ex)
+            {
+                if (ex.Actor == "SessionExpired")
+                {
+                    App.OnSessionExpired();
+                }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
+            }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }
             ViewModel.IsLoading = false;
         }
