@@ -53,7 +53,11 @@ namespace WelneNor.Views.Salaries
 					App.OnSessionExpired();
 				}
 			}
-			// Reached after success or a caught SoapException.
+			catch (System.Exception)
+			{
+				await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+			}
+			// Reached after success or a caught exception.
 			ViewModel.IsLoading = false;
 		}
 	}
