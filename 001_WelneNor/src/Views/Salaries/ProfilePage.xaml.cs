@@ -43,9 +43,9 @@ namespace WelneNor.Views.Salaries
 				}
 				ICommunManager communManager = DependencyService.Get<ICommunManager>();
 				DataSet dsParamMail = await Task.Run(() => communManager.GetParametresEnvoiMail());
-				// Only the first row of the "ParamMail" table is read. If it has no rows, the
-				// indexer throws, and only SoapException is caught here.
-				if (dsParamMail.Tables["ParamMail"].Rows[0]["MailContact"]!=DBNull.Value)
+				// Only the first row of the "ParamMail" table is read. With no rows, as with no
+				// contact, Mailto is "#".
+				if (dsParamMail.Tables["ParamMail"].Rows.Count > 0 && dsParamMail.Tables["ParamMail"].Rows[0]["MailContact"]!=DBNull.Value)
 					ViewModel.SalarieProfile.Mailto ="mailto:"+ dsParamMail.Tables["ParamMail"].Rows[0]["MailContact"]?.ToString()+ "?subject=Envoi RIB&body=Bonjour,%0A%0AEn piece jointe, je me permets de vous faire parvenir mon RIB%0A%0AAvec mes salutations.%0A%0A"+ViewModel.SalarieProfile.Matricule+"/"+ViewModel.SalarieProfile.CleMatricule;
 				else
 					ViewModel.SalarieProfile.Mailto = "#";
@@ -58,6 +58,10 @@ namespace WelneNor.Views.Salaries
 				{
 					App.OnSessionExpired();
 				}
+			}
+			catch (Exception)
+			{
+				await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
 			}
 			ViewModel.IsLoading = false; 
 			BindingContext = ViewModel;
@@ -113,7 +117,16 @@ namespace WelneNor.Views.Salaries
 				{
 					App.OnSessionExpired();
 				}
+				else
+				{
+					await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+				}
 			}
+			catch (Exception)
+			{
+				await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+			}
+			ViewModel.IsLoading = false;
 		}
 
 		private void UpdatePassword_Clicked(object sender, EventArgs e)
@@ -140,7 +153,10 @@ namespace WelneNor.Views.Salaries
 		}
 		private void Rib_Clicked(object sender, EventArgs e)
 		{
-			Device.OpenUri(new Uri(ViewModel.SalarieProfile.Mailto));
+			if (ViewModel.SalarieProfile.Mailto != "#")
+			{
+				Device.OpenUri(new Uri(ViewModel.SalarieProfile.Mailto));
+			}
 		}
 	}
 }
