@@ -73,7 +73,7 @@ namespace WelneNor.Views.Salaries
         /// Checks run in a fixed order and stop at the first failure with one alert. The uniqueness
         /// lookup is a server call, so it runs only after the local e-mail checks pass.
         /// </summary>
-        private void SaveNewAccount_Clicked(object sender, EventArgs e)
+        private async void SaveNewAccount_Clicked(object sender, EventArgs e)
         {
             try
             {
@@ -111,7 +111,7 @@ namespace WelneNor.Views.Salaries
                     DisplayAlert("Erreur", "Les deux adresses saisies ne sont pas identiques", "OK");
                     return;
                 }
-                if (!DependencyService.Get<ISalarieManager>().IsMailLoginExtUnique(ViewModel.Email1))
+                if (!await Task.Run(() => DependencyService.Get<ISalarieManager>().IsMailLoginExtUnique(ViewModel.Email1)))
                 {
                     DisplayAlert("Erreur", "Cette adresse est déjà utilisée par un autre salarié.Veuillez saisir une autre adresse e-mail ou contacter la Caisse.", "OK");
                     return;
@@ -131,9 +131,9 @@ namespace WelneNor.Views.Salaries
                     // Accepts either the exact day or the first day of the entered month. A stored
                     // 01-03-1980 therefore matches any March 1980 entry, which allows for records
                     // holding only month and year. Both sides are formatted as dd-MM-yyyy strings,
-                    // so the time of day is ignored, but the stored value goes through
-                    // ToUniversalTime first and can shift a day across midnight.
-                    if (!dateFromSilae.ToUniversalTime().ToString("dd-MM-yyyy").Equals(ViewModel.DateNaissance.ToString("dd-MM-yyyy"))
+                    // so the time of day is ignored; the exact day is compared without a time-zone
+                    // shift, the month check shifts both sides to UTC.
+                    if (!dateFromSilae.ToString("dd-MM-yyyy").Equals(ViewModel.DateNaissance.ToString("dd-MM-yyyy"))
                             && !new DateTime(ViewModel.DateNaissance.ToUniversalTime().Year, ViewModel.DateNaissance.ToUniversalTime().Month, 1).ToUniversalTime().ToString("dd-MM-yyyy").Equals(dateFromSilae.ToUniversalTime().ToString("dd-MM-yyyy")))
                     {
                         DisplayAlert("Erreur", "La saisie de la date de naissance est incorrecte. Si le problème persiste, veuillez contacter votre Caisse.", "OK");
@@ -176,10 +176,10 @@ namespace WelneNor.Views.Salaries
                     return;
                 }
 
-                // This runs on the UI thread. Only a SoapException is caught here.
-                ThingResult<string> res = DependencyService.Get<ISalarieManager>().EnvoiMailValidationConnexion(Session.SalarieSession.Salarie.X503_Id,
+                // This runs off the UI thread; a failure is caught below.
+                ThingResult<string> res = await Task.Run(() => DependencyService.Get<ISalarieManager>().EnvoiMailValidationConnexion(Session.SalarieSession.Salarie.X503_Id,
                     ViewModel.Password1, ViewModel.Email1, ViewModel.NumeroTelephonePortablePro, ViewModel.NumeroTelephonePortablePerso, ViewModel.TelephoneNotification,
-                    ViewModel.SelectedQuestion.X320_Valeur, ViewModel.ReponseQuestionSecrete);
+                    ViewModel.SelectedQuestion.X320_Valeur, ViewModel.ReponseQuestionSecrete));
                 if (res.Success)
                 {
                     DisplayAlert("Succès", "Un mail vient de vous être envoyé pour valider votre saisie et vous permettre d'accéder à votre compte : il contient un lien d'une validité égale à 1 heure.", "OK");
@@ -204,6 +204,10 @@ namespace WelneNor.Views.Salaries
                 {
                     App.OnSessionExpired();
                 }
+            }
+            catch (Exception)
+            {
+                DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }
         }
 
