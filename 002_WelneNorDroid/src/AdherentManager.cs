@@ -567,7 +567,7 @@ namespace WelneNor.Droid
         public DataSet GetAnneesContenantDeclaration(int adherentId)
         {
             ApplicationMobileCaisse appliMobile = new ApplicationMobileCaisse(Session.Caisse);
-            return appliMobile.GetAnneesContenantDeclaration(Session.AdherentSession.Adherent.X503_Id, Session.Token);
+            return appliMobile.GetAnneesContenantDeclaration(adherentId, Session.Token);
         }
 
         /// <summary>

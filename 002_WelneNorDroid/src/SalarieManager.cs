@@ -57,11 +57,14 @@ namespace WelneNor.Droid
                 DateTime deb = DateTime.Parse(infosCertif["DebutEmploi"].ToString());
                 DateTime fin = DateTime.Parse(infosCertif["FinEmploi"].ToString());
                 string numSS = salarie["NumSS"].ToString();
-                numSS = numSS.Insert(1, ".");
-                numSS = numSS.Insert(4, ".");
-                numSS = numSS.Insert(7, ".");
-                numSS = numSS.Insert(10, ".");
-                numSS = numSS.Insert(14, ".");
+                if (numSS.Length >= 10)
+                {
+                    numSS = numSS.Insert(1, ".");
+                    numSS = numSS.Insert(4, ".");
+                    numSS = numSS.Insert(7, ".");
+                    numSS = numSS.Insert(10, ".");
+                    numSS = numSS.Insert(14, ".");
+                }
                 string adresse = salarie["Adresse"].ToString();
                 string CommuneDepNaissance = "";
                 string communeNaissance = salarie["LieuNais"].ToString();
@@ -548,7 +551,10 @@ namespace WelneNor.Droid
                         Titulaire = drImprimer["Titulaire"].ToString(),
                     };
                     DateTime dateNaissance = DateTime.Today;
-                    DateTime.TryParseExact(drImprimer["DateNaissance"].ToString(), "dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dateNaissance);
+                    if (!DateTime.TryParseExact(drImprimer["DateNaissance"].ToString(), "dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dateNaissance))
+                    {
+                        DateTime.TryParse(drImprimer["DateNaissance"].ToString(), out dateNaissance);
+                    }
                     return new Profile()
                     {
                         X503_Id = Convert.ToInt32(drImprimer["X503_Id"]),
