@@ -148,9 +148,21 @@ namespace WelneNor.Tests
                 Assert.Equal(error, AlertOf("Enregistrer"));
             }
             Do("type Réponse Filou");
-            Do("tap Enregistrer");
+            // On a device east of Greenwich (Paris, UTC+1) the stored birth date, a local midnight, is still the day entered.
+            var tz = System.Environment.GetEnvironmentVariable("TZ");
+            System.Environment.SetEnvironmentVariable("TZ", "Europe/Paris");
+            System.TimeZoneInfo.ClearCachedData();
+            try
+            {
+                Do("tap Enregistrer");
 
-            Assert.Equal("Succès", Alert().Title);
+                Assert.Equal("Succès", Alert().Title);
+            }
+            finally
+            {
+                System.Environment.SetEnvironmentVariable("TZ", tz);
+                System.TimeZoneInfo.ClearCachedData();
+            }
             Answer("OK");
             WaitFor<LoginPage>();
         }

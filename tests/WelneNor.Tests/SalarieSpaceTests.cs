@@ -96,6 +96,17 @@ namespace WelneNor.Tests
         }
 
         [Fact]
+        public void Job41_a_salarie_without_campaigns_sees_an_empty_situation()
+        {
+            Login("Martinique", "sal2");
+            WaitFor<FirstConnexionPage>();
+            Menu("Situation de congés");
+            var page = WaitFor<SituationPage>();
+            Assert.True(Platform.Loop.RunUntil(() => !page.ViewModel.IsLoading), "still loading\n" + Do(""));
+            Assert.DoesNotContain("(busy)", Screen);
+        }
+
+        [Fact]
         public void Job42_43_44_certificates_the_three_latest_the_last_blue_one_and_a_detail()
         {
             Login();
@@ -187,6 +198,76 @@ namespace WelneNor.Tests
             Platform.Loop.RunUntil(() => Platform.Dialogs.Count > 0, 1000);
             Assert.Empty(Platform.Dialogs);
             Assert.Equal(files, Directory.GetFiles(download).Length);
+        }
+
+        [Fact]
+        public void Job37_38_44_a_salarie_without_social_security_number_keeps_the_birth_date_and_opens_a_certificate()
+        {
+            Login("Martinique", "sal3");
+            WaitFor<ProfilePage>();
+            Shows("SAINTE-ROSE");
+            Assert.Contains("Date de naissance :\n22/09/1990", Screen);   // stored without time
+            Do("tap Modifier Profil");
+            Do("tap Sauvegarder Profil");
+            Assert.Equal("La sauvegarde de votre profil a été effectuée", Alert().Message);
+            Answer("OK");
+
+            Menu<CertificatCongesPage>("Certificat de congés", "grid grid: 2 rows");
+            Do("row grid 2");
+            WaitFor<DetailsCertificatCongesPage>();
+            Shows("Certificat n° C32025");
+            Assert.Contains("N° de Sécurité Sociale :  /\n", Screen);
+
+            Menu<ProfilePage>("Profil", "SAINTE-ROSE");   // reloaded from the server's record
+            Assert.Contains("Date de naissance :\n22/09/1990", Screen);
+        }
+
+        [Fact]
+        public void With_the_network_down_salarie_pages_show_an_error_and_stop_loading()
+        {
+            void Error(Func<bool> loading)
+            {
+                Assert.Equal("Une erreur est survenue.", Alert()?.Message);
+                Answer("OK");
+                Assert.True(Platform.Loop.RunUntil(() => !loading()), "still loading\n" + Do(""));
+            }
+
+            Login();
+            var profile = WaitFor<ProfilePage>();
+            Shows("LAURENCIN");
+            NetworkDown();
+            Do("tap Modifier Profil");
+            Do("tap Sauvegarder Profil");
+            Error(() => profile.ViewModel.IsLoading);
+            Menu("Situation de congés");
+            var situation = WaitFor<SituationPage>();
+            Assert.True(Platform.Loop.RunUntil(() => !situation.ViewModel.IsLoading), "still loading\n" + Do(""));
+            Menu("Certificat de congés");
+            var certificats = WaitFor<CertificatCongesPage>();
+            Error(() => certificats.ViewModel.IsLoading);
+            Do("tap Télécharger dernier Certificat");
+            Error(() => certificats.ViewModel.IsLoading);
+            Menu("Profil");
+            profile = WaitFor<ProfilePage>();
+            Error(() => profile.ViewModel.IsLoading);
+
+            Login();
+            Menu<CertificatCongesPage>("Certificat de congés", "grid grid: 3 rows");
+            NetworkDown();
+            Do("row grid 2");
+            var details = WaitFor<DetailsCertificatCongesPage>();
+            Error(() => details.ViewModel.IsLoading);
+
+            Login("Martinique", "sal2");
+            WaitFor<FirstConnexionPage>();
+            Shows("premier animal");
+            Do("type Nouveau mot de passe abcd1234");
+            Do("type Confirmez nouveau mot de passe abcd1234");
+            Do("type Adresse e-mail ghislaine@mail.example");
+            Do("type Confirmez adresse e-mail ghislaine@mail.example");
+            NetworkDown();
+            Do("tap Enregistrer");
+            Assert.Equal("Une erreur est survenue.", Alert()?.Message);
         }
 
         [Fact]
