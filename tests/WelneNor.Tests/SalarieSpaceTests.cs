@@ -103,7 +103,7 @@ namespace WelneNor.Tests
             Menu("Situation de congés");
             var page = WaitFor<SituationPage>();
             Assert.True(Platform.Loop.RunUntil(() => !page.ViewModel.IsLoading), "still loading\n" + Do(""));
-            Assert.DoesNotContain("(busy)", Screen);
+            Assert.DoesNotContain("(busy)", Do(""));
         }
 
         [Fact]
