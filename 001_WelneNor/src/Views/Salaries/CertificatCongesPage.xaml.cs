@@ -207,9 +207,9 @@ namespace WelneNor.Views.Salaries
                         {
                             fichierEchange.Type = "Document JPEG";
                         }
-                        else if (extension.Contains("bpm"))
+                        else if (extension.Contains("bmp"))
                         {
-                            fichierEchange.Type = "Document BPM";
+                            fichierEchange.Type = "Document BMP";
                         }
                         else
                         {
