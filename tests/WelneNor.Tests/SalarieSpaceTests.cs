@@ -280,7 +280,28 @@ namespace WelneNor.Tests
             Do("type Confirmez adresse e-mail ghislaine@mail.example");
             NetworkDown();
             Do("tap Enregistrer");
-            Assert.Equal("Une erreur est survenue.", Alert()?.Message);
+            Error(() => false);
+
+            Login();
+            Menu<CumulFiscalPage>("Cumul fiscal", "grid grid: 2 rows");
+            var up = Constants.webServiceBaseUrl;
+            NetworkDown();
+            Do("tap PDF");
+            Error(() => Do("").Contains("(busy)"));
+
+            Constants.webServiceBaseUrl = up;
+            Menu<PaymentPage>("Paiements", "grid grid: 3 rows");
+            NetworkDown();
+            Do("row grid 1");
+            WaitFor<PaymentDetailPage>();
+            Error(() => Do("").Contains("(busy)"));
+            foreach (var entry in new[] { "Documents", "Cumul fiscal", "Attestation de paiements" })
+            {
+                Menu(entry);
+                Error(() => Do("").Contains("(busy)"));
+            }
+            Do("tap PDF");
+            Error(() => Do("").Contains("(busy)"));
         }
 
         [Fact]
@@ -315,37 +336,5 @@ namespace WelneNor.Tests
             }
         }
 
-        [Fact]
-        public void Salarie_pages_with_the_network_down_show_an_error_and_stop_loading()
-        {
-            // Shows the error, then the page no longer loads once it is answered.
-            void Failed()
-            {
-                Assert.Equal("Une erreur est survenue.", Alert()?.Message);
-                Answer("OK");
-                Assert.True(Platform.Loop.RunUntil(() => !Do("").Contains("(busy)")), "still loading\n" + Screen);
-            }
-
-            Login();
-            Menu<CumulFiscalPage>("Cumul fiscal", "grid grid: 2 rows");
-            var up = Constants.webServiceBaseUrl;
-            NetworkDown();
-            Do("tap PDF");
-            Failed();
-
-            Constants.webServiceBaseUrl = up;
-            Menu<PaymentPage>("Paiements", "grid grid: 3 rows");
-            NetworkDown();
-            Do("row grid 1");
-            WaitFor<PaymentDetailPage>();
-            Failed();
-            foreach (var entry in new[] { "Documents", "Cumul fiscal", "Attestation de paiements" })
-            {
-                Menu(entry);
-                Failed();
-            }
-            Do("tap PDF");
-            Failed();
-        }
     }
 }
