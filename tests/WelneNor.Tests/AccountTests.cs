@@ -26,6 +26,13 @@ namespace WelneNor.Tests
             Login("Guadeloupe", "EntButton", "adh2", "pass2");
             WaitFor<ChoixEntitePage>();
             Shows("{picker}: 035107  (035107 | 035114)");
+            var up = Constants.webServiceBaseUrl;
+            NetworkDown();
+            Do("tap Connexion");
+            Assert.Equal("Une erreur est survenue.", Alert().Message);
+            Answer("OK");
+            Assert.False(((ChoixEntitePage)Page).ViewModel.IsLoading);
+            Constants.webServiceBaseUrl = up;
 
             Do("pick picker 035114");
             Do("tap Connexion");

@@ -117,6 +117,10 @@ namespace WelneNor.Tests
             Do("tap Sauvegarder Profil");         // no notification type to save
             Assert.Equal("Une erreur est survenue.", Alert().Message);
             Answer("OK");
+            Do("tap Modifier Profil");
+            Do("tap Annuler");                    // the reload asks the fund for its mail
+            Assert.Equal("Une erreur est survenue.", Alert().Message);
+            Answer("OK");
 
             Constants.webServiceBaseUrl = up;
             Do("tap Modifier Profil");

@@ -115,6 +115,12 @@ namespace WelneNor.Tests
             Assert.Contains("2. {Sélection (2)}: on", Do("switch Sélection (2)"));   // moved once: now locked
             Do("tap Repousser la date d'échéance");
             Assert.Equal("Veuillez sélectionner au moins une ligne", Alert().Message);
+            Answer("OK");
+
+            Do("switch Sélection (1)");
+            NetworkDown();
+            Do("tap Repousser la date d'échéance");
+            Assert.Equal("Une erreur est survenue.", Alert().Message);
         }
 
         [Fact]

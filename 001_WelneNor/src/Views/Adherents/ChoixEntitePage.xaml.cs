@@ -79,22 +79,40 @@ namespace WelneNor.Views.Adherents
 
 	            Session.E201_Id = ViewModel.SelectedEntite.Id;
 
-	            Session.AdherentSession = await Task.Run(() => DependencyService.Get<IAdherentManager>().GetSessionInformations(Session.E201_Id.ToString()));
+	            try
+	            {
+	                Session.AdherentSession = await Task.Run(() => DependencyService.Get<IAdherentManager>().GetSessionInformations(Session.E201_Id.ToString()));
 
-	            // A user who has never changed the password must do so before reaching the
-	            // profile.
-	            if (!Session.AdherentSession.Utilisateur.E201_HasChangePassword)
-	            {
-	                App.NavigationPage.PushAsync(new ResetPasswordPage(false));
+	                // A user who has never changed the password must do so before reaching the
+	                // profile.
+	                if (!Session.AdherentSession.Utilisateur.E201_HasChangePassword)
+	                {
+	                    App.NavigationPage.PushAsync(new ResetPasswordPage(false));
+	                }
+	                else
+	                {
+	                    var navigation = App.NavigationPage.Navigation;
+	                    // The profile page goes in beneath the current root so PopToRootAsync lands on
+	                    // it, making it the new root and dropping this page and everything above it
+	                    // from the back stack.
+	                    App.NavigationPage.Navigation.InsertPageBefore(new ProfilePage(), navigation.NavigationStack.First());
+	                    App.NavigationPage.Navigation.PopToRootAsync();
+	                }
 	            }
-	            else
+	            catch (System.Web.Services.Protocols.SoapException ex)
 	            {
-	                var navigation = App.NavigationPage.Navigation;
-	                // The profile page goes in beneath the current root so PopToRootAsync lands on
-	                // it, making it the new root and dropping this page and everything above it
-	                // from the back stack.
-	                App.NavigationPage.Navigation.InsertPageBefore(new ProfilePage(), navigation.NavigationStack.First());
-	                App.NavigationPage.Navigation.PopToRootAsync();
+	                if (ex.Actor == "SessionExpired")
+	                {
+	                    App.OnSessionExpired();
+	                }
+	                else
+	                {
+	                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+	                }
+	            }
+	            catch (System.Exception)
+	            {
+	                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
 	            }
 
 	            //Fin de l'animation de chargement

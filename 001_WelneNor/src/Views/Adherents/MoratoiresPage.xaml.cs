@@ -128,6 +128,10 @@ namespace WelneNor.Views.Adherents
                     App.OnSessionExpired();
                 }
             }
+            catch (Exception)
+            {
+                DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+            }
         }
 
     }

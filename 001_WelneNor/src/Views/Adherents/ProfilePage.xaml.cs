@@ -169,8 +169,15 @@ namespace WelneNor.Views.Adherents
         private async void CancelProfile_Clicked(object sender, EventArgs e)
         {
             ViewModel.IsModif = false;
-            // Reloads from the session object, discarding unsaved edits.
-            ViewModel.AdherentProfile = await Task.Run(() => GetEntrepriseProfil());
+            // Reloads from the session object, discarding unsaved edits (kept if the reload fails).
+            try
+            {
+                ViewModel.AdherentProfile = await Task.Run(() => GetEntrepriseProfil());
+            }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+            }
             ViewModel.SelectedTypeNotif = ViewModel.ListTypeNotif.FirstOrDefault(l => l.Valeur == ViewModel.AdherentProfile.TypeNotif);
 
             ViewModel.AdresseSiege = string.Empty;
