@@ -156,7 +156,7 @@ namespace WelneNor.Tests
 
             FirmProfile("Martinique");
             NetworkDown();
-            foreach (var entry in new[] { "Attestation marchés publics", "Situation de congés", "Saisie de congés" })
+            foreach (var entry in new[] { "Attestation marchés publics", "Situation de congés", "Saisie de congés", "D.N.A" })
             {
                 Menu(entry);
                 Error();
@@ -188,6 +188,12 @@ namespace WelneNor.Tests
             Do("back");
             WaitFor<SaisieCongesPage>();
             Do("tap Valider");
+            Error();
+
+            Open("Martinique", "D.N.A");
+            Shows("[PDF (2)]");
+            NetworkDown();
+            Do("tap PDF (2)");
             Error();
         }
 

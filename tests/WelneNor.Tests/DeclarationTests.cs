@@ -68,6 +68,13 @@ namespace WelneNor.Tests
             Assert.Equal("Une erreur est survenue.", Alert().Message);
             Answer("OK");
             Assert.False(page.ViewModel.IsLoading);
+            // ... and when the list loads.
+            FirmProfile("Guadeloupe", "adh1");
+            NetworkDown();
+            Menu("Déclarations");
+            Assert.Equal("Une erreur est survenue.", Alert().Message);
+            Answer("OK");
+            Assert.False(WaitFor<DeclarationPage>().ViewModel.IsLoading);
 
             // The session expired: back to the space choice.
             Declarations("Guadeloupe", "adh1");
@@ -168,6 +175,31 @@ namespace WelneNor.Tests
             Answer("OK");
             Assert.Contains("Base spéciale manquante : 3010 - Apprentis", Screen);
             Assert.Contains("[Valider la saisie]", Screen);
+
+            // The network down when a period opens, at Valider of step 2 and at the change to step 2: the error, and the
+            // page is usable again.
+            void Error()
+            {
+                Assert.Equal("Une erreur est survenue.", Alert()?.Message);
+                Answer("OK");
+                Assert.False(((SaisieDeclarationPage)Page).ViewModel.IsLoading);
+            }
+            Declarations("Guadeloupe", "adh1");
+            NetworkDown();
+            Do("tap Saisie");
+            WaitFor<SaisieDeclarationPage>();
+            Error();
+            Declarations("Guadeloupe", "adh1");
+            page = Saisie("5000", "2");
+            Shows("{Base (1)}");
+            NetworkDown();
+            Do("tap Valider");
+            Answer("OK");   // the special bases left at 0
+            Error();
+            Assert.Equal(2, page.ViewModel.Step);
+            Do("tap Etape précédente");
+            Do("tap Valider");
+            Error();
         }
 
         [Fact]

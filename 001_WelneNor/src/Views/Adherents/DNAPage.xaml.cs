@@ -53,6 +53,10 @@ namespace WelneNor.Views.Adherents
                     await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
                 }
             }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+            }
             ViewModel.IsLoading = false;
         }
 
@@ -208,6 +212,10 @@ namespace WelneNor.Views.Adherents
                 {
                     DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
                 }
+            }
+            catch (Exception)
+            {
+                DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }
         }
 

@@ -57,9 +57,12 @@ namespace WelneNor.Views.Adherents
                     App.OnSessionExpired();
                 }
             }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+            }
 
-            // Reached after any SoapException, so the loading overlay is always cleared in that
-            // case.
+            // Reached after any exception, so the loading overlay is always cleared.
             ViewModel.IsLoading = false;
         }
 

@@ -101,20 +101,38 @@ namespace WelneNor.Views.Adherents
             ViewModel.IsLoading = true;
             // Step 3, step 5 and unknown steps do nothing here. IsLoading is still toggled for
             // them.
-            switch (ViewModel.Step)
+            try
             {
-                case 1:
-                    VerificationSaisie();
-                    break;
-                case 2:
-                    // CalculSaisie's service call runs off the UI thread.
-                    await CalculSaisie();
-                    break;
-                case 4:
-                    await EnvoiDeclaration();
-                    break;
-                default:
-                    break;
+                switch (ViewModel.Step)
+                {
+                    case 1:
+                        VerificationSaisie();
+                        break;
+                    case 2:
+                        // CalculSaisie's service call runs off the UI thread.
+                        await CalculSaisie();
+                        break;
+                    case 4:
+                        await EnvoiDeclaration();
+                        break;
+                    default:
+                        break;
+                }
+            }
+            catch (System.Web.Services.Protocols.SoapException ex)
+            {
+                if (ex.Actor == "SessionExpired")
+                {
+                    App.OnSessionExpired();
+                }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
+            }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }
             ViewModel.IsLoading = false;
         }

@@ -37,13 +37,31 @@ namespace WelneNor.Views.Adherents
         public async Task InitData()
         {
             ViewModel.IsLoading = true;
-            // The IsLoading flags on each side of this call fall on two different objects: line 37
-            // sets it on the instance built at construction, and line 39 sets it on the one
-            // created inside SaisieDeclaration.
-            await SaisieDeclaration(_periode);
+            // When this call succeeds, the IsLoading flags on each side of it fall on two different
+            // objects: the first is set on the instance built at construction, the second on the
+            // one created inside SaisieDeclaration.
+            try
+            {
+                await SaisieDeclaration(_periode);
+            }
+            catch (System.Web.Services.Protocols.SoapException ex)
+            {
+                if (ex.Actor == "SessionExpired")
+                {
+                    App.OnSessionExpired();
+                }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
+            }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+            }
             ViewModel.IsLoading = false;
-            // SaisieDeclaration swapped in a new view model, so the view is rebound here; leaving
-            // this out keeps the view on the first, empty instance.
+            // A successful SaisieDeclaration swapped in a new view model, so the view is rebound
+            // here; leaving this out keeps the view on the first, empty instance.
             BindingContext = ViewModel;
         }
 
@@ -69,28 +87,46 @@ namespace WelneNor.Views.Adherents
         {
             ViewModel.IsLoading = true;
 
-            switch (ViewModel.Step)
+            try
             {
-                case 2:
-                    if (!ViewModel.IsNeant)
-                        await GetBasesSpeciales();
-                    // A declaration with no special bases, which includes any néant declaration,
-                    // is calculated straight away. If there are special bases, the user enters
-                    // them first and the calculation waits.
-                    if (ViewModel.BasesSpeciales.Count == 0)
-                        await CalculSaisie();
-                    break;
-                case 3:
-                    // The user can go on only when no error is of type Axinod_Rejet. An empty
-                    // error list lets the user continue.
-                    ViewModel.CanContinue = ViewModel.Erreurs.All(e => e.TypeErreur != AisxTypeErreur.Axinod_Rejet);
-                    break;
-                case 4:
-                    GetCotisations();
-                    break;
-                case 5:
-                    await GetEtape5();
-                    break;
+                switch (ViewModel.Step)
+                {
+                    case 2:
+                        if (!ViewModel.IsNeant)
+                            await GetBasesSpeciales();
+                        // A declaration with no special bases, which includes any néant declaration,
+                        // is calculated straight away. If there are special bases, the user enters
+                        // them first and the calculation waits.
+                        if (ViewModel.BasesSpeciales.Count == 0)
+                            await CalculSaisie();
+                        break;
+                    case 3:
+                        // The user can go on only when no error is of type Axinod_Rejet. An empty
+                        // error list lets the user continue.
+                        ViewModel.CanContinue = ViewModel.Erreurs.All(e => e.TypeErreur != AisxTypeErreur.Axinod_Rejet);
+                        break;
+                    case 4:
+                        GetCotisations();
+                        break;
+                    case 5:
+                        await GetEtape5();
+                        break;
+                }
+            }
+            catch (System.Web.Services.Protocols.SoapException ex)
+            {
+                if (ex.Actor == "SessionExpired")
+                {
+                    App.OnSessionExpired();
+                }
+                else
+                {
+                    await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
+                }
+            }
+            catch (Exception)
+            {
+                await DisplayAlert("Erreur", "Une erreur est survenue.", "OK");
             }
 
             ViewModel.IsLoading = false;
