@@ -29,9 +29,7 @@ namespace WelneNor.Tests
             var up = Constants.webServiceBaseUrl;
             NetworkDown();
             Do("tap Connexion");
-            Assert.Equal("Une erreur est survenue.", Alert().Message);
-            Answer("OK");
-            Assert.False(((ChoixEntitePage)Page).ViewModel.IsLoading);
+            ShowsTheError(() => ((ChoixEntitePage)Page).ViewModel.IsLoading);
             Constants.webServiceBaseUrl = up;
 
             Do("pick picker 035114");

@@ -99,6 +99,15 @@ namespace WelneNor.Tests
             Do("answer " + button);
         }
 
+        /// <summary>The app's error alert, answered; then the page no longer loads, by the given check or else by the
+        /// screen's loading indicator.</summary>
+        protected void ShowsTheError(Func<bool> loading = null)
+        {
+            Assert.Equal("Une erreur est survenue.", Alert()?.Message);
+            Answer("OK");
+            Assert.False(loading?.Invoke() ?? Do("").Contains("(busy)"), "still loading\n" + Screen);
+        }
+
         protected Dialog Alert()
         {
             Platform.Loop.RunUntil(() => Platform.Dialogs.Any());

@@ -106,21 +106,17 @@ namespace WelneNor.Tests
             foreach (var entry in new[] { null, "Situation de compte", "Périodes non soldées", "Profil" })
             {
                 if (entry != null) Menu(entry);
-                Assert.Equal("Une erreur est survenue.", Alert().Message);
-                Answer("OK");
-                Assert.False(((BaseViewModel)Page.BindingContext).IsLoading, entry);
+                ShowsTheError(() => ((BaseViewModel)Page.BindingContext).IsLoading);
             }
 
             Do("tap Faire parvenir votre RIB");   // no address was loaded: nothing opens
             Assert.Empty(Platform.OpenedUris);
             Do("tap Modifier Profil");
             Do("tap Sauvegarder Profil");         // no notification type to save
-            Assert.Equal("Une erreur est survenue.", Alert().Message);
-            Answer("OK");
+            ShowsTheError();
             Do("tap Modifier Profil");
             Do("tap Annuler");                    // the reload asks the fund for its mail
-            Assert.Equal("Une erreur est survenue.", Alert().Message);
-            Answer("OK");
+            ShowsTheError();
 
             Constants.webServiceBaseUrl = up;
             Do("tap Modifier Profil");

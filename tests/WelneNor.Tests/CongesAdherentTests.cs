@@ -87,8 +87,7 @@ namespace WelneNor.Tests
             Do("date Jusqu'au 01/02/2026");
             NetworkDown();
             Do("tap PDF");
-            Assert.Equal("Une erreur est survenue.", Alert().Message);
-            Do("answer OK");
+            ShowsTheError();
             Open("Martinique", "Indemnités de congés versées");
             Do("pick Tri Ouvriers");
             Session.Token = "expired";
@@ -147,34 +146,27 @@ namespace WelneNor.Tests
         [Fact]
         public void Jobs28_30_32_with_the_network_down_each_page_and_button_shows_an_error_and_clears_its_loading()
         {
-            void Error()
-            {
-                Assert.Equal("Une erreur est survenue.", Alert()?.Message);
-                Do("answer OK");
-                Assert.DoesNotContain("(busy)", Do(""));
-            }
-
             FirmProfile("Martinique");
             NetworkDown();
             foreach (var entry in new[] { "Attestation marchés publics", "Situation de congés", "Saisie de congés", "D.N.A" })
             {
                 Menu(entry);
-                Error();
+                ShowsTheError();
             }
 
             Open("Martinique", "Attestation marchés publics");
             Shows("[Demande d'attestation de marchés publics]");
             NetworkDown();
             Do("tap Demande d'attestation de marchés publics");
-            Error();
+            ShowsTheError();
 
             Open("Martinique", "Situation de congés");
             Shows("[PDF]");
             NetworkDown();
             Do("tap PDF");
-            Error();
+            ShowsTheError();
             Do("pick Pour la campagne 2025");
-            Error();
+            ShowsTheError();
 
             Open("Martinique", "Saisie de congés");
             Do("switch IsChecked (1)");
@@ -184,17 +176,17 @@ namespace WelneNor.Tests
             WaitFor<SaisieCongesValidationPage>();
             NetworkDown();
             Do("tap Valider");
-            Error();
+            ShowsTheError();
             Do("back");
             WaitFor<SaisieCongesPage>();
             Do("tap Valider");
-            Error();
+            ShowsTheError();
 
             Open("Martinique", "D.N.A");
             Shows("[PDF (2)]");
             NetworkDown();
             Do("tap PDF (2)");
-            Error();
+            ShowsTheError();
         }
 
         [Fact]

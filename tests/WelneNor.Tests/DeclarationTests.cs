@@ -65,16 +65,12 @@ namespace WelneNor.Tests
             var page = (DeclarationPage)Page;
             NetworkDown();
             Do("tap PDF (2)");
-            Assert.Equal("Une erreur est survenue.", Alert().Message);
-            Answer("OK");
-            Assert.False(page.ViewModel.IsLoading);
+            ShowsTheError(() => page.ViewModel.IsLoading);
             // ... and when the list loads.
             FirmProfile("Guadeloupe", "adh1");
             NetworkDown();
             Menu("Déclarations");
-            Assert.Equal("Une erreur est survenue.", Alert().Message);
-            Answer("OK");
-            Assert.False(WaitFor<DeclarationPage>().ViewModel.IsLoading);
+            ShowsTheError(() => WaitFor<DeclarationPage>().ViewModel.IsLoading);
 
             // The session expired: back to the space choice.
             Declarations("Guadeloupe", "adh1");
@@ -178,12 +174,7 @@ namespace WelneNor.Tests
 
             // The network down when a period opens, at Valider of step 2 and at the change to step 2: the error, and the
             // page is usable again.
-            void Error()
-            {
-                Assert.Equal("Une erreur est survenue.", Alert()?.Message);
-                Answer("OK");
-                Assert.False(((SaisieDeclarationPage)Page).ViewModel.IsLoading);
-            }
+            void Error() => ShowsTheError(() => ((SaisieDeclarationPage)Page).ViewModel.IsLoading);
             Declarations("Guadeloupe", "adh1");
             NetworkDown();
             Do("tap Saisie");
@@ -245,9 +236,7 @@ namespace WelneNor.Tests
             // The network down: the error, and the page is usable again.
             NetworkDown();
             Do("tap Télécharger");
-            Assert.Equal("Une erreur est survenue.", Alert().Message);
-            Answer("OK");
-            Assert.False(page.ViewModel.IsLoading);
+            ShowsTheError(() => page.ViewModel.IsLoading);
         }
 
         [Fact]

@@ -1,8 +1,6 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Text;
-using FormsHost;
 using WelneNor.Views.Communs;
 using Xunit;
 
@@ -114,12 +112,6 @@ namespace WelneNor.Tests
         [Fact]
         public void Job11_to_14_with_the_network_down_the_file_pages_show_the_error_and_stop_loading()
         {
-            void ShowsTheError(Func<bool> isLoading)
-            {
-                Assert.Equal("Une erreur est survenue.", Alert().Message);
-                Answer("OK");
-                Assert.True(Platform.Loop.RunUntil(() => !isLoading()), "still loading");
-            }
             Login("Martinique", "EntButton", "adh1", "pass1");
             Menu("Documents envoyés");
             var envoyes = WaitFor<VosDocumentsPage>();

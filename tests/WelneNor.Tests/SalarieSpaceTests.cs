@@ -194,8 +194,7 @@ namespace WelneNor.Tests
             Menu<AttestationPaiementsPage>("Attestation de paiements", "{Date du}");
             Do("pick Recherche par Campagne");
             Do("tap PDF");
-            Assert.Equal("Une erreur est survenue.", Alert()?.Message);
-            Answer("OK");
+            ShowsTheError();
             Assert.False(File.Exists(Path.Combine(Home, "Download", "Attestation_De_Paiements.pdf")));   // not the date search's
         }
 
@@ -238,38 +237,31 @@ namespace WelneNor.Tests
         [Fact]
         public void With_the_network_down_salarie_pages_show_an_error_and_stop_loading()
         {
-            void Error(Func<bool> loading)
-            {
-                Assert.Equal("Une erreur est survenue.", Alert()?.Message);
-                Answer("OK");
-                Assert.True(Platform.Loop.RunUntil(() => !loading()), "still loading\n" + Do(""));
-            }
-
             Login();
             var profile = WaitFor<ProfilePage>();
             Shows("LAURENCIN");
             NetworkDown();
             Do("tap Modifier Profil");
             Do("tap Sauvegarder Profil");
-            Error(() => profile.ViewModel.IsLoading);
+            ShowsTheError(() => profile.ViewModel.IsLoading);
             Menu("Situation de congés");
             var situation = WaitFor<SituationPage>();
             Assert.True(Platform.Loop.RunUntil(() => !situation.ViewModel.IsLoading), "still loading\n" + Do(""));
             Menu("Certificat de congés");
             var certificats = WaitFor<CertificatCongesPage>();
-            Error(() => certificats.ViewModel.IsLoading);
+            ShowsTheError(() => certificats.ViewModel.IsLoading);
             Do("tap Télécharger dernier Certificat");
-            Error(() => certificats.ViewModel.IsLoading);
+            ShowsTheError(() => certificats.ViewModel.IsLoading);
             Menu("Profil");
             profile = WaitFor<ProfilePage>();
-            Error(() => profile.ViewModel.IsLoading);
+            ShowsTheError(() => profile.ViewModel.IsLoading);
 
             Login();
             Menu<CertificatCongesPage>("Certificat de congés", "grid grid: 3 rows");
             NetworkDown();
             Do("row grid 2");
             var details = WaitFor<DetailsCertificatCongesPage>();
-            Error(() => details.ViewModel.IsLoading);
+            ShowsTheError(() => details.ViewModel.IsLoading);
 
             Login("Martinique", "sal2");
             WaitFor<FirstConnexionPage>();
@@ -280,28 +272,28 @@ namespace WelneNor.Tests
             Do("type Confirmez adresse e-mail ghislaine@mail.example");
             NetworkDown();
             Do("tap Enregistrer");
-            Error(() => false);
+            ShowsTheError();
 
             Login();
             Menu<CumulFiscalPage>("Cumul fiscal", "grid grid: 2 rows");
             var up = Constants.webServiceBaseUrl;
             NetworkDown();
             Do("tap PDF");
-            Error(() => Do("").Contains("(busy)"));
+            ShowsTheError();
 
             Constants.webServiceBaseUrl = up;
             Menu<PaymentPage>("Paiements", "grid grid: 3 rows");
             NetworkDown();
             Do("row grid 1");
             WaitFor<PaymentDetailPage>();
-            Error(() => Do("").Contains("(busy)"));
+            ShowsTheError();
             foreach (var entry in new[] { "Documents", "Cumul fiscal", "Attestation de paiements" })
             {
                 Menu(entry);
-                Error(() => Do("").Contains("(busy)"));
+                ShowsTheError();
             }
             Do("tap PDF");
-            Error(() => Do("").Contains("(busy)"));
+            ShowsTheError();
         }
 
         [Fact]

@@ -132,20 +132,15 @@ namespace WelneNor.Tests
             Do("type Montant (1) 10");
             NetworkDown();
             Do("tap Valider le prélèvement SEPA");
-            Assert.Equal("Une erreur est survenue.", Alert().Message);
-            Answer("OK");
+            ShowsTheError();
             Do("tap Annuler");
 
             Do("tap Saisie prélèvement SEPA");
-            Assert.Equal("Une erreur est survenue.", Alert().Message);
-            Answer("OK");
-            Assert.False(((SaisieSepaPage)Page).ViewModel.IsLoading);
+            ShowsTheError(() => ((SaisieSepaPage)Page).ViewModel.IsLoading);
             foreach (var entry in new[] { "Moratoires", "Prélèvements SEPA" })
             {
                 Menu(entry);
-                Assert.Equal("Une erreur est survenue.", Alert().Message);
-                Answer("OK");
-                Assert.False(((WelneNor.ViewModels.BaseViewModel)Page.BindingContext).IsLoading, entry);
+                ShowsTheError(() => ((WelneNor.ViewModels.BaseViewModel)Page.BindingContext).IsLoading);
             }
         }
 
