@@ -1,7 +1,7 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-namespace WelneNor.Views.ResetMotDePassePage
+namespace WelneNor
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Styles : ResourceDictionary
