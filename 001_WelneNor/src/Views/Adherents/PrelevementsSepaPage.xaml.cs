@@ -7,8 +7,8 @@ namespace WelneNor.Views.Adherents {
     using Xamarin.Forms.Xaml;
     
     
-    [global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
-    public partial class PrelevementsSepaPage : global::Xamarin.Forms.ContentPage {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class PrelevementsSepaPage : ContentPage {
         
         public WelneNor.ViewModels.Adherents.PrelevementsSepaViewModel ViewModel;
         
