@@ -21,7 +21,7 @@ namespace WelneNor.Droid
         /// Returns (signed in, number of company profiles). On failure the count stays 0, and
         /// Session is left untouched.
         /// </summary>
-        public (bool IsOk, int Id) AuthenticateUser(string login, string password)
+        public (bool IsOk, int NombreProfils) AuthenticateUser(string login, string password)
         {
             ApplicationMobileCaisse appliMobile = new ApplicationMobileCaisse(Session.Caisse);
 
@@ -314,10 +314,10 @@ namespace WelneNor.Droid
             return appliMobile.Get_Adherent_PrelevementsSEPA(adherentId, etape, Session.Token);
         }
 
-        public DataSet GetAdherentMandatSEPA(int adherentId, bool isPrelevelementSepa)
+        public DataSet GetAdherentMandatSEPA(int adherentId, bool isPrelevementSepa)
         {
             ApplicationMobileCaisse appliMobile = new ApplicationMobileCaisse(Session.Caisse);
-            return appliMobile.Get_AdherentMandatSEPA(adherentId, isPrelevelementSepa, Session.Token);
+            return appliMobile.Get_AdherentMandatSEPA(adherentId, isPrelevementSepa, Session.Token);
         }
 
         public decimal GetSolde()
@@ -429,10 +429,10 @@ namespace WelneNor.Droid
         /// Sends the selected deferred payment ids and one day count applied to all of them. An
         /// empty array is forwarded as is.
         /// </summary>
-        public bool SetMoratoiresDates(int[] listId, int modelNombreDeJours)
+        public bool SetMoratoiresDates(int[] listId, int nombreDeJours)
         {
             ApplicationMobileCaisse appliMobile = new ApplicationMobileCaisse(Session.Caisse);
-            return appliMobile.RepousserDatesMoratoires(Session.AdherentSession.Adherent.X503_Id, listId, modelNombreDeJours, Session.Token);
+            return appliMobile.RepousserDatesMoratoires(Session.AdherentSession.Adherent.X503_Id, listId, nombreDeJours, Session.Token);
         }
 
         /// <summary>

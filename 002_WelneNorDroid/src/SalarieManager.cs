@@ -40,14 +40,14 @@ namespace WelneNor.Droid
             ApplicationMobileCaisse wcfCaisse = new ApplicationMobileCaisse(Session.Caisse);
             DetailsCertificatConges certiDetails = new DetailsCertificatConges();
 
-            DataSet listesDatails = wcfCaisse.GetDetailCertificatTravail(numCertificat, Session.Token);
+            DataSet listesDetails = wcfCaisse.GetDetailCertificatTravail(numCertificat, Session.Token);
 
-            if (listesDatails != null)
+            if (listesDetails != null)
             {
 
-                DataRow infosCertif = listesDatails.Tables["Infos_Certificat"].Rows[0];
-                DataRow adhesion = listesDatails.Tables["Adherent_Adresse"].Rows[0];
-                DataRow salarie = listesDatails.Tables["Salarie_Adresse"].Rows[0];
+                DataRow infosCertif = listesDetails.Tables["Infos_Certificat"].Rows[0];
+                DataRow adhesion = listesDetails.Tables["Adherent_Adresse"].Rows[0];
+                DataRow salarie = listesDetails.Tables["Salarie_Adresse"].Rows[0];
 
                 string dateNaissance = "";
                 if (salarie["DatNais"] != DBNull.Value)
@@ -83,91 +83,91 @@ namespace WelneNor.Droid
                     CommuneDepNaissance = deptNaissance;
                 }
 
-                decimal de1;
-                decimal de2;
-                decimal de3;
-                decimal de4;
-                decimal de5;
-                decimal de6;
-                decimal de7;
-                decimal de8;
-                decimal de9;
+                decimal salaireTotalBrut;
+                decimal salMensuel;
+                decimal travailPaye;
+                decimal accidentTravail;
+                decimal accidentTrajet;
+                decimal maladieProf;
+                decimal matAdPat;
+                decimal malNonProf;
+                decimal chomPartiel;
 
                 if (infosCertif["Stb"].ToString().Length > 0)
                 {
-                    de1 = Convert.ToDecimal(infosCertif["Stb"]);
+                    salaireTotalBrut = Convert.ToDecimal(infosCertif["Stb"]);
                 }
                 else
                 {
-                    de1 = 0;
+                    salaireTotalBrut = 0;
                 }
                 if (infosCertif["DernSalr_Dna"].ToString().Length > 0)
                 {
-                    de2 = Convert.ToDecimal(infosCertif["DernSalr_Dna"]);
+                    salMensuel = Convert.ToDecimal(infosCertif["DernSalr_Dna"]);
                 }
                 else
                 {
-                    de2 = 0;
+                    salMensuel = 0;
                 }
                 if (infosCertif["TpsTrav"].ToString().Length > 0)
                 {
-                    de3 = Convert.ToDecimal(infosCertif["TpsTrav"]);
+                    travailPaye = Convert.ToDecimal(infosCertif["TpsTrav"]);
                 }
                 else
                 {
-                    de3 = 0;
+                    travailPaye = 0;
                 }
                 if (infosCertif["TpsAt_C"].ToString().Length > 0)
                 {
-                    de4 = Convert.ToDecimal(infosCertif["TpsAt_C"]);
+                    accidentTravail = Convert.ToDecimal(infosCertif["TpsAt_C"]);
                 }
                 else
                 {
-                    de4 = 0;
+                    accidentTravail = 0;
                 }
                 if (infosCertif["TpsAt_T"].ToString().Length > 0)
                 {
-                    de5 = Convert.ToDecimal(infosCertif["TpsAt_T"]);
+                    accidentTrajet = Convert.ToDecimal(infosCertif["TpsAt_T"]);
                 }
                 else
                 {
-                    de5 = 0;
+                    accidentTrajet = 0;
                 }
                 if (infosCertif["TpsMp"].ToString().Length > 0)
                 {
-                    de6 = Convert.ToDecimal(infosCertif["TpsMp"]);
+                    maladieProf = Convert.ToDecimal(infosCertif["TpsMp"]);
                 }
                 else
                 {
-                    de6 = 0;
+                    maladieProf = 0;
                 }
                 if (infosCertif["TpsMat"].ToString().Length > 0)
                 {
-                    de7 = Convert.ToDecimal(infosCertif["TpsMat"]);
+                    matAdPat = Convert.ToDecimal(infosCertif["TpsMat"]);
                 }
                 else
                 {
-                    de7 = 0;
+                    matAdPat = 0;
                 }
                 if (infosCertif["TpsMnp"].ToString().Length > 0)
                 {
-                    de8 = Convert.ToDecimal(infosCertif["TpsMnp"]);
+                    malNonProf = Convert.ToDecimal(infosCertif["TpsMnp"]);
                 }
                 else
                 {
-                    de8 = 0;
+                    malNonProf = 0;
                 }
                 if (infosCertif["TpsChom"].ToString().Length > 0)
                 {
-                    de9 = Convert.ToDecimal(infosCertif["TpsChom"]);
+                    chomPartiel = Convert.ToDecimal(infosCertif["TpsChom"]);
                 }
                 else
                 {
-                    de9 = 0;
+                    chomPartiel = 0;
                 }
 
                 certiDetails.CertificatNum = infosCertif["NumCertificat"].ToString();
-                certiDetails.AdherenNum = adhesion["NumAdh"]?.ToString() + " / " + adhesion["Cle"]?.ToString();
+                certiDetails.AdherentNum = adhesion["NumAdh"]?.ToString() + " / " + adhesion["Cle"]?.ToString();
                 certiDetails.NumSS = numSS + " / " + salarie["CleSS"]?.ToString();
                 certiDetails.NomPrenom = salarie["Nom"]?.ToString() + " " + salarie["Prenom"]?.ToString();
                 certiDetails.DateNaissance = dateNaissance;
@@ -176,24 +176,24 @@ namespace WelneNor.Droid
                 certiDetails.NomNaissance = salarie["NomJf"].ToString();
                 certiDetails.DomHabituel = adresse;
                 certiDetails.TitreTabAncte = "Nombre d'années d'ancienneté au " + fin.ToShortDateString() ;
-                certiDetails.AncDansentreprise = infosCertif["AncteEnt"].ToString();
+                certiDetails.AncDansEntreprise = infosCertif["AncteEnt"].ToString();
                 certiDetails.AncDansProfession = infosCertif["AncteProf"].ToString();
                 certiDetails.CaisseRetraiteComplementaire = infosCertif["CodeRetraite"].ToString();
                 certiDetails.Abattement = infosCertif["CodeAbattement"].ToString();
-                certiDetails.CotisseASSEDIC = infosCertif["CodeAssedic"].ToString();
+                certiDetails.CotiseASSEDIC = infosCertif["CodeAssedic"].ToString();
                 certiDetails.Qualification = wcfCaisse.GetQualificationByCodeQualification(infosCertif["CodeConvention"].ToString(), infosCertif["CodeQualification"].ToString(), infosCertif["Campagne"].ToString(), Session.Token);
                 certiDetails.Metier = wcfCaisse.GetMetierByCodeMetier(infosCertif["CodeConvention"].ToString(), infosCertif["CodeMetier"].ToString(), Session.Token);
                 certiDetails.Periode = "Période du " + deb.ToShortDateString() + " au " + fin.ToShortDateString();
-                certiDetails.TravailPaye = Convert.ToDecimal(de3);
+                certiDetails.TravailPaye = travailPaye;
 
-                certiDetails.SalaireTotalBrut = Convert.ToDecimal(de1);
-                certiDetails.AccidentTravail = Convert.ToDecimal(de4);
-                certiDetails.AccidentTrajet = Convert.ToDecimal(de5);
-                certiDetails.MaladieProf = Convert.ToDecimal(de6);
-                certiDetails.MatAdPat = Convert.ToDecimal(de7);
-                certiDetails.MalNonProf = Convert.ToDecimal(de8);
-                certiDetails.ChomPartiel = Convert.ToDecimal(de9);
-                certiDetails.ActPartielle = Convert.ToDecimal(de9);
+                certiDetails.SalaireTotalBrut = salaireTotalBrut;
+                certiDetails.AccidentTravail = accidentTravail;
+                certiDetails.AccidentTrajet = accidentTrajet;
+                certiDetails.MaladieProf = maladieProf;
+                certiDetails.MatAdPat = matAdPat;
+                certiDetails.MalNonProf = malNonProf;
+                certiDetails.ChomPartiel = chomPartiel;
+                certiDetails.ActPartielle = chomPartiel;
                 switch (infosCertif["CodeHoraire"].ToString())
                 {
                     case "H":
@@ -202,9 +202,7 @@ namespace WelneNor.Droid
                         break;
                     case "M":
                         certiDetails.LabelHoraire = "Horaire Mensuel : ";
-                        string horaire = infosCertif["Horaire"]?.ToString();
-
-                        certiDetails.Horaire = horaire;
+                        certiDetails.Horaire = infosCertif["Horaire"]?.ToString();
                         break;
                     default:
                         certiDetails.LabelHoraire = "Horaire : ";
@@ -222,7 +220,7 @@ namespace WelneNor.Droid
                         certiDetails.LabelSalMensuel = "Salaire : ";
                         break;
                 }
-                certiDetails.SalMensuel = Convert.ToDecimal(de2);
+                certiDetails.SalMensuel = salMensuel;
             }
             return certiDetails;
 
@@ -268,8 +266,7 @@ namespace WelneNor.Droid
             try
             {
                 ApplicationMobileCaisse wcfCaisse = new ApplicationMobileCaisse(Session.Caisse);
-                DataSet ds = wcfCaisse.GetQuestionsSecretes();
-                return ds;
+                return wcfCaisse.GetQuestionsSecretes();
             }
             catch (Exception e)
             { return null; }
@@ -294,13 +291,13 @@ namespace WelneNor.Droid
             return result;
         }
 
-        public Payment GetPaiementsDetails(int itemID)
+        public Payment GetPaiementsDetails(int c430_Id)
         {
             try
             {
                 ApplicationMobileCaisse wcfCaisse = new ApplicationMobileCaisse(Session.Caisse);
 
-                DataSet dsVir = wcfCaisse.GetPaiementsDetails(itemID, Session.Token);
+                DataSet dsVir = wcfCaisse.GetPaiementsDetails(c430_Id, Session.Token);
                 DataRowCollection drDecompte = dsVir.Tables["Decompte"].Rows;
 
                 Payment paiementDetails = new Payment();
@@ -538,44 +535,44 @@ namespace WelneNor.Droid
             {
                 ApplicationMobileCaisse wcfCaisse = new ApplicationMobileCaisse(Session.Caisse);
 
-                DataSet dsImprimer = wcfCaisse.GetProfilSalarie(IdSalarie, Session.Token);
-                DataRow drImprimer = dsImprimer.Tables["Salarie"].Rows[0];
+                DataSet dsProfilSalarie = wcfCaisse.GetProfilSalarie(IdSalarie, Session.Token);
+                DataRow drSalarie = dsProfilSalarie.Tables["Salarie"].Rows[0];
 
-                if (dsImprimer != null)
+                if (dsProfilSalarie != null)
                 {
                     RIB rib = new RIB()
                     {
-                        IBAN = drImprimer["IBAN"].ToString(),
-                        BIC = drImprimer["BIC"].ToString(),
-                        Domiciliation = drImprimer["Domiciliation"].ToString(),
-                        Titulaire = drImprimer["Titulaire"].ToString(),
+                        IBAN = drSalarie["IBAN"].ToString(),
+                        BIC = drSalarie["BIC"].ToString(),
+                        Domiciliation = drSalarie["Domiciliation"].ToString(),
+                        Titulaire = drSalarie["Titulaire"].ToString(),
                     };
                     DateTime dateNaissance = DateTime.Today;
-                    if (!DateTime.TryParseExact(drImprimer["DateNaissance"].ToString(), "dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dateNaissance))
+                    if (!DateTime.TryParseExact(drSalarie["DateNaissance"].ToString(), "dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dateNaissance))
                     {
-                        DateTime.TryParse(drImprimer["DateNaissance"].ToString(), out dateNaissance);
+                        DateTime.TryParse(drSalarie["DateNaissance"].ToString(), out dateNaissance);
                     }
                     return new Profile()
                     {
-                        X503_Id = Convert.ToInt32(drImprimer["X503_Id"]),
-                        NumSS = drImprimer["MatSSFormater"].ToString(),
-                        Matricule = drImprimer["X503_Matricule"].ToString(),
-                        CleMatricule = drImprimer["X503_CleMatricule"].ToString(),
-                        Nom = drImprimer["Nom"].ToString(),
-                        NomJeuneFille = drImprimer["NomJeuneFille"].ToString(),
-                        Prenom = drImprimer["Prenom"].ToString(),
-                        PrenomSecond = drImprimer["PrenomSecond"].ToString(),
-                        Adresse = drImprimer["Adresse"].ToString(),
+                        X503_Id = Convert.ToInt32(drSalarie["X503_Id"]),
+                        NumSS = drSalarie["MatSSFormater"].ToString(),
+                        Matricule = drSalarie["X503_Matricule"].ToString(),
+                        CleMatricule = drSalarie["X503_CleMatricule"].ToString(),
+                        Nom = drSalarie["Nom"].ToString(),
+                        NomJeuneFille = drSalarie["NomJeuneFille"].ToString(),
+                        Prenom = drSalarie["Prenom"].ToString(),
+                        PrenomSecond = drSalarie["PrenomSecond"].ToString(),
+                        Adresse = drSalarie["Adresse"].ToString(),
                         DateNaissance = dateNaissance,
-                        LieuNaissance = drImprimer["LieuNaiss"].ToString(),
-                        CodePostal = drImprimer["CP"].ToString(),
-                        Ville = drImprimer["Ville"].ToString(),
-                        MailPerso = drImprimer["AdresseMailPerso"].ToString(),
-                        MailPro = drImprimer["AdresseMailPro"].ToString(),
-                        TelephonePortablePerso = drImprimer["TelephonePortablePerso"].ToString(),
-                        TelephonePortablePro = drImprimer["TelephonePortablePro"].ToString(),
-                        TelephoneNotification = Convert.ToInt32(drImprimer["TelephoneNotification"]),
-                        TauxPas = drImprimer["TauxPAS"].ToString().Length > 0 ? drImprimer["TauxPAS"].ToString() + " %" : "Aucun taux personnalisé connu.",
+                        LieuNaissance = drSalarie["LieuNaiss"].ToString(),
+                        CodePostal = drSalarie["CP"].ToString(),
+                        Ville = drSalarie["Ville"].ToString(),
+                        MailPerso = drSalarie["AdresseMailPerso"].ToString(),
+                        MailPro = drSalarie["AdresseMailPro"].ToString(),
+                        TelephonePortablePerso = drSalarie["TelephonePortablePerso"].ToString(),
+                        TelephonePortablePro = drSalarie["TelephonePortablePro"].ToString(),
+                        TelephoneNotification = Convert.ToInt32(drSalarie["TelephoneNotification"]),
+                        TauxPas = drSalarie["TauxPAS"].ToString().Length > 0 ? drSalarie["TauxPAS"].ToString() + " %" : "Aucun taux personnalisé connu.",
                         RIB = rib,
 
                     };
@@ -594,8 +591,7 @@ namespace WelneNor.Droid
             try
             {
                 ApplicationMobileCaisse wcfCaisse = new ApplicationMobileCaisse(Session.Caisse);
-                DataSet dsProfilSalarie = wcfCaisse.GetProfilSalarie(IdSalarie, Session.Token);
-                return dsProfilSalarie;
+                return wcfCaisse.GetProfilSalarie(IdSalarie, Session.Token);
             }
             catch (Exception e)
             { return null; }
@@ -607,8 +603,7 @@ namespace WelneNor.Droid
             {
                 ApplicationMobileCaisse wcfCaisse = new ApplicationMobileCaisse(Session.Caisse);
                 int iIdSalarie = Settings.SalarieID;
-                DataSet dsCampagnes = wcfCaisse.GetListeDesCampagnes(iIdSalarie, Session.Token);
-                return dsCampagnes;
+                return wcfCaisse.GetListeDesCampagnes(iIdSalarie, Session.Token);
             }
             catch (Exception e)
             { return null; }
@@ -687,11 +682,11 @@ namespace WelneNor.Droid
                     foreach(DataRow rowEstimation in dsSituation.Tables["Estimation"].Rows)
                     {
                         congeDetail.AfficherCongesEstime = true;
-                        LigneCongesEstime ligneEstiamation = new LigneCongesEstime();
-                        ligneEstiamation.Code = rowEstimation["Code"].ToString();
-                        ligneEstiamation.Libelle = rowEstimation["Libelle"].ToString();
-                        ligneEstiamation.Montant = Convert.ToDecimal(rowEstimation["APayer"]);
-                        congeDetail.LignesCongesEstime.Add(ligneEstiamation);
+                        LigneCongesEstime ligneEstimation = new LigneCongesEstime();
+                        ligneEstimation.Code = rowEstimation["Code"].ToString();
+                        ligneEstimation.Libelle = rowEstimation["Libelle"].ToString();
+                        ligneEstimation.Montant = Convert.ToDecimal(rowEstimation["APayer"]);
+                        congeDetail.LignesCongesEstime.Add(ligneEstimation);
                     }
 
                     return congeDetail;
@@ -754,14 +749,14 @@ namespace WelneNor.Droid
             ThingResult<string> result = new ThingResult<string>();
             string donnees = password+"\n"+email+ "\n" + telephonePro + "\n" + telephonePerso + "\n" + telNotification.ToString()
                 + "\n" + codifQuestionSecrete + "\n" + reponseQuestionSecrete;
-            string guid = wcf.EnvoiTokenValidationEmail(x503_id,donnees,email, Session.Token);
-            if (guid == string.Empty)
+            string messageErreur = wcf.EnvoiTokenValidationEmail(x503_id,donnees,email, Session.Token);
+            if (messageErreur == string.Empty)
             {
                 result.Success = true;
             }
             else
             {
-                result.ErrorMessage = guid;
+                result.ErrorMessage = messageErreur;
                 return result;
             }
 
@@ -824,18 +819,18 @@ namespace WelneNor.Droid
 
         public DataSet GetAttestationDePaiements(DateTime? dateDu, DateTime? dateAu, string annee, string campagne, int idSalarie)
         {
-            string ds = null;
-            string dse = null;
+            string dateDuTexte = null;
+            string dateAuTexte = null;
             if (dateDu != null)
             {
-                ds = dateDu.Value.ToShortDateString();
+                dateDuTexte = dateDu.Value.ToShortDateString();
             }
             if (dateAu != null)
             {
-                dse = dateAu.Value.ToShortDateString();
+                dateAuTexte = dateAu.Value.ToShortDateString();
             }
             ApplicationMobileCaisse wcf = new ApplicationMobileCaisse(Session.Caisse);
-            return wcf.Get_AttestationDePaiements(ds,dse, annee, campagne, idSalarie, Session.Token);
+            return wcf.Get_AttestationDePaiements(dateDuTexte,dateAuTexte, annee, campagne, idSalarie, Session.Token);
         }
 
         public byte[] GetAttestationDePaiements(string rptPath, DataSet ds)

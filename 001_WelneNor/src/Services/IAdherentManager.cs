@@ -11,7 +11,7 @@ namespace WelneNor.Services
     /// </summary>
     public interface IAdherentManager : ICommunManager
     {
-        (bool IsOk, int Id) AuthenticateUser(string login, string password);
+        (bool IsOk, int NombreProfils) AuthenticateUser(string login, string password);
 
         AdherentSession GetSessionInformations(string idUser);
 
@@ -84,7 +84,7 @@ namespace WelneNor.Services
 
         DataSet GetAdherentPrelevementsSEPA(int adherentId, string etape);
 
-        DataSet GetAdherentMandatSEPA(int adherentId, bool isPrelevelementSepa);
+        DataSet GetAdherentMandatSEPA(int adherentId, bool isPrelevementSepa);
 
         decimal GetSolde();
 
@@ -99,7 +99,7 @@ namespace WelneNor.Services
         /// <summary>
         /// One day count is passed for the whole listId array.
         /// </summary>
-        bool SetMoratoiresDates(int[] listId, int modelNombreDeJours);
+        bool SetMoratoiresDates(int[] listId, int nombreDeJours);
 
         DataSet GetReleveAdherent();
 

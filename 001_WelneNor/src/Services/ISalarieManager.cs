@@ -15,7 +15,7 @@ namespace WelneNor.Services
     {
         /// <summary>
         /// Returns an Authentification object, whereas the member-firm login returns a tuple of
-        /// success flag and id.
+        /// success flag and number of profiles.
         /// </summary>
         Authentification Authentification(string login, string password);
 
@@ -33,7 +33,7 @@ namespace WelneNor.Services
         /// <summary>
         /// Fetches one payment by C430_Id. GetPaiements returns the whole list.
         /// </summary>
-        Payment GetPaiementsDetails(int C430_Id);
+        Payment GetPaiementsDetails(int c430_Id);
 
         List<Payment> GetPaiements();
 

@@ -6,7 +6,7 @@ namespace WelneNor.Models.Salaries
     public class DetailsCertificatConges
     {
         public string CertificatNum { get; set; }
-        public string AdherenNum { get; set; }
+        public string AdherentNum { get; set; }
         public string NumSS { get; set; }
         public string NomPrenom { get; set; }
         public string DateNaissance { get; set; }
@@ -15,11 +15,11 @@ namespace WelneNor.Models.Salaries
         public string NomNaissance { get; set; }
         public string DomHabituel { get; set; }
         public string TitreTabAncte { get; set; }
-        public string AncDansentreprise { get; set; }
+        public string AncDansEntreprise { get; set; }
         public string AncDansProfession { get; set; }
         public string CaisseRetraiteComplementaire { get; set; }
         public string Abattement { get; set; }
-        public string CotisseASSEDIC { get; set; }
+        public string CotiseASSEDIC { get; set; }
         public string Qualification { get; set; }
         public string Metier { get; set; }
         public string Periode { get; set; }
