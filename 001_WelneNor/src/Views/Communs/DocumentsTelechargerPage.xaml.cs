@@ -4,6 +4,7 @@ using System.Data;
 using System.Threading.Tasks;
 using System.Web.Services.Protocols;
 using WelneNor.Models;
+using WelneNor.Resources;
 using WelneNor.Services;
 using WelneNor.ViewModels.Communs;
 using Syncfusion.SfDataGrid.XForms;
@@ -43,7 +44,7 @@ namespace WelneNor.Views.Communs
             {
                 // The service call runs off the UI thread. The assignment runs after the await,
                 // back on the calling context, so the grid binding is updated there.
-                ViewModel.FichiersPourPersonne = await Task.Run(() => GetFichiersEchanges(0));
+                ViewModel.FichiersPourPersonne = await Task.Run(() => GetFichiersEchanges(FichierPour.Adherent));
             }
             catch (SoapException e)
             {
@@ -67,16 +68,16 @@ namespace WelneNor.Views.Communs
         private List<FichierEchangeViewModel> GetFichiersEchanges(int fichierPour)
         {
             int idPersonne = 0;
-            string typeApp = "";
+            string typePersonne = "";
 
             if (Session.TypeApplication == TypeApplication.Salarie)
             {
-                typeApp = "060";
+                typePersonne = "060";
                 idPersonne = Session.SalarieSession.Salarie.X503_Id;
             }
             else if (Session.TypeApplication == TypeApplication.Adherent)
             {
-                typeApp = "010";
+                typePersonne = "010";
                 idPersonne = Session.AdherentSession.Adherent.X503_Id;
             }
 
@@ -88,13 +89,13 @@ namespace WelneNor.Views.Communs
             // other value leaves the reference empty.
             switch (fichierPour)
             {
-                case 0:
-                    refDynFichier = typeApp == "010" ? "CheminCaisseVersAdh" : "CheminCaisseVersSal";
+                case FichierPour.Adherent:
+                    refDynFichier = typePersonne == "010" ? "CheminCaisseVersAdh" : "CheminCaisseVersSal";
                     break;
-                case 1:
-                    refDynFichier = typeApp == "010" ? "CheminAdhVersCaisse" : "CheminSalVersCaisse";
+                case FichierPour.Caisse:
+                    refDynFichier = typePersonne == "010" ? "CheminAdhVersCaisse" : "CheminSalVersCaisse";
                     break;
-                case 2:
+                case FichierPour.Aubtp:
                     refDynFichier = "AccesDocPerso";
                     break;
             }
@@ -179,31 +180,28 @@ namespace WelneNor.Views.Communs
             ViewModel.IsLoading = true;
             try
             {
-                string typeApp = "";
-                int idPersonne = 0;
+                string typePersonne = "";
 
                 if (Session.TypeApplication == TypeApplication.Salarie)
                 {
-                    typeApp = "060";
-                    idPersonne = Session.SalarieSession.Salarie.X503_Id;
+                    typePersonne = "060";
                 }
                 else if (Session.TypeApplication == TypeApplication.Adherent)
                 {
-                    typeApp = "010";
-                    idPersonne = Session.AdherentSession.Adherent.X503_Id;
+                    typePersonne = "010";
                 }
 
                 string refDynFichier = string.Empty;
 
                 switch (fichierPour)
                 {
-                    case 0:
-                        refDynFichier = typeApp == "010" ? "CheminCaisseVersAdh" : "CheminCaisseVersSal";
+                    case FichierPour.Adherent:
+                        refDynFichier = typePersonne == "010" ? "CheminCaisseVersAdh" : "CheminCaisseVersSal";
                         break;
-                    case 1:
-                        refDynFichier = typeApp == "010" ? "CheminAdhVersCaisse" : "CheminSalVersCaisse";
+                    case FichierPour.Caisse:
+                        refDynFichier = typePersonne == "010" ? "CheminAdhVersCaisse" : "CheminSalVersCaisse";
                         break;
-                    case 2:
+                    case FichierPour.Aubtp:
                         refDynFichier = "AccesDocPerso";
                         break;
                 }
@@ -243,7 +241,7 @@ namespace WelneNor.Views.Communs
             // the same row again raises no change, so it does not download again.
             if (ViewModel.SelectedFile != null)
             {
-                TelechargerFichier(ViewModel.SelectedFile.NomComplet, ViewModel.SelectedFile.IdDoc, ViewModel.SelectedFile.Provenance, 0);
+                TelechargerFichier(ViewModel.SelectedFile.NomComplet, ViewModel.SelectedFile.IdDoc, ViewModel.SelectedFile.Provenance, FichierPour.Adherent);
             }
         }
     }

@@ -9,6 +9,7 @@ using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
 using WelneNor.Services;
 using WelneNor.Models;
+using WelneNor.Resources;
 using Syncfusion.XForms.TabView;
 
 namespace WelneNor.Views.Communs
@@ -32,15 +33,14 @@ namespace WelneNor.Views.Communs
         public async Task InitData()
         {
           
-            DependencyService.Get<ICommunManager>();
             ViewModel.IsLoading = true;
             try
             {                
                 // The three lists load one after another, each off the UI thread. If any call
                 // throws, the lists not yet loaded stay unset.
-                ViewModel.FichiersPourPersonne = await Task.Run(() => GetFichiersEchanges(0));                
-                ViewModel.FichiersPourCaisse = await Task.Run(() => GetFichiersEchanges(1));                
-                ViewModel.FichiersPerso= await Task.Run(() => GetFichiersEchanges(2));                
+                ViewModel.FichiersPourPersonne = await Task.Run(() => GetFichiersEchanges(FichierPour.Adherent));                
+                ViewModel.FichiersPourCaisse = await Task.Run(() => GetFichiersEchanges(FichierPour.Caisse));                
+                ViewModel.FichiersPerso= await Task.Run(() => GetFichiersEchanges(FichierPour.Aubtp));                
             }
 
             catch (SoapException ex)
@@ -63,17 +63,17 @@ namespace WelneNor.Views.Communs
 
         private List<FichierEchangeViewModel> GetFichiersEchanges(int fichierPour)
         {
-            var matricule = 0;
-            var pro = "";
+            var idPersonne = 0;
+            var typePersonne = "";
             if (Session.TypeApplication == TypeApplication.Salarie)
             {
-                pro = "060";
-                matricule = Session.SalarieSession.Salarie.X503_Id;                
+                typePersonne = "060";
+                idPersonne = Session.SalarieSession.Salarie.X503_Id;                
             }
             else if (Session.TypeApplication == TypeApplication.Adherent)
             {
-                pro = "010";
-                matricule = Session.AdherentSession.Adherent.X503_Id;
+                typePersonne = "010";
+                idPersonne = Session.AdherentSession.Adherent.X503_Id;
             }                    
 
             var ListFichiersEchanges = new List<FichierEchangeViewModel>();
@@ -81,16 +81,16 @@ namespace WelneNor.Views.Communs
             string refDynFichier = String.Empty;
             switch (fichierPour)
             {
-                case 0:
+                case FichierPour.Adherent:
                     // The path key depends on the user type: "010" is set for an adherent session,
-                    // "060" for an employee session. Any other session type leaves pro empty, so
+                    // "060" for an employee session. Any other session type leaves typePersonne empty, so
                     // the employee keys are chosen.
-                    refDynFichier = pro == "010" ? "CheminCaisseVersAdh" : "CheminCaisseVersSal";
+                    refDynFichier = typePersonne == "010" ? "CheminCaisseVersAdh" : "CheminCaisseVersSal";
                     break;
-                case 1:
-                    refDynFichier = pro == "010" ? "CheminAdhVersCaisse" : "CheminSalVersCaisse";
+                case FichierPour.Caisse:
+                    refDynFichier = typePersonne == "010" ? "CheminAdhVersCaisse" : "CheminSalVersCaisse";
                     break;
-                case 2:
+                case FichierPour.Aubtp:
                     refDynFichier = "AccesDocPerso";
                     break;               
             }
@@ -98,7 +98,7 @@ namespace WelneNor.Views.Communs
             // fichierPour selects the tab: 0 for files the fund deposited, 1 for files sent to the
             // fund, 2 for personal files. The same number goes to the server alongside the path
             // key chosen above.
-            var rs = DependencyService.Get<ISalarieManager>().GetListeDesFichier(matricule, refDynFichier,  fichierPour, 0);
+            var rs = DependencyService.Get<ISalarieManager>().GetListeDesFichier(idPersonne, refDynFichier,  fichierPour, 0);
 
             if (rs != null && rs.Tables["Liste"] != null && rs.Tables["Liste"].Rows.Count > 0)
             {
@@ -201,27 +201,25 @@ namespace WelneNor.Views.Communs
             ViewModel.IsLoading = true;
             try
             {
-                var codeProvenance = "";
+                var typePersonne = "";
                 if (Session.TypeApplication == TypeApplication.Salarie)
                 {
-                    codeProvenance = "060";
-                    var matricule = Session.SalarieSession.Salarie.X503_Id;
+                    typePersonne = "060";
                 }
                 else if (Session.TypeApplication == TypeApplication.Adherent)
                 {
-                    codeProvenance = "010";
-                    var matricule = Session.AdherentSession.Adherent.X503_Id;
+                    typePersonne = "010";
                 }
                 string refDynFichier = String.Empty;
                 switch (fichierPour)
                 {
-                    case 0:
-                        refDynFichier = codeProvenance == "010" ? "CheminCaisseVersAdh" : "CheminCaisseVersSal";
+                    case FichierPour.Adherent:
+                        refDynFichier = typePersonne == "010" ? "CheminCaisseVersAdh" : "CheminCaisseVersSal";
                         break;
-                    case 1:
-                        refDynFichier = codeProvenance == "010" ? "CheminAdhVersCaisse" : "CheminSalVersCaisse";
+                    case FichierPour.Caisse:
+                        refDynFichier = typePersonne == "010" ? "CheminAdhVersCaisse" : "CheminSalVersCaisse";
                         break;
-                    case 2:
+                    case FichierPour.Aubtp:
                         refDynFichier = "AccesDocPerso";
                         break;                    
                 }
@@ -262,19 +260,19 @@ namespace WelneNor.Views.Communs
             var selectedItem = (FichierEchangeViewModel)e.ItemData;
             // Only this tab passes the row's IdDoc and Provenance. The other two tabs pass 0 and
             // "Externe".
-            TelechargerFichier(selectedItem.NomComplet, selectedItem.IdDoc, selectedItem.Provenance, 0);
+            TelechargerFichier(selectedItem.NomComplet, selectedItem.IdDoc, selectedItem.Provenance, FichierPour.Adherent);
         }
 
         private void FichiersPourCaisseListView_ItemTapped(object sender, Syncfusion.ListView.XForms.ItemTappedEventArgs e)
         {
             var selectedItem = (FichierEchangeViewModel)e.ItemData;
-            TelechargerFichier(selectedItem.NomComplet, 0, "Externe", 1);
+            TelechargerFichier(selectedItem.NomComplet, 0, "Externe", FichierPour.Caisse);
         }
 
         private void FichiersPersoListView_ItemTapped(object sender, Syncfusion.ListView.XForms.ItemTappedEventArgs e)
         {
             var selectedItem = (FichierEchangeViewModel)e.ItemData;
-            TelechargerFichier(selectedItem.NomComplet, 0, "Externe", 2);
+            TelechargerFichier(selectedItem.NomComplet, 0, "Externe", FichierPour.Aubtp);
         }
     }
 }

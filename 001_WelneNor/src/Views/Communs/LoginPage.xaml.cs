@@ -46,7 +46,6 @@ namespace WelneNor.Views.Communs
             ViewModel.IsLoading = true;
             if (ViewModel.TypeApplication == TypeApplication.Salarie)
             {
-                var Password = ViewModel.Password;
                 ISalarieManager salarieService = DependencyService.Get<ISalarieManager>();
                 // The authentication call runs on a worker thread so the UI thread can keep
                 // showing the loading overlay; a null result or a SalarieId of -1 both count as a
@@ -68,7 +67,7 @@ namespace WelneNor.Views.Communs
                         DataRow dr = dataset.Tables["Salarie"].Rows[0];
 
                         // Créer un objet Salarie depuis le DataSet
-                        TelephoneNotification typeNotification = (TelephoneNotification)(((int)dr["TelephoneNotification"]) != 0 ? 0 : 1);
+                        TelephoneNotification typeNotification = (int)dr["TelephoneNotification"] != 0 ? TelephoneNotification.Personnel : TelephoneNotification.Professionnel;
 
                         Session.SalarieSession = new SalarieSession()
                         {
@@ -158,7 +157,6 @@ namespace WelneNor.Views.Communs
             }
             else if (ViewModel.TypeApplication == TypeApplication.Adherent)
             {
-                var Password = ViewModel.Password;
                 IAdherentManager adherentService = DependencyService.Get<IAdherentManager>();
                 (bool isValid, int nbEntites) login = await Task.Run(() => adherentService.AuthenticateUser(ViewModel.Identifiant, ViewModel.Password));
                 // A member with more than one entity is pushed to ChoixEntitePage without loading

@@ -40,7 +40,6 @@ namespace WelneNor.Views.Communs
 
 	    public async Task InitData()
 	    {
-	        ICommunManager communManager = DependencyService.Get<ICommunManager>();
 		    ViewModel.IsLoading = true;
 	        try
 		    {
@@ -72,18 +71,18 @@ namespace WelneNor.Views.Communs
         /// </summary>
         private List<FichierEchangeViewModel> GetFichiersEchanges(int fichierPour)
 	    {
-	        // When the session type is neither Salarie nor Adherent, personneId stays 0 and refDyn
+	        // When the session type is neither Salarie nor Adherent, personneId stays 0 and typePersonne
 	        // stays empty, which picks the salarié paths below.
 	        int personneId = 0;
-	        string refDyn = "";
+	        string typePersonne = "";
 	        if (Session.TypeApplication == TypeApplication.Salarie)
 	        {
-	            refDyn = "060";
+	            typePersonne = "060";
 	            personneId = Session.SalarieSession.Salarie.X503_Id;
 	        }
 	        else if (Session.TypeApplication == TypeApplication.Adherent)
 	        {
-	            refDyn = "010";
+	            typePersonne = "010";
 	            personneId = Session.AdherentSession.Adherent.X503_Id;
 	        }
 
@@ -93,13 +92,13 @@ namespace WelneNor.Views.Communs
 	        switch (fichierPour)
 	        {
 	            case FichierPour.Adherent:
-	                if (refDyn == "010")
+	                if (typePersonne == "010")
 	                    refDynFichier = "CheminCaisseVersAdh";
 	                else
 	                    refDynFichier = "CheminCaisseVersSal";
                     break;
 	            case FichierPour.Caisse:
-	                if (refDyn == "010")
+	                if (typePersonne == "010")
 	                    refDynFichier = "CheminAdhVersCaisse";
 	                else
 	                    refDynFichier = "CheminSalVersCaisse";
@@ -215,33 +214,29 @@ namespace WelneNor.Views.Communs
             try
 	        {
 
-	            int personneId = 0;
-	            string refDyn = "";
+	            string typePersonne = "";
 
 	            if (Session.TypeApplication == TypeApplication.Salarie)
 	            {
-	                refDyn = "060";
-	                personneId = Session.SalarieSession.Salarie.X503_Id;
+	                typePersonne = "060";
 	            }
 	            else if (Session.TypeApplication == TypeApplication.Adherent)
 	            {
-	                refDyn = "010";
-	                personneId = Session.AdherentSession.Adherent.X503_Id;
+	                typePersonne = "010";
 	            }
 
-	            List<FichierEchangeViewModel> files = new List<FichierEchangeViewModel>();
 	            string refDynFichier = String.Empty;
 
 	            switch (fichierPour)
 	            {
 	                case FichierPour.Adherent:
-	                    if (refDyn == "010")
+	                    if (typePersonne == "010")
 	                        refDynFichier = "CheminCaisseVersAdh";
 	                    else
 	                        refDynFichier = "CheminCaisseVersSal";
 	                    break;
 	                case FichierPour.Caisse:
-	                    if (refDyn == "010")
+	                    if (typePersonne == "010")
 	                        refDynFichier = "CheminAdhVersCaisse";
 	                    else
 	                        refDynFichier = "CheminSalVersCaisse";
