@@ -96,8 +96,8 @@ namespace WelneNor.Views.Salaries
 
                     var impressionsSalarieManager = DependencyService.Get<ISalarieManager>();
                     // Task.Run keeps the report rendering off the UI thread.
-                    byte[] Byte_Doc = await Task.Run(() => impressionsSalarieManager.GetAttestationDePaiements(pathRptFile, ViewModel.DataSet));
-                    await impressionsSalarieManager.SaveFiles("Attestation_De_Paiements.pdf", Byte_Doc);
+                    byte[] pdfByte = await Task.Run(() => impressionsSalarieManager.GetAttestationDePaiements(pathRptFile, ViewModel.DataSet));
+                    await impressionsSalarieManager.SaveFiles("Attestation_De_Paiements.pdf", pdfByte);
                 }
             }
             catch (SoapException ex)

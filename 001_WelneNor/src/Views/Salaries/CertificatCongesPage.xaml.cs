@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using WelneNor.Models;
 using WelneNor.Models.Salaries;
+using WelneNor.Resources;
 using WelneNor.Services;
 using WelneNor.ViewModels.Communs;
 using WelneNor.ViewModels.Salaries;
@@ -124,7 +125,7 @@ namespace WelneNor.Views.Salaries
 
             var listeFichiers = await Task.Run(() =>
             {
-                return service.GetListeDesFichier(personneId, refDynFichier, 0, 0);
+                return service.GetListeDesFichier(personneId, refDynFichier, FichierPour.Adherent, 0);
             });
 
             if (listeFichiers != null && listeFichiers.Tables["Liste"] != null && listeFichiers.Tables["Liste"].Rows.Count != 0)

@@ -90,8 +90,8 @@ namespace WelneNor.Views.Salaries
         private async void ShowPdf(object obj)
         {
 
-            CumulFiscalViewModel cumulFisal = (CumulFiscalViewModel)obj;
-            await ImpressionCumulFiscal(cumulFisal.AnneeDeclaration);
+            CumulFiscalViewModel cumulFiscal = (CumulFiscalViewModel)obj;
+            await ImpressionCumulFiscal(cumulFiscal.AnneeDeclaration);
 
         }
 
@@ -102,7 +102,7 @@ namespace WelneNor.Views.Salaries
             var salarieMgr = DependencyService.Get<ISalarieManager>();
             System.Data.DataSet dsAnneeCumulF = salarieMgr.GetAnneesCumulFiscal();
 
-            List<CumulFiscalViewModel> CumulFiscalList = new List<CumulFiscalViewModel>();
+            List<CumulFiscalViewModel> cumulFiscalList = new List<CumulFiscalViewModel>();
 
             foreach (DataRow drAnneeCumulF in dsAnneeCumulF.Tables["Annees"].Rows)
             {
@@ -144,11 +144,11 @@ namespace WelneNor.Views.Salaries
 
                         cumulFiscalViewModel.Pasrau.Add(pasrauViewModel);
                     }
-                    CumulFiscalList.Add(cumulFiscalViewModel);
+                    cumulFiscalList.Add(cumulFiscalViewModel);
                 }
             }
 
-            return CumulFiscalList;
+            return cumulFiscalList;
 
         }
     }

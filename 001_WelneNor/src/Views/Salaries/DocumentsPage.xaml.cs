@@ -69,8 +69,8 @@ namespace WelneNor.Views.Salaries
 		{
 			List<DocumentViewModel> choixDocuments = new List<DocumentViewModel>();
 			DataSet dsDoc;
-			ISalarieManager _salaryService = DependencyService.Get<ISalarieManager>();
-			dsDoc = _salaryService.GetStructureDocuments(typeDocument);
+			ISalarieManager salarieManager = DependencyService.Get<ISalarieManager>();
+			dsDoc = salarieManager.GetStructureDocuments(typeDocument);
 			// All rows share this one command and pass themselves as the parameter.
 			Command cmdShowPdf = new Command(ShowPdf);
 			// Groups are listed in E102_Classement order, and each group's documents in
@@ -102,9 +102,9 @@ namespace WelneNor.Views.Salaries
 				{
 					try
 					{
-						var _salaryService = DependencyService.Get<ISalarieManager>();
-						var bytedocument = await Task.Run(() => _salaryService.GetDocumentsN3(doc.E103Id));
-						await _salaryService.SaveFiles(doc.Libelle + ".pdf", bytedocument);
+						var salarieManager = DependencyService.Get<ISalarieManager>();
+						var bytedocument = await Task.Run(() => salarieManager.GetDocumentsN3(doc.E103Id));
+						await salarieManager.SaveFiles(doc.Libelle + ".pdf", bytedocument);
 					}
 					catch (Exception ex) when (!(ex is SoapException))
 					{

@@ -83,10 +83,10 @@ namespace WelneNor.Views.Salaries
                     return;
                 }
 
-                string password = IsPasswordSalarieStrongEnough(ViewModel.Password1);
-                if (password != null)
+                string error = IsPasswordSalarieStrongEnough(ViewModel.Password1);
+                if (error != null)
                 {
-                    DisplayAlert("Erreur", password, "OK");
+                    DisplayAlert("Erreur", error, "OK");
                     return;
                 }
 

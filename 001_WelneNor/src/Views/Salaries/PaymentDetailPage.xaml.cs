@@ -1,5 +1,6 @@
 using WelneNor.Models;
 using WelneNor.Models.Salaries;
+using WelneNor.Resources;
 using WelneNor.Services;
 using WelneNor.Views.Communs;
 using System;
@@ -96,20 +97,20 @@ namespace WelneNor.Views.Salaries
             // If the application type is neither Salarie nor Adherent, id stays 0 and the employee
             // folder is queried.
             var idpersonne = 0;
-            var typePersonneX = "";
+            var typePersonne = "";
             if (Session.TypeApplication == TypeApplication.Salarie)
             {
-                typePersonneX = "060";
-                idpersonne = (int)Session.SalarieSession.Salarie.X503_Id;
+                typePersonne = "060";
+                idpersonne = Session.SalarieSession.Salarie.X503_Id;
             }
             else if (Session.TypeApplication == TypeApplication.Adherent)
             {
-                typePersonneX = "010";
-                idpersonne = (int)Session.AdherentSession.Adherent.X503_Id;
+                typePersonne = "010";
+                idpersonne = Session.AdherentSession.Adherent.X503_Id;
             }
 
-            var typeFichier = typePersonneX == "010" ? "CheminCaisseVersAdh" : "CheminCaisseVersSal";
-            var fichierList = DependencyService.Get<ISalarieManager>().GetListeDesFichier(idpersonne, typeFichier, 0, 0);
+            var typeFichier = typePersonne == "010" ? "CheminCaisseVersAdh" : "CheminCaisseVersSal";
+            var fichierList = DependencyService.Get<ISalarieManager>().GetListeDesFichier(idpersonne, typeFichier, FichierPour.Adherent, 0);
             if (fichierList != null && fichierList.Tables["Liste"] != null && fichierList.Tables["Liste"].Rows.Count > 0)
             {
                 foreach (DataRow row in fichierList.Tables["Liste"].Select("", "DateCreation desc,NomFichier ASC"))
@@ -192,30 +193,16 @@ namespace WelneNor.Views.Salaries
         {
             try
             {
-                switch (Session.TypeApplication)
-                {
-                    case TypeApplication.Salarie:
-                    {
-                        _ = (int)Session.SalarieSession.Salarie.X503_Id;
-                        break;
-                    }
-                    case TypeApplication.Adherent:
-                    {
-                        _ = (int)Session.AdherentSession.Adherent.X503_Id;
-                        break;
-                    }
-                }
-
                 var typeFichier = string.Empty;
                 switch (fichierPour)
                 {
-                    case 0:
+                    case FichierPour.Adherent:
                         typeFichier = Session.TypeApplication == TypeApplication.Adherent ? "CheminCaisseVersAdh" : "CheminCaisseVersSal";
                         break;
-                    case 1:
+                    case FichierPour.Caisse:
                         typeFichier = Session.TypeApplication == TypeApplication.Adherent ? "CheminAdhVersCaisse" : "CheminSalVersCaisse";
                         break;
-                    case 2:
+                    case FichierPour.Aubtp:
                         typeFichier = "AccesDocPerso";
                         break;
                 }
@@ -226,8 +213,8 @@ namespace WelneNor.Views.Salaries
                     nomFichier += ".pdf";
                 }
 
-                var stream = DependencyService.Get<ICommunManager>().GetFile(nomFichier, typeFichier, idDocN4, provenance);
-                DependencyService.Get<ISalarieManager>().SaveFiles(nomFichier, stream);
+                var fichier = DependencyService.Get<ICommunManager>().GetFile(nomFichier, typeFichier, idDocN4, provenance);
+                DependencyService.Get<ISalarieManager>().SaveFiles(nomFichier, fichier);
             }
             catch (SoapException se)
             {
@@ -247,8 +234,8 @@ namespace WelneNor.Views.Salaries
         {
             if (ViewModel.Fichier != null)
             {
-                // Passes 0, the fund-to-user folder, where the file was found.
-                TelechargerFichier(ViewModel.Fichier.NomComplet, ViewModel.Fichier.IdDoc, ViewModel.Fichier.Provenance, 0);
+                // Passes FichierPour.Adherent, the fund-to-user folder, where the file was found.
+                TelechargerFichier(ViewModel.Fichier.NomComplet, ViewModel.Fichier.IdDoc, ViewModel.Fichier.Provenance, FichierPour.Adherent);
             }
             else
             {

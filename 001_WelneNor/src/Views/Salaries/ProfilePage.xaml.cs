@@ -33,12 +33,12 @@ namespace WelneNor.Views.Salaries
 				// The profile fetch runs on a worker thread so the page stays responsive, and
 				// awaiting it resumes on the UI thread before the view model is set.
 				ViewModel.SalarieProfile = await Task.Run(() => DependencyService.Get<ISalarieManager>().GetSalarieProfile(Settings.SalarieID));
-				byte[] logo = DependencyService.Get<ISalarieManager>().GetPhoto();
-				if (logo != null)
+				byte[] photo = DependencyService.Get<ISalarieManager>().GetPhoto();
+				if (photo != null)
 				{
 					Photo.Source = ImageSource.FromStream(() =>
 					{
-						return new MemoryStream(logo);
+						return new MemoryStream(photo);
 					});
 				}
 				ICommunManager communManager = DependencyService.Get<ICommunManager>();

@@ -48,15 +48,15 @@ namespace WelneNor.Views.Salaries
                 {
                     var congesList = new List<SituationConges>();
 
-                    foreach (var campagne in rows)
+                    foreach (System.Data.DataRow campagne in rows)
                     {
                         var conges = new SituationConges()
                         {
-                            C210_Id = Convert.ToInt32(((System.Data.DataRow)(campagne))["C210_Id"]),
-                            X503_IdAdh = Convert.ToInt32(((System.Data.DataRow)(campagne))["X503_IdAdh"]),
-                            Dossier = ((System.Data.DataRow)(campagne))["Dossier"].ToString(),
-                            DernierAdh = ((System.Data.DataRow)(campagne))["DernierAdh"].ToString(),
-                            Situation = ((System.Data.DataRow)(campagne))["Situation"].ToString(),
+                            C210_Id = Convert.ToInt32(campagne["C210_Id"]),
+                            X503_IdAdh = Convert.ToInt32(campagne["X503_IdAdh"]),
+                            Dossier = campagne["Dossier"].ToString(),
+                            DernierAdh = campagne["DernierAdh"].ToString(),
+                            Situation = campagne["Situation"].ToString(),
                         };
 
                         congesList.Add(conges);
@@ -70,7 +70,7 @@ namespace WelneNor.Views.Salaries
                 // Only a kept campaign has details to load; without one the list stays empty.
                 if (ViewModel.SituationConges != null)
                 {
-                    ViewModel.SituationCongesDetails = await Task.Run(() => salarieCampagneManager.GetDetailsConges((int)ViewModel.SituationConges.C210_Id, (int)ViewModel.SituationConges.X503_IdAdh));
+                    ViewModel.SituationCongesDetails = await Task.Run(() => salarieCampagneManager.GetDetailsConges(ViewModel.SituationConges.C210_Id, ViewModel.SituationConges.X503_IdAdh));
                 }
             }
             catch (SoapException e)
