@@ -1,5 +1,6 @@
 using System;
 using WelneNor.Controls;
+using WelneNor.Resources;
 using WelneNor.Services;
 using WelneNor.ViewModels.Adherents;
 using WelneNor.ViewModels.Communs;
@@ -164,7 +165,7 @@ namespace WelneNor.Views.Adherents
             const string refDynFichier = "CheminCaisseVersAdh";
             var service = DependencyService.Get<ISalarieManager>(DependencyFetchTarget.GlobalInstance);
             // Blocking service calls run on a worker thread so the UI thread stays responsive.
-            var ds = await Task.Run(() => service.GetListeDesFichier(personneId, refDynFichier, 00, 00));
+            var ds = await Task.Run(() => service.GetListeDesFichier(personneId, refDynFichier, FichierPour.Adherent, 0));
             if (ds != null
                 && ds.Tables["Liste"] != null
                 && ds.Tables["Liste"].Rows.Count != 0)

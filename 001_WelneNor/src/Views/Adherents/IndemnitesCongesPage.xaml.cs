@@ -111,8 +111,8 @@ namespace WelneNor.Views.Adherents
                 {
                     rptname = @"RPT\Adherents\Batiment\IndemnitesCongesPayesSansFract.rpt";
                 }
-                byte[] array = manager.GetIndemnitesDeCongesVersees(rptname, ViewModel.DataSet);
-                    Device.BeginInvokeOnMainThread(() => GetFile(array, "Indemnites_De_Conges_Versees.pdf"));
+                byte[] pdf = manager.GetIndemnitesDeCongesVersees(rptname, ViewModel.DataSet);
+                    Device.BeginInvokeOnMainThread(() => SaveFile(pdf, "Indemnites_De_Conges_Versees.pdf"));
                 }
             }
             catch (System.Web.Services.Protocols.SoapException exception)
@@ -132,12 +132,12 @@ namespace WelneNor.Views.Adherents
         /// Declared async void, so callers cannot await the save; every exception is therefore
         /// caught here rather than left to escape.
         /// </summary>
-        public async void GetFile(byte[] array, string nomFichier)
+        public async void SaveFile(byte[] pdf, string nomFichier)
         {
             ViewModel.IsLoading = true;
             try
             {
-                await DependencyService.Get<IAdherentManager>().SaveFiles(nomFichier, array);
+                await DependencyService.Get<IAdherentManager>().SaveFiles(nomFichier, pdf);
             }
             catch (System.Web.Services.Protocols.SoapException exception)
             {
@@ -158,20 +158,20 @@ namespace WelneNor.Views.Adherents
         /// </summary>
         private IndemnitesCongesViewModel GetIndemnitesDeCongesVerseesViewModel(string selectedFiltre, string dateDu, string dateAu)
         {
-            bool cat2 = Session.AdherentSession.Droits.CategorieOuvrier;
-            bool cat3 = Session.AdherentSession.Droits.CategorieEtam;
-            bool cat4 = Session.AdherentSession.Droits.CategorieCadre;
+            bool catOuvrier = Session.AdherentSession.Droits.CategorieOuvrier;
+            bool catEtam = Session.AdherentSession.Droits.CategorieEtam;
+            bool catCadre = Session.AdherentSession.Droits.CategorieCadre;
 
             IndemnitesCongesViewModel model = new IndemnitesCongesViewModel();
             // Null or unparsable dates fall back to the current month so far; on 15 March this
             // gives 1 March to 15 March.
             model.DateDu = DateTimeHelper.GetDatetimeNullableFromString(dateDu) ?? new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
             model.DateAu = DateTimeHelper.GetDatetimeNullableFromString(dateAu) ?? DateTime.Now;
-            model.IsCadreEnabled = cat4;
-            model.IsEtamEnabled = cat3;
-            model.IsOuvriersEnabled = cat2;
+            model.IsCadreEnabled = catCadre;
+            model.IsEtamEnabled = catEtam;
+            model.IsOuvriersEnabled = catOuvrier;
             // "All employees" is offered only when the member has rights on all three categories.
-            model.IsAllSalariesEnabled = cat4 && cat2 && cat3;
+            model.IsAllSalariesEnabled = catCadre && catOuvrier && catEtam;
             // Called last so the filter list is built from the enabled flags set just above.
             model.InitFiltres();
             return model;

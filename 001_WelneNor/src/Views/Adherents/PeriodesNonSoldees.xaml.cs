@@ -36,7 +36,7 @@ namespace WelneNor.Views.Adherents
             {
                 // The service call runs off the UI thread. The page binds to the new view model
                 // only after it is complete.
-                ViewModel = await Task<PeriodesNonSoldeesPageViewModel>.Run(() => GetViewModel());
+                ViewModel = await Task.Run(() => GetViewModel());
                 BindingContext = ViewModel;
             }
             catch (SoapException e)
@@ -122,12 +122,12 @@ namespace WelneNor.Views.Adherents
 
             // TotalExtent is read by reflection. If the property is not found, FirstOrDefault
             // gives null and GetValue throws.
-            object totalExtentProperty = container.GetType().GetRuntimeProperties().FirstOrDefault(x => x.Name == "TotalExtent")
+            object totalExtent = container.GetType().GetRuntimeProperties().FirstOrDefault(x => x.Name == "TotalExtent")
               .GetValue(container);
 
             // The list is sized to its full content height so the nested lists and the debt frame
             // below stay visible together.
-            periodesListView.HeightRequest = (double)totalExtentProperty;
+            periodesListView.HeightRequest = (double)totalExtent;
         }
 
         private void SfListViewOperations_Loaded(object sender, ListViewLoadedEventArgs e)
@@ -135,10 +135,10 @@ namespace WelneNor.Views.Adherents
             //Modifie la height du SfListView en fct du contenu pour que les 2 listView communiques
             VisualContainer container = SfListViewHelper.GetVisualContainer((SfListView)sender);
 
-            object totalExtentProperty = container.GetType().GetRuntimeProperties().FirstOrDefault(x => x.Name == "TotalExtent")
+            object totalExtent = container.GetType().GetRuntimeProperties().FirstOrDefault(x => x.Name == "TotalExtent")
               .GetValue(container);
 
-            ((SfListView)sender).HeightRequest = (double)totalExtentProperty;
+            ((SfListView)sender).HeightRequest = (double)totalExtent;
         }
     }
 }

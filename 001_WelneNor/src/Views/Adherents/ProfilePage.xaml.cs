@@ -150,7 +150,7 @@ namespace WelneNor.Views.Adherents
                 }
                 // Copies the chosen notification type into the profile, so a later comparison
                 // against ListTypeNotif finds it. A null SelectedTypeNotif throws at this line and
-                // at line 91.
+                // at the SetTypeNotif call above.
                 ViewModel.AdherentProfile.TypeNotif = ViewModel.SelectedTypeNotif.Valeur;
             }
             catch (SoapException sex)

@@ -78,8 +78,6 @@ namespace WelneNor.Views.Adherents
         {
             var viewModel = new SaisieCongesViewModel();
 
-            var dnaAdherent = Session.AdherentSession;
-
             var dnaManager = DependencyService.Get<Services.IAdherentManager>();
 
             if (campagne == null)
@@ -218,7 +216,7 @@ namespace WelneNor.Views.Adherents
             try
             {
                 var manager = DependencyService.Get<Services.IAdherentManager>();
-                DataSet _source = manager.GetSalaries();
+                DataSet dsSalaries = manager.GetSalaries();
 
                 var ids = new List<int>();
                 ids.AddRange(ViewModel.PersonnelCadre.Where(p => p.IsChecked == true).Select(p => p.Id));
@@ -229,7 +227,7 @@ namespace WelneNor.Views.Adherents
                 ViewModel.SalariesValidation.Clear();
                 ViewModel.ErreursValidation.Clear();
 
-                foreach (DataRow dataSalarie in _source.Tables["Salaries"].Select())
+                foreach (DataRow dataSalarie in dsSalaries.Tables["Salaries"].Select())
                 {
                     var ID = (int)dataSalarie["X503_Id"];
 
@@ -237,13 +235,13 @@ namespace WelneNor.Views.Adherents
                     {
                         // Rights are fetched again from the server for each worker rather than
                         // taken from the listed value. This costs one call per selected worker.
-                        var ss = DependencyService.Get<Services.ISalarieManager>().GetCongesRestants(new int[] { ID }, ViewModel.Campagne);
-                        var jours = Convert.ToDecimal(ss.Tables[0].Select("X503_Id = " + ID)[0]["DroitsPayablesRestant"]);
+                        var dsCongesRestants = DependencyService.Get<Services.ISalarieManager>().GetCongesRestants(new int[] { ID }, ViewModel.Campagne);
+                        var jours = Convert.ToDecimal(dsCongesRestants.Tables[0].Select("X503_Id = " + ID)[0]["DroitsPayablesRestant"]);
 
                         // A single worker over the limit stops the whole batch and opens no page.
                         // For example, 10 days remaining with 12 entered shows the alert and
                         // returns.
-                        if (jours < (decimal)ViewModel.NombreJours)
+                        if (jours < ViewModel.NombreJours)
                         {
                             DisplayAlert("Error", "Le nombre de jours saisi est supérieur au nombre de jours payables auquel le salarié a droit.", "OK");
                             return;

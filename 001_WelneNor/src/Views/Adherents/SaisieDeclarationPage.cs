@@ -163,16 +163,16 @@ namespace WelneNor.Views.Adherents
             var basesSpeciales = new List<BaseSpecialeViewModel>();
             IAdherentManager declarationsSalairesManager = DependencyService.Get<IAdherentManager>();
             ViewModel.DsCotisationsBs = await Task.Run(() => { return declarationsSalairesManager.GetCodesCotisations(Session.AdherentSession.Adherent.X503_Id, ViewModel.Periode); });
-            int nbBasePartCompltt = 0;
-            foreach (DataRow Besp in ViewModel.DsCotisationsBs.Tables["Cotisations"].Rows)
+            int nbCodes2001Et2003 = 0;
+            foreach (DataRow row in ViewModel.DsCotisationsBs.Tables["Cotisations"].Rows)
             {
-                if (Besp["A290_CodeCotisation"].ToString().Equals("2001") || Besp["A290_CodeCotisation"].ToString().Equals("2003"))
-                    nbBasePartCompltt++;
+                if (row["A290_CodeCotisation"].ToString().Equals("2001") || row["A290_CodeCotisation"].ToString().Equals("2003"))
+                    nbCodes2001Et2003++;
             }
 
             // Codes 2001 and 2003 are listed only when both appear. If just one of them comes
             // back, it gets no row from this pass.
-            if (nbBasePartCompltt == 2)
+            if (nbCodes2001Et2003 == 2)
                 foreach (DataRow row in ViewModel.DsCotisationsBs.Tables["Cotisations"].Rows)
                     if (row["A290_CodeCotisation"].ToString().Equals("2001") || row["A290_CodeCotisation"].ToString().Equals("2003"))
                     {
@@ -310,14 +310,14 @@ namespace WelneNor.Views.Adherents
 
             if (ViewModel.DsCotisationsBs != null)
             {
-                int nbBasePartiCollection = 0;
-                foreach (DataRow Besp in ViewModel.DsCotisationsBs.Tables["Cotisations"].Rows)
+                int nbCodes2001Et2003 = 0;
+                foreach (DataRow row in ViewModel.DsCotisationsBs.Tables["Cotisations"].Rows)
                 {
-                    if (Besp["A290_CodeCotisation"].ToString().Equals("2001") || Besp["A290_CodeCotisation"].ToString().Equals("2003"))
-                        nbBasePartiCollection++;
+                    if (row["A290_CodeCotisation"].ToString().Equals("2001") || row["A290_CodeCotisation"].ToString().Equals("2003"))
+                        nbCodes2001Et2003++;
                 }
 
-                if (nbBasePartiCollection == 2)
+                if (nbCodes2001Et2003 == 2)
                     foreach (DataRow row in ViewModel.DsCotisationsBs.Tables["Cotisations"].Rows)
                         if (row["A290_CodeCotisation"].ToString() == "2001" || row["A290_CodeCotisation"].ToString() == "2003")
                         {
@@ -503,23 +503,23 @@ namespace WelneNor.Views.Adherents
             }
 
             bool AfficherReglement = false;
-            DataSet DaSetMandat;
+            DataSet dsMandat;
             if (Session.AdherentSession.Caisse.ActiverPrelevementSEPA)
             {
                 // The 36-month mandate check runs before the mandates are read, so the list that
                 // comes back reflects it.
                 await Task.Run(() => AdherentsManager.ControleMandatsAdherent36Mois(Session.AdherentSession.Adherent.X503_Id));
-                DaSetMandat = await Task.Run(() => AdherentsManager.GetAdherentMandatSEPA(Session.AdherentSession.Adherent.X503_Id, true));
+                dsMandat = await Task.Run(() => AdherentsManager.GetAdherentMandatSEPA(Session.AdherentSession.Adherent.X503_Id, true));
                 // SEPA payment is offered only to members with mode "060" who have at least one
                 // mandate. Without SEPA, it takes mode "040" and at least one RIB.
-                if (Session.AdherentSession.Adherent.ModeRegl.Equals("060") && DaSetMandat.Tables["Mandats"].Rows.Count > 0)
+                if (Session.AdherentSession.Adherent.ModeRegl.Equals("060") && dsMandat.Tables["Mandats"].Rows.Count > 0)
                     AfficherReglement = true;
             }
             else
             {
-                DaSetMandat = await Task.Run(() => AdherentsManager.GetAdherentRib(Session.AdherentSession.Adherent.X503_Id, true));
+                dsMandat = await Task.Run(() => AdherentsManager.GetAdherentRib(Session.AdherentSession.Adherent.X503_Id, true));
                 
-                if (Session.AdherentSession.Adherent.ModeRegl.Equals("040") && DaSetMandat.Tables["RIB"].Rows.Count > 0)
+                if (Session.AdherentSession.Adherent.ModeRegl.Equals("040") && dsMandat.Tables["RIB"].Rows.Count > 0)
                     AfficherReglement = true;
             }
 

@@ -175,13 +175,13 @@ namespace WelneNor.Views.Adherents
                 DataSet dsTmp;
                 IAdherentManager adhManager;
 
-                decimal totalPrevele = ViewModel.Comptes.Sum(c => c.Montant);
+                decimal totalPreleve = ViewModel.Comptes.Sum(c => c.Montant);
 
                 // The balance is fetched again rather than read from ViewModel.Montant, so a
                 // payment recorded since the page opened is counted. The total must be above zero
                 // and at most that balance: with a balance of 120, a total of 120 passes and
                 // 120.01 or 0 is refused.
-                if (totalPrevele > GetSoldeAvecReglementEnInstance() || totalPrevele <= 0)
+                if (totalPreleve > GetSoldeAvecReglementEnInstance() || totalPreleve <= 0)
                 {
                     DisplayAlert("Erreur", "Le montant TOTAL renseigné dans votre prélèvement SEPA ne doit ni être à zéro et ni être supérieur à celui du solde de votre compte.", "OK");
                     return;

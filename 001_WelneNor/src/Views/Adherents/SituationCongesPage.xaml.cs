@@ -137,8 +137,8 @@ namespace WelneNor.Views.Adherents
                     ds.Tables["Donnees"].Rows.Add(dr);
                 }
 
-                byte[] array = await Task.Run(() => { return adherentsManager.GetSituationDesConges(pathRptFile, ds); });
-                await GetFile(array, @"Situation_Des_Conges.pdf");
+                byte[] pdf = await Task.Run(() => { return adherentsManager.GetSituationDesConges(pathRptFile, ds); });
+                await SaveFile(pdf, @"Situation_Des_Conges.pdf");
             }
             catch (SoapException soapException)
             {
@@ -153,13 +153,13 @@ namespace WelneNor.Views.Adherents
             }
         }
 
-        public async Task GetFile(byte[] array, string nomFichier)
+        public async Task SaveFile(byte[] pdf, string nomFichier)
         {
             ViewModel.IsLoading = true;
             try
             {
                 IAdherentManager adherentsManager = DependencyService.Get<IAdherentManager>();
-                await adherentsManager.SaveFiles(nomFichier, array);
+                await adherentsManager.SaveFiles(nomFichier, pdf);
             }
             catch (SoapException soapException)
             {
