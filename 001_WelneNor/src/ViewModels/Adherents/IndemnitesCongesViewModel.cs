@@ -94,7 +94,7 @@ namespace WelneNor.ViewModels.Adherents
             List<string> listeCampagnes = new List<string>();
 
             int anneeEnCours = DateTime.Now.Year;
-            int anneeCampagne = anneeEnCours - 3;
+            int anneePalier = anneeEnCours - 3;
 
             DataSet currentResultSet = DependencyService.Get<Services.IAdherentManager>().GetListeDesCampagnes(Session.AdherentSession.Adherent.X503_Id);
             // Expects a table named "Liste"; if the result set lacks it, the indexer returns null
@@ -105,7 +105,7 @@ namespace WelneNor.ViewModels.Adherents
             {
                 // A null or non-numeric D010_Campagne value makes Convert.ToInt32 throw and stops
                 // the whole list.
-                if (anneeCampagne < Convert.ToInt32(row["D010_Campagne"]))
+                if (anneePalier < Convert.ToInt32(row["D010_Campagne"]))
                     listeCampagnes.Add(row["D010_Campagne"].ToString());
             }
 

@@ -50,7 +50,7 @@ namespace WelneNor.ViewModels.Adherents
 
         private string _messageReglement;
 
-        private bool _afficherConvetionSepa;
+        private bool _afficherConventionSepa;
 
         private bool _afficherTelereglement;
 
@@ -213,8 +213,8 @@ namespace WelneNor.ViewModels.Adherents
 
         public bool AfficherConventionSepa
         {
-            get { return _afficherConvetionSepa; }
-            set { SetValue(ref _afficherConvetionSepa, value); }
+            get { return _afficherConventionSepa; }
+            set { SetValue(ref _afficherConventionSepa, value); }
         }
 
         public bool AfficherTelereglement

@@ -207,13 +207,7 @@ namespace WelneNor.ViewModels.Salaries
 
             // The manager call returns a DataSet synchronously, so it runs on a worker thread to
             // keep the UI thread free.
-            var dataSetTask = Task.Run(() =>
-            {
-                DataSet dataSet = salariesManager.GetListeDesCampagnes();
-                return dataSet;
-            });
-
-            var dataSet = await dataSetTask;
+            var dataSet = await Task.Run(() => salariesManager.GetListeDesCampagnes());
 
             // This expects a "ListeDossier" table whose "Campagne" values convert to int. A
             // non-numeric value throws here, because this method catches nothing.
@@ -237,12 +231,7 @@ namespace WelneNor.ViewModels.Salaries
 
             var salariesManager = DependencyService.Get<ISalarieManager>();
 
-            var dataSetTask = Task.Run(() =>
-            {
-                DataSet dataSet = salariesManager.GetLastYearCivile();
-                return dataSet;
-            });
-            var dataSet = await dataSetTask;
+            var dataSet = await Task.Run(() => salariesManager.GetLastYearCivile());
 
             foreach (DataRow r in dataSet.Tables["Years"].Select())
             {
